@@ -1,0 +1,37 @@
+/*
+ * Binds the A32 checklist view model and calls its saveOnClosing whenever the hosting window
+ * starts closing.
+ */
+using BetrSichV.Core.ViewModels;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace BetrSichV.Views;
+
+/// <summary>
+/// Interaktionslogik für ExChecklisteA32View.xaml
+/// </summary>
+public partial class ExChecklisteA32View : UserControl
+{
+    public ExChecklisteA32ViewModel ViewModel { get; set; }
+    public ExChecklisteA32View(ExChecklisteA32ViewModel exChecklisteA32ViewModel)
+    {
+        InitializeComponent();
+        this.ViewModel = exChecklisteA32ViewModel;
+        this.DataContext = ViewModel;
+        this.Loaded += UserControl1_Loaded;
+    }
+
+    private void UserControl1_Loaded(object sender, RoutedEventArgs e)
+    {
+        // Hooked in Loaded rather than in the constructor, because GetWindow finds the window only
+        // once the control sits in its visual tree.
+        Window.GetWindow(this).Closing += window_Closing;
+    }
+
+    private void window_Closing(object sender, CancelEventArgs e)
+    {
+        ViewModel.saveOnClosing();
+    }
+}

@@ -1,0 +1,37 @@
+/*
+ * Sets the A33 checklist view model as data context and runs its saveOnClosing each time the
+ * enclosing window begins to close.
+ */
+using BetrSichV.Core.ViewModels;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace BetrSichV.Views;
+
+/// <summary>
+/// Interaktionslogik für ExChecklisteA33View.xaml
+/// </summary>
+public partial class ExChecklisteA33View : UserControl
+{
+    public ExChecklisteA33ViewModel ViewModel { get; set; }
+    public ExChecklisteA33View(ExChecklisteA33ViewModel exChecklisteA33ViewModel)
+    {
+        InitializeComponent();
+        this.ViewModel = exChecklisteA33ViewModel;
+        this.DataContext = ViewModel;
+        this.Loaded += UserControl1_Loaded;
+    }
+
+    private void UserControl1_Loaded(object sender, RoutedEventArgs e)
+    {
+        // The window can only be looked up after Loaded, since before that the control is not yet
+        // part of any window's visual tree.
+        Window.GetWindow(this).Closing += window_Closing;
+    }
+
+    private void window_Closing(object sender, CancelEventArgs e)
+    {
+        ViewModel.saveOnClosing();
+    }
+}

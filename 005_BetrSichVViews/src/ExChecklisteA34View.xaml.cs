@@ -1,0 +1,37 @@
+/*
+ * Uses the A34 checklist view model as data context and calls its saveOnClosing as soon as the
+ * containing window starts closing.
+ */
+using BetrSichV.Core.ViewModels;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace BetrSichV.Views;
+
+/// <summary>
+/// Interaktionslogik für ExChecklisteA34View.xaml
+/// </summary>
+public partial class ExChecklisteA34View : UserControl
+{
+    public ExChecklisteA34ViewModel ViewModel { get; set; }
+    public ExChecklisteA34View(ExChecklisteA34ViewModel exChecklisteA34ViewModel)
+    {
+        InitializeComponent();
+        this.ViewModel = exChecklisteA34ViewModel;
+        this.DataContext = ViewModel;
+        this.Loaded += UserControl1_Loaded;
+    }
+
+    private void UserControl1_Loaded(object sender, RoutedEventArgs e)
+    {
+        // Subscribed on Loaded because GetWindow returns the hosting window only after the control
+        // has been placed in its visual tree.
+        Window.GetWindow(this).Closing += window_Closing;
+    }
+
+    private void window_Closing(object sender, CancelEventArgs e)
+    {
+        ViewModel.saveOnClosing();
+    }
+}

@@ -1,0 +1,36 @@
+/*
+ * Displays a regulation text in the help viewer chmView, with the SPVDDEViewModel from the
+ * constructor as DataContext. The viewer's gotoExternalTopic event is not subscribed, so links
+ * into other documents are not routed to the view model.
+ */
+using BetrSichV.Core.ViewModels;
+using BetrSichV.Interfaces;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Forms;
+
+namespace BetrSichV.Views
+{
+    /// <summary>
+    /// Interaction logic for SPVDDEView.xaml
+    /// </summary>
+    public partial class SPVDDEView : System.Windows.Controls.UserControl
+    {
+        public SPVDDEViewModel ViewModel { get; set; }
+
+        /// <summary>
+        /// Construktor
+        /// 1 Init Control
+        /// 2 Set ViewModel
+        /// 3 set DataContext
+        /// </summary>
+        /// <param name="viewModel">the ViewModel</param>
+        public SPVDDEView(SPVDDEViewModel viewModel)
+        {
+            InitializeComponent();
+            ViewModel = viewModel;
+            this.DataContext = ViewModel;
+        }
+
+    }
+}
