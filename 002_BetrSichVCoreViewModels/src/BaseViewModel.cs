@@ -212,12 +212,12 @@ namespace BetrSichV.Core.ViewModels
                 }
                 return;
             }
-            if (viewName.ToLower() == "atext_2014.chm")
+            if (viewName.ToLower() == "atex_2014.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
                     welneNia.CHMParameter myPar = new();
-                    myPar._FileName = "Regulations/atext_2014.chm";
+                    myPar._FileName = "Regulations/ATEX_2014.chm";
                     myPar._TopicUrl = topicName;
                     _navigationService.NavigateTo("ATEXViewModel", myPar);
                 }

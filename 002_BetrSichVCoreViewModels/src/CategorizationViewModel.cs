@@ -260,8 +260,23 @@ namespace BetrSichV.Core.ViewModels
 
 
             // The handler is attached to the Equipment instance present at this point, so tab
-            // changes on it refresh the buttons.
+            // changes on it refresh the buttons; OnEquipmentChanged moves it to every later
+            // instance.
+            Equipment.PropertyChanged -= Equipment_PropertyChanged;
             Equipment.PropertyChanged += Equipment_PropertyChanged;
+        }
+
+        partial void OnEquipmentChanged(Equipment oldValue, Equipment newValue)
+        {
+            if (oldValue != null)
+            {
+                oldValue.PropertyChanged -= Equipment_PropertyChanged;
+            }
+            if (newValue != null)
+            {
+                newValue.PropertyChanged += Equipment_PropertyChanged;
+                checkBackNextButtons();
+            }
         }
 
         private void Equipment_PropertyChanged(object? sender, PropertyChangedEventArgs e)

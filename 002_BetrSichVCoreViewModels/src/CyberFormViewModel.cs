@@ -71,7 +71,8 @@ namespace BetrSichV.Core.ViewModels
         private string MRUsettingValue = "CyberMRUCache";
 
         /// <summary>
-        /// Settings key for the cached document, used only when CacheOverAppEnd is set.
+        /// Settings key for the cached document, used only when CacheOverAppEnd is set; written by
+        /// saveOnClosing and read by PreLoadTopic.
         /// </summary>
         string settingValue = "CyberCache";
         string chmFile = "mk:@MSITStore:BetrSichVManual.chm::/";
@@ -133,6 +134,23 @@ namespace BetrSichV.Core.ViewModels
         /// </summary>
         private void PreLoadTopic()
         {
+            // Reads the document back from the store saveOnClosing wrote it to; unreadable JSON
+            // or an empty cache keeps the fresh document.
+            if (welneNia.Const.GlobalAppData.CacheOverAppEnd)
+            {
+                if (_settings.Contains(settingValue))
+                {
+                    try
+                    {
+                        Doku = JsonConvert.DeserializeObject<CyberDoku>(_settings.GetValue(settingValue, "")) ?? Doku;
+                    }
+                    catch { }
+                }
+            }
+            else if (Const.GlobalAppData.CyberCache != null)
+            {
+                Doku = Const.GlobalAppData.CyberCache;
+            }
             try
             {
                 MRUFiles = JsonConvert.DeserializeObject<welneNia.Base.MRU>(

@@ -181,6 +181,7 @@ namespace BetrSichV.Core.ViewModels
             }
 
             PreLoadTopic();
+            Data ??= new BetrSichVGlobal.Model.ClassA32();
             
             
             _reportService = reportService;

@@ -40,8 +40,8 @@ namespace BetrSichV.Core.ViewModels
         private const string FilterExt = "BSVA33";
 
         /// <summary>
-        /// Checked in OnFileNameChanged before a name is added to the recent-files list; set by
-        /// both RecentFiles change hooks.
+        /// Checked in OnFileNameChanged before a name is added to the recent-files list; true only
+        /// between the two RecentFiles change hooks.
         /// </summary>
         private bool RecentFilesUpdating = false;
         [ObservableProperty]
@@ -130,6 +130,7 @@ namespace BetrSichV.Core.ViewModels
             // Runs in the constructor, so the cached checklist and recent files are restored each
             // time this view model is created.
             PreLoadTopic();
+            Data ??= new BetrSichVGlobal.Model.ClassA33();
             _reportService = reportService;
         }
         public void OnNavigatedTo(object parameter)
@@ -308,7 +309,7 @@ namespace BetrSichV.Core.ViewModels
 
         partial void OnRecentFilesChanged(ObservableCollection<string> value)
         {
-            RecentFilesUpdating = true;
+            RecentFilesUpdating = false;
         }
 
         /// <summary>

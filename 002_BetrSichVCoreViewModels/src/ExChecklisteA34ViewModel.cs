@@ -172,6 +172,7 @@ namespace BetrSichV.Core.ViewModels
             // Runs before _reportService is assigned, which is fine because PreLoadTopic does not
             // use it.
             PreLoadTopic();
+            Data ??= new BetrSichVGlobal.Model.ClassA34();
             _reportService = reportService;
         }
         public void OnNavigatedTo(object parameter)

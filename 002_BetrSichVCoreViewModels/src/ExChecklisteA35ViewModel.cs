@@ -78,7 +78,7 @@ namespace BetrSichV.Core.ViewModels
 
         partial void OnRecentFilesChanged(ObservableCollection<string> value)
         {
-            RecentFilesUpdating = true;
+            RecentFilesUpdating = false;
         }
 
         [ObservableProperty]
@@ -158,6 +158,7 @@ namespace BetrSichV.Core.ViewModels
             // Runs before _reportService is assigned, which works because PreLoadTopic only uses
             // _settings.
             PreLoadTopic();
+            Data ??= new BetrSichVGlobal.Model.ClassA35();
 
             _reportService = reportService;
         }

@@ -41,8 +41,8 @@ namespace BetrSichV.Core.ViewModels
         private string fileName;
 
         /// <summary>
-        /// Set to true by both RecentFiles change hooks; while it is true, OnFileNameChanged skips
-        /// adding the name to the recent-files list.
+        /// True only between the two RecentFiles change hooks; while it is true, OnFileNameChanged
+        /// skips adding the name to the recent-files list.
         /// </summary>
         private bool RecentFilesUpdating = false;
 
@@ -240,6 +240,7 @@ namespace BetrSichV.Core.ViewModels
             // Must run after _settings is assigned, because PreLoadTopic reads stored values
             // through it; _reportService is not needed until Print.
             PreLoadTopic();
+            Data ??= new BetrSichVGlobal.Model.ClassA36();
             _reportService = reportService;
         }
 
@@ -290,7 +291,7 @@ namespace BetrSichV.Core.ViewModels
                 MRUFiles = new MRU();
             }
             // RecentFiles is only created when stored names exist, so with an empty list it stays
-            // null; assigning it here also sets RecentFilesUpdating through the change hooks.
+            // null; assigning it here runs the change hooks, which clear RecentFilesUpdating again.
             if (MRUFiles.MruList.Count > 0)
             {
                 RecentFiles = new ObservableCollection<string>();
@@ -486,7 +487,7 @@ namespace BetrSichV.Core.ViewModels
 
         partial void OnRecentFilesChanged(ObservableCollection<string> value)
         {
-            RecentFilesUpdating = true;
+            RecentFilesUpdating = false;
         }
 
 

@@ -154,8 +154,8 @@ public partial class HomeViewModel : BaseViewModel, INavigationAware
       int Vers = 0;
       int Rev = 0;
       int Ext = 0;
-      // Splits the running version into three parts, which are passed by ref to the update query.
-      BaseUtils.splitmeVersion(GlobalAppData.Version, ref Vers, ref Rev, ref Ext);
+      // Splits the running version into three parts, which are passed to the update query.
+      BaseUtils.splitmeVersion(GlobalAppData.Version, out Vers, out Rev, out Ext);
 
       UpdateModel amResult = await _softwareService.DirectUpdateCheck(IsTrial, LicenceNumber, Vers, Rev, Ext, 4);//4 für BetrsichV
       UpdateAvailable = amResult.Updatevorhanden;

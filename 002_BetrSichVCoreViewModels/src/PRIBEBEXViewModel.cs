@@ -31,7 +31,7 @@ namespace BetrSichV.Core.ViewModels
         private ObservableCollection<Contact> contacts;
 
         /// <summary>
-        /// The generated name only capitalizes the first letter, so the property is VELVORIOContacts,
+        /// The generated name only capitalizes the first letter, so the property is VelvoRioContacts,
         /// which the constructor assigns.
         /// </summary>
         [ObservableProperty]
@@ -233,7 +233,7 @@ namespace BetrSichV.Core.ViewModels
             var myVELVORIOContacts = new VELVORIOContacts();
 
             Contacts    = new ObservableCollection<Contact>(myContacts.ContactList);
-            VELVORIOContacts = new ObservableCollection<Contact>(myVELVORIOContacts.ContactList);
+            VelvoRioContacts = new ObservableCollection<Contact>(myVELVORIOContacts.ContactList);
 
         }
 
@@ -246,11 +246,10 @@ namespace BetrSichV.Core.ViewModels
             // A missing parameter keeps the current page.
             if (parameter == null) return;
 
-            // The cast unboxes, so the parameter must be a boxed int; a long, string or other type
-            // throws InvalidCastException. For example, a boxed 3 sets SelectedPage to 3, while a
-            // boxed 0 leaves the current page as it is, because 0 cannot be told apart from no
-            // request.
-            int iParam = (int)parameter;
+            // The parameter is an IndexParameter or a boxed int. For example, index 3 sets
+            // SelectedPage to 3, while 0 leaves the current page as it is, because 0 cannot be told
+            // apart from no request.
+            int iParam = parameter is IndexParameter ip ? ip.SelctedIndex : (int)parameter;
             if (iParam != 0)
                 SelectedPage = iParam;
         }
@@ -276,10 +275,10 @@ namespace BetrSichV.Core.ViewModels
             CyberText             = "<p>Anlagen werden immer digitaler und vernetzter. Auch im Bereich der sicherheitsgerichteten Mess-, Steuer- und Regeleinrichtungen (MSR) nimmt der Grad an Digitalisierung zu und damit auch die Gefährdung durch Cyberangriffe.</p><p>Die Betriebssicherheitsverordnung (BetrSichV) regelt die Anforderungen an die Sicherheit und den Gesundheitsschutz von Beschäftigten bei der Verwendung von Arbeitsmitteln, wozu auch überwachungsbedürftigen Anlagen gehören.Hierbei muss auch berücksichtigt werden, dass Gefährdungen durch Cyberbedrohungen entstehen können. </p><p>Die Bundesanstalt für Arbeitsschutz und Arbeitsmedizin hat schon 2019 eine Empfehlung für die Betriebssicherheit (EmpfBS 1115, \"Umgang mit Risiken durch Angriffe auf die Cyber Security von sicherheitsrelevanten MSR -Einrichtungen\") für Arbeitgeber und Anlagenbetreiber veröffentlicht. Sie beschreibt Wege zur Ermittlung und Reduzierung von Gefährdungen durch Cyberangriffe im Rahmen der Erstellung einer Gefährdungsbeurteilung nach BetrSichV.</p><p>Jeder Betreiber steht somit in der Verantwortung mögliche Cyberbedrohungen innerhalb seiner Gefährdungsbeurteilung zu betrachten.</p>";
             CyberKontakt          = "<p>Ansprechpartner:<br />Musterprüf Anlagendienste AG<br />Max Mustermann<br />Telefon +49 (0)89 0000-0001<br />E-Mail: max.mustermann@musterpruef.example</p>";
 
-            // Description holds an unordered HTML list of services, and VELVORIODescription uses br
+            // Description holds an unordered HTML list of services, and VelvoRioDescription uses br
             // tags between paragraphs.
             Description           = "Betriebssicherheitsverordnung - mit diesen Leistungen stehen wir Ihnen zur Seite:<ul><li>Alle Prüfungsaufgaben einer zugelassenen Überwachungsstelle</li><li>Prüf- und Terminmanagement</li><li>Ermittlung von Prüffristen</li><li>Elektronische Archivierung der Prüfbescheinigungen mit netinform</li><li>Ausbildung von Mitarbeitern zur befähigten Person (bzw. Aufzugswärter)</li><li>Hinweise zur Gefährdungsbeurteilung von überwachungsbedürftigen Anlagen</li><li>Unfall- und Schadensuntersuchungen</li><li>Schulung von Personal</li></ul>";
-            VELVORIODescription        = "Das Musterprüf Bildungswerk ist einer der führenden Anbieter beruflicher Aus- und Weiterbildung im deutschsprachigen Raum. Mit mehr als 600 Seminarthemen in den Bereichen Management, Technik und Gesundheit sind wir Ihr professioneller Weiterbildungspartner.<br>Als Unternehmen sichern Sie durch Bildungsinvestitionen Ihren wirtschaftlichen Erfolg, Sie fördern das Wissen, die Motivation und das Engagement Ihrer Mitarbeiter, und Sie stärken damit Ihre internationale Wettbewerbsfähigkeit. Als Bildungsdienstleister ist das Musterprüf Bildungswerk Ihr dauerhafter Partner und Begleiter, das gemeinsame Ziel ist Ihre langfristige und solide Entwicklung.";
+            VelvoRioDescription        = "Das Musterprüf Bildungswerk ist einer der führenden Anbieter beruflicher Aus- und Weiterbildung im deutschsprachigen Raum. Mit mehr als 600 Seminarthemen in den Bereichen Management, Technik und Gesundheit sind wir Ihr professioneller Weiterbildungspartner.<br>Als Unternehmen sichern Sie durch Bildungsinvestitionen Ihren wirtschaftlichen Erfolg, Sie fördern das Wissen, die Motivation und das Engagement Ihrer Mitarbeiter, und Sie stärken damit Ihre internationale Wettbewerbsfähigkeit. Als Bildungsdienstleister ist das Musterprüf Bildungswerk Ihr dauerhafter Partner und Begleiter, das gemeinsame Ziel ist Ihre langfristige und solide Entwicklung.";
             // The DG and Schall groups come from the Resource1 class, so their values follow
             // whatever that resource class returns for the current culture rather than being fixed
             // here.

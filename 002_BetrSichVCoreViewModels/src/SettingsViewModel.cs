@@ -153,7 +153,8 @@ namespace BetrSichV.Core.ViewModels
                 PageSubHeader = "Program settings";
             }
 
-            Icon = new Uri("pack://application:,,,/BetrSichV;component/Assets/Settings.png");
+            // The pack scheme is known only once WPF has started; elsewhere the page has no icon.
+            Icon = Uri.TryCreate("pack://application:,,,/BetrSichV;component/Assets/Settings.png", UriKind.Absolute, out Uri settingsIcon) ? settingsIcon : null;
             RestoreSettings();
             LicNumberValid = false;
             CanActivate = false;
@@ -168,7 +169,7 @@ namespace BetrSichV.Core.ViewModels
         public void OnNavigatedTo(object parameter)
         {
             if (parameter == null) return;
-            SelectedPage = (int)parameter;
+            SelectedPage = parameter is IndexParameter ip ? ip.SelctedIndex : (int)parameter;
         }
         public void OnNavigatedFrom()
         {
@@ -216,8 +217,8 @@ namespace BetrSichV.Core.ViewModels
             _settings.AddOrUpdateValue("ChmFilesPath", ChmFilesPath);
 
             GlobalAppData.UseLocalCHMPath= UseLocalPath;
-            _settings.DeleteValue("UseLocalCHMPath");
-            _settings.AddOrUpdateValue("UseLocalCHMPath", UseLocalPath);
+            _settings.DeleteValue("UseLocalChmPath");
+            _settings.AddOrUpdateValue("UseLocalChmPath", UseLocalPath);
 
             if (_oldShowLicenceNumber!=ShowLicenceNumber)
             {

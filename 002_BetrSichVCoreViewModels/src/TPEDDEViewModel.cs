@@ -12,7 +12,6 @@ using welneNia.Base;
 using welneNia.Const;
 using welneNia.Interfaces;
 using welneNia.Views;
-using ALRILINGlobal.Const;
 
 using BetrSichV.Core.Const;
 

@@ -9,6 +9,7 @@
 using System;
 using System.Drawing;
 using ALRILINGlobal.Diagramm;
+using ALRILIN2014.Core;
 using DevExpress.XtraCharts;
 using System.ComponentModel; 
 

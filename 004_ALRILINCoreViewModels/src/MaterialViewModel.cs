@@ -261,7 +261,7 @@ namespace ALRILIN.Core.ViewModels
         {
             // An empty stored value means no override, and the path already in GlobalAppData is
             // kept.
-            string fileValue = _settings.GetValue("DBMaterialFilePath", "");
+            string fileValue = _settings.GetValue("DBFilePath", "");
             if (fileValue != "")
             {
                 GlobalAppData.DBMaterialPath = fileValue;
@@ -271,7 +271,7 @@ namespace ALRILIN.Core.ViewModels
             _dataService.loadDatabase();
 
             // Same empty-means-keep-default rule for the backup folder used by doBackup.
-            string backupFilepath = _settings.GetValue("MaterialBackupFilePath", "");
+            string backupFilepath = _settings.GetValue("BackupFilePath", "");
             if (backupFilepath != "")
             {
                 GlobalAppData.BackupFilePath = backupFilepath;

@@ -18,7 +18,6 @@ using welneNia.Messages;
 using welneNia.Utils;
 using Newtonsoft.Json;
 using ALRILINGlobal.Equipment;
-using ALRILINGlobal.Equipment.DataAccess;
 using ALRILIN.Core.Interfaces;
 using System;
 using System.Collections.ObjectModel;

@@ -400,7 +400,7 @@ namespace ALRILIN.Core.ViewModels
             int i1 = 0;
             int i2 = 0;
             int i3 = 0;
-            BaseUtils.splitmeVersion(GlobalAppData.Version, ref i1, ref i2, ref i3);
+            BaseUtils.splitmeVersion(GlobalAppData.Version, out i1, out i2, out i3);
             UpdateModel update = await _softwareService.DirectUpdateCheck(IsTrial, LicenceNumber, i1, i2, i3, 4);
             ActivationModel mo = await _softwareService.getActivationCode(LicenceNumber, 4);
             UpdateAvailable = update.Updatevorhanden;

@@ -16,8 +16,8 @@ namespace BetrSichV.Views
     /// </summary>
     public partial class UEAnlagenView : UserControl
     {
-        public UEAnlagenViewModel ViewModel { get; set; }
-        public UEAnlagenView(UEAnlagenViewModel uEAnlagenViewModel)
+        public UeAnlGViewModel ViewModel { get; set; }
+        public UEAnlagenView(UeAnlGViewModel uEAnlagenViewModel)
         {
             InitializeComponent();
             this.ViewModel = uEAnlagenViewModel;

@@ -48,7 +48,7 @@ namespace ALRILIN.Wpf
             // Only the exact value "en" gives English; any other value of Lang falls to German.
             // Label is written as a local value, so a label set by a caller is overwritten at the
             // next language message.
-            if (Lang == "en") Label = "Material form";
+            if (GlobalAppData.Lang == "en") Label = "Material form";
             else Label = "Materialform";
         }
 
@@ -68,7 +68,7 @@ namespace ALRILIN.Wpf
             set { SetValue(ReadOnlyProperty, value); }
         }
         public static readonly DependencyProperty ReadOnlyProperty =
-            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(MaterialForm), new PropertyMetadata(null));
+            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(MaterialForm), new PropertyMetadata(false));
 
 
         public bool showImage

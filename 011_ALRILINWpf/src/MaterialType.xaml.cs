@@ -45,7 +45,7 @@ namespace ALRILIN.Wpf
         void setupStrings()
         {
             // Any Lang other than "en" selects the German text "Materialart".
-            if (Lang == "en") Label = "Material type";
+            if (welneNia.Const.GlobalAppData.Lang == "en") Label = "Material type";
             else Label = "Materialart";
         }
 
@@ -65,7 +65,7 @@ namespace ALRILIN.Wpf
             set { SetValue(ReadOnlyProperty, value); }
         }
         public static readonly DependencyProperty ReadOnlyProperty =
-            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(MaterialType), new PropertyMetadata(null));
+            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(MaterialType), new PropertyMetadata(false));
 
 
         public bool showImage

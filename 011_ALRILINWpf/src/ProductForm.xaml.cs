@@ -51,7 +51,7 @@ namespace ALRILIN.Wpf
         {
             // For example, Lang "en" yields "Product form", while "de" or any other value yields
             // "Produktform". The result overwrites whatever Label held before.
-            if (Lang == "en") Label = "Product form";
+            if (welneNia.Const.GlobalAppData.Lang == "en") Label = "Product form";
             else Label = "Produktform";
         }
 
@@ -71,7 +71,7 @@ namespace ALRILIN.Wpf
             set { SetValue(ReadOnlyProperty, value); }
         }
         public static readonly DependencyProperty ReadOnlyProperty =
-            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(ProductForm), new PropertyMetadata(null));
+            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(ProductForm), new PropertyMetadata(false));
 
 
         public bool showImage

@@ -57,7 +57,7 @@ namespace ALRILIN.Wpf
         void setupStrings()
         {
             // "en" gives "Material group"; every other Lang value gives "Werkstoffgruppe".
-            if (Lang == "en") Label = "Material group";
+            if (welneNia.Const.GlobalAppData.Lang == "en") Label = "Material group";
             else Label = "Werkstoffgruppe";
 
             // Each call assigns a fresh result as a local value, replacing the list ItemList held
@@ -83,7 +83,7 @@ namespace ALRILIN.Wpf
             set { SetValue(ReadOnlyProperty, value); }
         }
         public static readonly DependencyProperty ReadOnlyProperty =
-            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(SelectMaterialGroup), new PropertyMetadata(null));
+            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(SelectMaterialGroup), new PropertyMetadata(false));
 
         public bool showImage
         {

@@ -46,7 +46,7 @@ namespace ALRILIN.Wpf
         {
             // Lang "en" produces "Standard / source"; anything else produces "Norm / Quelle". The
             // value overwrites a caller-set Label.
-            if (Lang == "en") Label = "Standard / source";
+            if (welneNia.Const.GlobalAppData.Lang == "en") Label = "Standard / source";
             else Label = "Norm / Quelle";
         }
 
@@ -65,7 +65,7 @@ namespace ALRILIN.Wpf
             set { SetValue(ReadOnlyProperty, value); }
         }
         public static readonly DependencyProperty ReadOnlyProperty =
-            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(Standard), new PropertyMetadata(null));
+            DependencyProperty.Register("ReadOnly", typeof(bool), typeof(Standard), new PropertyMetadata(false));
 
 
         public bool showImage

@@ -555,16 +555,14 @@ public partial class App : Application
 				}
 
 				string regulationPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Regulations");
-				if (!Directory.Exists(GlobalAppData.ChmFilesPath))
+				// Every file in the Regulations subfolder is copied, when the install has that
+				// folder.
+				if (Directory.Exists(regulationPath))
 				{
-					Directory.CreateDirectory(GlobalAppData.ChmFilesPath);
-				}
-
-				// Every file in the Regulations subfolder is copied. GetFiles throws if that
-				// folder is missing, and the exception leaves the constructor.
-				foreach (string file in Directory.GetFiles(regulationPath))
-				{
-					interactionService.copyFile(file, Path.Combine(GlobalAppData.ChmFilesPath, Path.GetFileName(file)));
+					foreach (string file in Directory.GetFiles(regulationPath))
+					{
+						interactionService.copyFile(file, Path.Combine(GlobalAppData.ChmFilesPath, Path.GetFileName(file)));
+					}
 				}
 			}
 			// Saved so the next start skips the upgrade. If a copy throws, this line is not

@@ -1133,22 +1133,11 @@ namespace BetrSichV2015.Code
             {
                 Tabelle = 2;
             }
-            // Vessels: a liquid gives tables 3 and 4, any other state gives 5 and 6, with group 1
+            // Vessels: a liquid gives tables 5 and 6, any other state gives 3 and 4, with group 1
             // taking the lower number.
             if (DGArt == Druckbehaelteranlagen.Behälter)
             {
                 if (Zustand == MediumZustand.flüssig)
-                {
-                    if (Gruppe == Fluidgruppe.Fluidgruppe1)
-                    {
-                        Tabelle = 3;
-                    }
-                    if (Gruppe == Fluidgruppe.Fluidgruppe2)
-                    {
-                        Tabelle = 4;
-                    }
-                }
-                else
                 {
                     if (Gruppe == Fluidgruppe.Fluidgruppe1)
                     {
@@ -1159,26 +1148,26 @@ namespace BetrSichV2015.Code
                         Tabelle = 6;
                     }
                 }
+                else
+                {
+                    if (Gruppe == Fluidgruppe.Fluidgruppe1)
+                    {
+                        Tabelle = 3;
+                    }
+                    if (Gruppe == Fluidgruppe.Fluidgruppe2)
+                    {
+                        Tabelle = 4;
+                    }
+                }
             }
             if (DGArt == Druckbehaelteranlagen.EinfacherDB)
             {
                 Tabelle = 7;
             }
-            // Pipelines: a liquid gives 8 and 9, other states 10 and 11.
+            // Pipelines: a liquid gives 10 and 11, other states 8 and 9.
             if (DGArt == Druckbehaelteranlagen.Rohrleitung)
             {
                 if (Zustand == MediumZustand.flüssig)
-                {
-                    if (Gruppe == Fluidgruppe.Fluidgruppe1)
-                    {
-                        Tabelle = 8;
-                    }
-                    if (Gruppe == Fluidgruppe.Fluidgruppe2)
-                    {
-                        Tabelle = 9;
-                    }
-                }
-                else
                 {
                     if (Gruppe == Fluidgruppe.Fluidgruppe1)
                     {
@@ -1187,6 +1176,17 @@ namespace BetrSichV2015.Code
                     if (Gruppe == Fluidgruppe.Fluidgruppe2)
                     {
                         Tabelle = 11;
+                    }
+                }
+                else
+                {
+                    if (Gruppe == Fluidgruppe.Fluidgruppe1)
+                    {
+                        Tabelle = 8;
+                    }
+                    if (Gruppe == Fluidgruppe.Fluidgruppe2)
+                    {
+                        Tabelle = 9;
                     }
                 }
             }

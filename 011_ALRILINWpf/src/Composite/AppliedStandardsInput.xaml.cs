@@ -5,7 +5,7 @@
  * that the host binds to. The inner layout binds to the control through LayoutRoot's context, so
  * both sides see the same values.
  */
-using ALRILINGlobal.Enums;
+using static ALRILINGlobal.Enums;
 using System.Windows;
 using System.Windows.Controls;
 

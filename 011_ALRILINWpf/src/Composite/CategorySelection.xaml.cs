@@ -10,7 +10,7 @@ using CommunityToolkit.Mvvm.Messaging;
 using welneNia.Const;
 using welneNia.Messages;
 using ALRILIN.Lang;
-using ALRILINGlobal.Enums;
+using static ALRILINGlobal.Enums;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -13,7 +13,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using ALRILINGlobal;
-using ALRILINGlobal.Enums;
+using static ALRILINGlobal.Enums;
 using welneNia.Messages;
 using ALRILIN.Lang;
 using ALRILIN.Wpf.Converters;

@@ -15,6 +15,7 @@ using welneNia.Messages;
 
 using ALRILINGlobal.Code;
 using ALRILINGlobal.Diagramm;
+using ALRILIN2014.Core;
 
 using System;
 using System.Linq;

@@ -19,7 +19,7 @@ namespace ALRILIN.Wpf.Composite
     using ALRILIN.Lang;
 
     using ALRILINGlobal.Code;
-    using ALRILINGlobal.Enums;
+    using static ALRILINGlobal.Enums;
 
     public partial class FluidCondition : UserControl
     {

@@ -17,7 +17,7 @@ namespace ALRILIN.Wpf.Composite
     using ALRILIN.Core;
     using ALRILIN.Lang;
 
-    using ALRILINGlobal.Enums;
+    using static ALRILINGlobal.Enums;
 
     /// <summary>
     /// Interaktionslogik für FluidGroup.xaml.
@@ -157,7 +157,7 @@ namespace ALRILIN.Wpf.Composite
             this.LabelGroup2 = GetResourceString.getUIStringResource("LabelGroup2");
             this.HeaderLabel = GetResourceString.getUIStringResource("CategorizationView_FluidGroup");
             this.HelpGroup1 = GetResourceString.getCategorizationStringResource("Group1Help");
-            this.HelpGroup2 = GetResourceString.getCategorizationStringResource("Group1Help");
+            this.HelpGroup2 = GetResourceString.getCategorizationStringResource("Group2Help");
         }
 
         public string HeaderLabel

@@ -9,6 +9,7 @@
  */
 using System.Windows;
 using System.Windows.Controls;
+using CommunityToolkit.Mvvm.Messaging;
 
 namespace ALRILIN.Wpf.Composite
 {

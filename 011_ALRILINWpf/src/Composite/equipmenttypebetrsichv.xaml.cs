@@ -12,7 +12,7 @@ using System.Windows;
 using System.Windows.Controls;
 using ALRILINGlobal.Code;
 using ALRILINGlobal.Equipment;
-using ALRILINGlobal.Enums;
+using static ALRILINGlobal.Enums;
 using welneNia.Wpf.Code;
 
 namespace ALRILIN.Wpf.Composite

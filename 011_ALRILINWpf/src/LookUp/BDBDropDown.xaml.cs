@@ -17,7 +17,7 @@ public partial class BDBDropDown : UserControl
          DependencyProperty.Register("Label", typeof(string), typeof(BDBDropDown), new PropertyMetadata(""));
 
     public static readonly DependencyProperty ReadOnlyProperty =
-        DependencyProperty.Register("ReadOnly", typeof(bool), typeof(BDBDropDown), new PropertyMetadata(null));
+        DependencyProperty.Register("ReadOnly", typeof(bool), typeof(BDBDropDown), new PropertyMetadata(false));
 
     public static readonly DependencyProperty showImageProperty =
         DependencyProperty.Register("showImage", typeof(bool), typeof(BDBDropDown), new PropertyMetadata(true));

@@ -25,6 +25,7 @@ namespace ALRILIN.Wpf.Material
         private ALRILINMaterial _selectedMaterial;
         public SelectDesignStress()
         {
+            _dataService = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default.GetService<IMaterialDataService>();
             this.InitializeComponent();
             // A fresh Equipment is assigned so the command has a target even before a parent binds
             // one; a binding that supplies its own Equipment replaces this local value.

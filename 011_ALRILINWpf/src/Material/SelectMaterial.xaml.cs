@@ -7,6 +7,10 @@
  * list has loaded selects nothing, because the lookup needs MaterialList. Manufacturing forms are
  * fetched in the same load, and only when materials were found.
  */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 

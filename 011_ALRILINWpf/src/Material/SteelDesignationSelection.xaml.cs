@@ -29,7 +29,7 @@ namespace ALRILIN.Wpf.Material
         new PropertyMetadata(""));
         public static readonly DependencyProperty ReadOnlyProperty =
         DependencyProperty.Register("ReadOnly", typeof(bool), typeof(SteelDesignationSelection),
-        new PropertyMetadata(null));
+        new PropertyMetadata(false));
         /// <summary>
         /// Defaults to 140.
         /// </summary>

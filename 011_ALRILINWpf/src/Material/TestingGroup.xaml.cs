@@ -22,7 +22,7 @@ public partial class TestingGroup : UserControl, INotifyPropertyChanged
         DependencyProperty.Register("Label", typeof(string), typeof(TestingGroup), new PropertyMetadata(""));
 
     public static readonly DependencyProperty ReadOnlyProperty =
-        DependencyProperty.Register("ReadOnly", typeof(bool), typeof(TestingGroup), new PropertyMetadata(null));
+        DependencyProperty.Register("ReadOnly", typeof(bool), typeof(TestingGroup), new PropertyMetadata(false));
 
     public static readonly DependencyProperty Label81Property =
         DependencyProperty.Register("Label81", typeof(string), typeof(TestingGroup), new PropertyMetadata(""));

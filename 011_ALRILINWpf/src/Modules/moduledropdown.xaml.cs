@@ -76,7 +76,7 @@ namespace ALRILIN.Wpf.Modules
             set { SetValue(ReadOnlyProperty, value); }
         }
 
-        public static readonly DependencyProperty ReadOnlyProperty = DependencyProperty.Register("ReadOnly", typeof(bool), typeof(ModuleDropDown), new PropertyMetadata(null));
+        public static readonly DependencyProperty ReadOnlyProperty = DependencyProperty.Register("ReadOnly", typeof(bool), typeof(ModuleDropDown), new PropertyMetadata(false));
 
         #endregion
 

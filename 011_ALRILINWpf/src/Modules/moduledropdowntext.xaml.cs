@@ -73,7 +73,7 @@ namespace ALRILIN.Wpf.Modules
             set { SetValue(ReadOnlyProperty, value); }
         }
 
-        public static readonly DependencyProperty ReadOnlyProperty = DependencyProperty.Register("ReadOnly", typeof(bool), typeof(ModuleDropDownText), new PropertyMetadata(null));
+        public static readonly DependencyProperty ReadOnlyProperty = DependencyProperty.Register("ReadOnly", typeof(bool), typeof(ModuleDropDownText), new PropertyMetadata(false));
 
 
         public ObservableCollection<ModulCombination> ItemList

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using ALRILINGlobal;
-using ALRILINGlobal.Enums;
+using static ALRILINGlobal.Enums;
 
 namespace ALRILIN.Wpf.Modules
 {

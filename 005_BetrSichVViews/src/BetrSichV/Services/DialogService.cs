@@ -12,7 +12,7 @@ using DevExpress.Xpf.WindowsUI;
 using Microsoft.Win32;
 using ALRILINBetrSichVImportExport;
 using ALRILINGlobal;
-using ALRILINGlobal.Enums;
+using static ALRILINGlobal.Enums;
 using ALRILIN2014.Core.Model;
 using ALRILINGlobal.Equipment;
 using System.IO;
@@ -30,6 +30,7 @@ namespace BetrSichV.Services
     {
         public void Alert(string message, string title, string okbtnText)
         {
+            WinUIMessageBox.Show(message, title, MessageBoxButton.OK, MessageBoxImage.Information);
         }
 
         /// <summary>
@@ -856,6 +857,11 @@ namespace BetrSichV.Services
                 }
             }
 
+            // A missing or unreadable file gives no record to convert; the caller keeps its own.
+            if (data == null)
+            {
+                throw new InvalidDataException(filename);
+            }
             return convertEquipmentFromPT(data);
         }
 

@@ -286,7 +286,7 @@ namespace BetrSichV.Services
         /// </summary>
         public void editReport(Equipment equipment)
         {
-            new BetrSichV.Window.ReportDesigner(equipment).ShowDialog();
+            new BetrSichV.ReportDesigner(equipment).ShowDialog();
         }
         /// <summary>
         /// Prints the equipment classification layout repPZ. The other classification methods

@@ -314,7 +314,7 @@ namespace ALRILIN.Core.Services
         /// <returns></returns>
         public async Task deleteManufacturingForm(ALRILINManufacturingForm item)
         {
-            await rep.DeleteMaterialFormAsync(item);
+            await rep.DeleteManufacturingFormAsync(item);
         }
 
         /// <summary>
@@ -394,8 +394,7 @@ namespace ALRILIN.Core.Services
                     writeKv(writer, aktKv);
                 }
                 writer.WriteEndElement(); // Kvs
-                // Import adds a material to its collection only after it has found this wrapper,
-                // so it is written for every material even when the list is empty.
+                // The wrapper is written for every material, even when the list is empty.
                 writer.WriteStartElement("MaterialRp02s", "");
 
                 foreach (ALRILINRp02 aktKv in aktMat.MaterialRp02s)
@@ -888,6 +887,7 @@ namespace ALRILIN.Core.Services
                                 // keeps the default value of a new ALRILINKennGroessen20, and the rest
                                 // of the entry is still read.
                                 ALRILINKennGroessen20 aktKenn20 = new ALRILINKennGroessen20();
+                                aktKenn20.MaterialID = aktMat.ID;
                                 try
                                 {
                                     aktKenn20.AValue = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("AValue").InnerText);
@@ -951,6 +951,7 @@ namespace ALRILIN.Core.Services
                             for (int iterator2 = 0; iterator2 < xmlKv.Count; iterator2++)
                             {
                                 ALRILINKv aktKv = new ALRILINKv();
+                                aktKv.MaterialID = aktMat.ID;
                                 try
                                 {
                                     aktKv.Kvlaengs = (float)Convert.ToDouble(xmlKv.Item(iterator2).SelectSingleNode("Kvlaengs").InnerText);
@@ -988,20 +989,16 @@ namespace ALRILIN.Core.Services
                         }
                         catch { }
 
-                        // Unlike the two lists above, this block also decides whether the material
-                        // is kept at all, because the Add to Materialcol sits inside its try.
                         xmlMaterialRp02 = xmlNodeListMaterial.Item(iterator).SelectNodes("MaterialRp02s");
                         try
                         {
-                            // When MaterialRp02s is absent, Item(0) is null and the call throws
-                            // before the Add below, so the material is left out of Materialcol
-                            // without any report. Example: a Material with a valid Oid and valid
-                            // fields but no MaterialRp02s element is not imported, while one with
-                            // an empty MaterialRp02s element is.
+                            // As with the two lists above, a material without a MaterialRp02s
+                            // wrapper keeps an empty Rp02 list.
                             XmlNodeList xmlRp02 = xmlMaterialRp02.Item(0).SelectNodes("MaterialRp02");
                             for (int iterator2 = 0; iterator2 < xmlRp02.Count; iterator2++)
                             {
                                 ALRILINRp02 aktRp02 = new ALRILINRp02();
+                                aktRp02.MaterialID = aktMat.ID;
                                 try
                                 {
                                     aktRp02.Rp10Value = (float)Convert.ToDouble(xmlRp02.Item(iterator2).SelectSingleNode("Rp10Value").InnerText);
@@ -1039,12 +1036,10 @@ namespace ALRILIN.Core.Services
                                 catch { }
                                 aktMat.MaterialRp02s.Add(aktRp02);
                             }
-
-                            // Reached only after the Rp02 loop finishes, so the material is added
-                            // with all three lists filled from the file.
-                            Materialcol.Add(aktMat);
                         }
                         catch { }
+                        // Added once all three lists have been read from the file.
+                        Materialcol.Add(aktMat);
                     }
                 }
                 catch

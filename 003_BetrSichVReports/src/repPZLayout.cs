@@ -1,0 +1,122 @@
+/*
+ * The plain layout shared by repPZ, repPZvorI and repPZTabelleWP: the company address in the page
+ * header, one caption/value row per equipment field in the detail band, and the equipment's
+ * footer text in the page footer. Every value label is bound by data member to
+ * ALRILINGlobal.Equipment.Equipment, as in the sibling repPZ* reports, and named as there
+ * (xrLabelFirma1, xrLabelBeschreibung, xrLabelPrueffristAP, ...).
+ */
+using System.ComponentModel;
+using System.Drawing;
+using DevExpress.DataAccess.ObjectBinding;
+using DevExpress.Drawing;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace BetrSichV.Reports
+{
+    internal static class repPZLayout
+    {
+        /// <summary>
+        /// Fills the bands of the report. With withPrueffristen the rows for the inspection
+        /// intervals (AP, IP, FP, Druckanlage) follow the equipment rows.
+        /// </summary>
+        public static void Build(repMaster report, IContainer components, bool withPrueffristen)
+        {
+            ObjectDataSource objectDataSource1 = new ObjectDataSource(components);
+            ((ISupportInitialize)(objectDataSource1)).BeginInit();
+            objectDataSource1.DataSource = typeof(ALRILINGlobal.Equipment.Equipment);
+            objectDataSource1.Name = "objectDataSource1";
+
+            // Company address in the page header, below the theme.
+            float top = 100F;
+            foreach (var (name, member) in new[] {
+                ("xrLabelFirma1", "Company.CompanyName"),
+                ("xrLabelFirma2", "Company.CompanyName2"),
+                ("xrLabelAnschrift", "Company.Address"),
+                ("xrLabelPLZ", "Company.Zip"),
+                ("xrLabelOrt", "Company.City") })
+            {
+                report.PageHeader.Controls.Add(BoundLabel(name, member, 2.979146F, top, 1000F));
+                top += 55F;
+            }
+
+            // Equipment rows in the detail band: caption left (a text, or for the volume the
+            // equipment's own caption), bound value right; rows without caption span the width.
+            var rows = new System.Collections.Generic.List<(string caption, string name, string member)> {
+                ("Beschreibung / Verwendungszweck:", "xrLabelBeschreibung", "EquipmentName"),
+                ("Typ-, Serien-, Fabrikaktionsnummer:", "xrLabelFabriknummer", "FabricationNumber"),
+                ("Druckgeräteart:", "xrLabelDGArt", "BetrSichVHeader"),
+                ("max. zulässiger Druck PS in bar:", "xrLabelPS", "PressureString"),
+                ("=VolumeLabelShortDE", "xrLabelV", "VolumeString"),
+                ("Mediumeigenschaft:", "xrLabelGruppe", "FluidGroupStringDE"),
+                ("Mediumzustand:", "xrLabelZusatnd", "FluidConditionStringDE"),
+                ("Bemerkung:", "xrLabelBemerkung", "Description"),
+                ("Druckanlage:", "xrLabelBesDA", "BetrSichDGArt"),
+                (null, "xrLabelPSV", "PSVString"),
+                (null, "xrLabelResultHinweis", "ResultHinweis") };
+            if (withPrueffristen)
+            {
+                rows.Add(("Äußere Prüfung:", "xrLabelPrueffristAP", "PrueffristAP"));
+                rows.Add(("Innere Prüfung:", "xrLabelPrueffristIP", "PrueffristIP"));
+                rows.Add(("Festigkeitsprüfung:", "xrLabelPrueffristFP", "PrueffristFP"));
+                rows.Add(("Prüffrist Druckanlage:", "xrLabelPrueffristAnlage", "PrueffristAnlage"));
+            }
+            top = 0F;
+            foreach (var (caption, name, member) in rows)
+            {
+                if (caption == null)
+                {
+                    report.DetailBase.Controls.Add(BoundLabel(name, member, 0F, top, 1756F));
+                }
+                else
+                {
+                    string captionName = name.Replace("xrLabel", "xrLabelCaption");
+                    report.DetailBase.Controls.Add(caption.StartsWith("=")
+                        ? BoundLabel(captionName, caption.Substring(1), 0F, top, 700F)
+                        : CaptionLabel(captionName, caption, 0F, top, 700F));
+                    report.DetailBase.Controls.Add(BoundLabel(name, member, 720F, top, 1036F));
+                }
+                top += 63.5F;
+            }
+            report.DetailBase.HeightF = top + 50F;
+
+            // The equipment's footer text in the page footer, beside the master's footer label.
+            report.PageFooter.Controls.Add(BoundLabel("xrLabel17", "Footer", 323.125F, 33.60421F, 1119.188F));
+
+            report.ComponentStorage.Add(objectDataSource1);
+            report.DataSource = objectDataSource1;
+            ((ISupportInitialize)(objectDataSource1)).EndInit();
+        }
+
+        private static XRLabel CaptionLabel(string name, string text, float x, float y, float width)
+        {
+            XRLabel label = NewLabel(name, x, y, width);
+            label.Text = text;
+            return label;
+        }
+
+        private static XRLabel BoundLabel(string name, string member, float x, float y, float width)
+        {
+            XRLabel label = NewLabel(name, x, y, width);
+            label.BackColor = Color.WhiteSmoke;
+            label.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, member) });
+            label.Multiline = true;
+            return label;
+        }
+
+        private static XRLabel NewLabel(string name, float x, float y, float width)
+        {
+            XRLabel label = new XRLabel();
+            label.Dpi = 254F;
+            label.Font = new DXFont("Segoe UI", 9.75F);
+            label.ForeColor = Color.Black;
+            label.LocationFloat = new PointFloat(x, y);
+            label.Name = name;
+            label.Padding = new PaddingInfo(5, 5, 0, 0, 254F);
+            label.SizeF = new SizeF(width, 58.42F);
+            label.TextAlignment = TextAlignment.TopLeft;
+            return label;
+        }
+    }
+}

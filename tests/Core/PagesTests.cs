@@ -1,0 +1,78 @@
+/*
+ * The glossary, the GHS substance list and the symbol pages, reading the lists the app ships
+ * (Data/Glossary.xmd, Data/GHSList.xmd) through the framework's services.
+ */
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using BetrSichV.Core.ViewModels;
+using welneNia.Services;
+using welneNia.Symbols;
+using Xunit;
+
+namespace BetrSichV.Tests.Core
+{
+    [Collection("Core")]
+    public class PagesTests : CoreTestBase
+    {
+        /// <summary>
+        /// The lists ship beside the program in Data/, as the app's start sets the paths.
+        /// </summary>
+        private static string appData(string file) => Path.Combine(AppContext.BaseDirectory, "Data", file);
+
+        private static void waitFor(Func<bool> loaded)
+        {
+            for (int i = 0; i < 200 && !loaded(); i++) Thread.Sleep(25);
+            Assert.True(loaded());
+        }
+
+        [Fact]
+        public void Glossary_filters_by_letter_and_search_text()
+        {
+            welneNia.Const.GlobalAppData.GlossaryPath = appData("Glossary.xmd");
+            var vm = new GlossaryViewModel(Nav, Settings, Dialog, new GLossaryService());
+            waitFor(() => vm.CompleteList != null);
+            Assert.NotEmpty(vm.CompleteList);
+            Assert.Equal(vm.CompleteList.Count, vm.Count);
+
+            vm.SelectedChar = "D";
+            Assert.NotEmpty(vm.FilteredList);
+            Assert.All(vm.FilteredList, g => Assert.StartsWith("D", g.Term));
+            Assert.Equal(vm.FilteredList.Count, vm.Count);
+
+            vm.SelectedChar = "All";
+            vm.SearchTerm = "Druckanlage";
+            Assert.Contains(vm.FilteredList, g => g.Term_de == "Druckanlage");
+            Assert.True(vm.Count < vm.CompleteList.Count);
+        }
+
+        [Fact]
+        public void GHS_list_filters_by_first_letter()
+        {
+            welneNia.Const.GlobalAppData.GHSPath = appData("GHSList.xmd");
+            var vm = new GHSViewModel(Nav, Settings, Dialog, new GHSService());
+            waitFor(() => vm.CompleteList != null);
+            Assert.Contains(vm.CompleteList, s => s.NameInt == "hydrogen");
+
+            vm.SelectedChar = "h";
+            Assert.Contains(vm.FilteredList, s => s.NameInt == "hydrogen");
+            Assert.All(vm.FilteredList, s => Assert.StartsWith("h", s.NameInt, StringComparison.OrdinalIgnoreCase));
+            Assert.Equal(vm.FilteredList.Count, vm.Count);
+        }
+
+        [Fact]
+        public void Symbol_page_shows_the_signs_of_the_chosen_group()
+        {
+            var vm = new SymboleViewModel(Nav);
+            Assert.Equal(8, vm.Groups.Count);
+            Assert.Equal(SymbolGroupEnum.GHSPiktogramme, vm.SelectedGroup.Group);
+            Assert.Equal(9, vm.Symbols.Count);
+
+            vm.SelectedGroup = vm.Groups.Single(g => g.Group == SymbolGroupEnum.Warnzeichen);
+            Assert.Equal(29, vm.Symbols.Count);
+            Assert.All(vm.Symbols, s => Assert.False(string.IsNullOrEmpty(s.Titel)));
+            Assert.NotNull(vm.Symbols[0].Bild);
+        }
+    }
+}

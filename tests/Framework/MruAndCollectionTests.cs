@@ -1,0 +1,118 @@
+/*
+ * Framework pieces the pages rely on: the recent-files list (order, duplicates, limit, and the
+ * JSON round trip through the settings store), the collection that reports changes inside its
+ * items, the version split of the update check and the deep copy of cached documents.
+ */
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using Newtonsoft.Json;
+using welneNia.Base;
+using welneNia.Utils;
+using Xunit;
+
+namespace BetrSichV.Tests.Framework
+{
+    public class MruAndCollectionTests
+    {
+        [Fact]
+        public void Mru_puts_newest_first_moves_repeats_to_front_and_keeps_ten()
+        {
+            MRU mru = new MRU();
+            for (int i = 1; i <= 12; i++)
+            {
+                mru.addMRUItem("file" + i + ".BSVA31");
+            }
+            mru.addMRUItem("FILE5.bsva31");
+            mru.addMRUItem("");
+
+            Assert.Equal(10, mru.MruList.Count);
+            Assert.Equal("FILE5.bsva31", mru.MruList[0]);
+            Assert.Equal("file12.BSVA31", mru.MruList[1]);
+            Assert.Single(mru.MruList, f => f.ToLowerInvariant() == "file5.bsva31");
+            Assert.DoesNotContain("file1.BSVA31", mru.MruList);
+            Assert.DoesNotContain("file2.BSVA31", mru.MruList);
+        }
+
+        [Fact]
+        public void Mru_survives_the_settings_round_trip_unchanged()
+        {
+            // The pages store the list with SerializeObject and read it back with
+            // DeserializeObject<MRU>; an empty stored value gives null and a fresh MRU.
+            MRU mru = new MRU();
+            mru.addMRUItem("a.xml");
+            mru.addMRUItem("b.xml");
+
+            MRU back = JsonConvert.DeserializeObject<MRU>(JsonConvert.SerializeObject(mru));
+
+            Assert.Equal(new[] { "b.xml", "a.xml" }, back.MruList);
+            Assert.Null(JsonConvert.DeserializeObject<MRU>(""));
+            Assert.Empty(new MRU().MruList);
+        }
+
+        private class Row : INotifyPropertyChanged
+        {
+            public event PropertyChangedEventHandler PropertyChanged;
+            private string name;
+            public string Name
+            {
+                get => name;
+                set { name = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Name))); }
+            }
+        }
+
+        [Fact]
+        public void TrulyObservableCollection_relays_changes_of_its_items_only()
+        {
+            Row first = new Row();
+            Row added = new Row();
+            Row removed = new Row();
+            TrulyObservableCollection<Row> rows = new TrulyObservableCollection<Row>(new List<Row> { first, removed });
+            rows.Add(added);
+            rows.Remove(removed);
+            List<ItemChangedEventArgs<Row>> seen = new List<ItemChangedEventArgs<Row>>();
+            rows.ItemChanged += (s, e) => seen.Add(e);
+
+            first.Name = "1.4571";
+            added.Name = "P265GH";
+            removed.Name = "gone";
+            rows.Clear();
+            first.Name = "after clear";
+
+            Assert.Equal(new[] { first, added }, seen.Select(e => e.ChangedItem));
+            Assert.All(seen, e => Assert.Equal("Name", e.PropertyName));
+        }
+
+        [Theory]
+        [InlineData("4.6.0.0", 4, 6, 0)]
+        [InlineData("4.5.12", 4, 5, 12)]
+        [InlineData("", 0, 0, 0)]
+        public void SplitmeVersion_gives_the_first_three_numbers(string version, int major, int minor, int build)
+        {
+            BaseUtils.splitmeVersion(version, out int a, out int b, out int c);
+            Assert.Equal((major, minor, build), (a, b, c));
+        }
+
+        private class Doc
+        {
+            public List<string> Lines { get; set; } = new List<string> { "default" };
+            public string Name { get; set; }
+        }
+
+        [Fact]
+        public void Clone_gives_an_independent_copy_without_doubling_lists()
+        {
+            Doc cache = new Doc { Name = "cached" };
+            cache.Lines.Add("second");
+
+            Doc copy = dsUtils.Clone(cache);
+            copy.Lines.Add("third");
+            copy.Name = "changed";
+
+            Assert.Equal(new[] { "default", "second" }, cache.Lines);
+            Assert.Equal("cached", cache.Name);
+            Assert.Equal(new[] { "default", "second", "third" }, copy.Lines);
+            Assert.Equal(cache.Lines, brivaVia.Clone(cache).Lines);
+        }
+    }
+}

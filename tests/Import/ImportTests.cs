@@ -1,0 +1,111 @@
+/*
+ * Importing old files through 001 (.alrilin2014 into the 2014 Equipment, .bsv2015 into
+ * AnlagenteilNew), and the 2014 Equipment rating a vessel and a pipe through the joined
+ * calculation.
+ */
+using System;
+using System.IO;
+using ALRILIN2014.Core.Model;
+using ALRILINBetrSichVImportExport;
+using BetrSichV2015.Model;
+using Xunit;
+
+namespace BetrSichV.Tests.Import
+{
+    public class ImportTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N"));
+
+        public ImportTests() { Directory.CreateDirectory(dir); }
+
+        public void Dispose() { Directory.Delete(dir, true); }
+
+        string write(string name, string xml)
+        {
+            string path = Path.Combine(dir, name);
+            File.WriteAllText(path, xml);
+            return path;
+        }
+
+        [Fact]
+        public void LoadOldALRILINFile_ReadsTheEquipment()
+        {
+            string path = write("Kessel.ALRILIN2014",
+                "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +
+                "<Equipment xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">\n" +
+                "  <EquipmentName>Druckbehälter</EquipmentName>\n" +
+                "  <EquipmentType>Behälter</EquipmentType>\n" +
+                "  <FluidGroup>gefährlich</FluidGroup>\n" +
+                "  <FluidCondition>gasförmig</FluidCondition>\n" +
+                "  <P>10</P>\n" +
+                "  <V>100</V>\n" +
+                "  <Country>at</Country>\n" +
+                "</Equipment>\n");
+
+            Equipment eq = ImportExport.loadOldALRILINFile(path);
+
+            Assert.NotNull(eq);
+            Assert.Equal("Druckbehälter", eq.EquipmentName);
+            Assert.Equal((Art.Behälter, 10.0, 100.0), (eq.EquipmentType, eq.P, eq.V));
+            Assert.Equal(Kategorie.III, eq.Cat);
+            Assert.Equal("Österreich", eq.CountryName);
+            // wrong extension or unreadable content: null
+            Assert.Null(ImportExport.loadOldALRILINFile(write("Kessel.xml", File.ReadAllText(path))));
+            Assert.Null(ImportExport.loadOldALRILINFile(write("Broken.alrilin2014", "<Equipment>")));
+        }
+
+        [Fact]
+        public void LoadOldBetrSichVData_ReadsThePlant()
+        {
+            string path = write("Anlage.bsv2015",
+                "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +
+                "<AnlagenteilNew xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">\n" +
+                "  <FirmenName>Mustermann Behälterbau</FirmenName>\n" +
+                "  <GeraeteNamen>Rohrleitung</GeraeteNamen>\n" +
+                "  <P>10</P>\n" +
+                "  <DN>100</DN>\n" +
+                "  <Druckgeraeteart>Rohrleitung</Druckgeraeteart>\n" +
+                "  <Mediumzustand>gasförmig</Mediumzustand>\n" +
+                "  <Fluidgruppe>Fluidgruppe1</Fluidgruppe>\n" +
+                "  <Toxisch>true</Toxisch>\n" +
+                "</AnlagenteilNew>\n");
+
+            AnlagenteilNew a = ImportExport.loadOldBetrSichVData(path);
+
+            Assert.NotNull(a);
+            Assert.Equal(("Mustermann Behälterbau", "Rohrleitung"), (a.FirmenName, a.GeraeteNamen));
+            Assert.Equal((Druckbehaelteranlagen.Rohrleitung, MediumZustand.gasförmig, Fluidgruppe.Fluidgruppe1), (a.Druckgeraeteart, a.Mediumzustand, a.Fluidgruppe));
+            Assert.True(a.Toxisch);
+            a.calcAll();
+            Assert.Equal((8, DGKategorie.I), (a.Tabelle, a.Category));
+            Assert.Null(ImportExport.loadOldBetrSichVData(write("Anlage.xml", File.ReadAllText(path))));
+        }
+
+        [Fact]
+        public void LoadOldBetrSichVData_ReadsTheOtherNamesOfAKind()
+        {
+            string path = write("Alt.bsv2015",
+                "<AnlagenteilNew><Druckgeraeteart>Druckbehaelter</Druckgeraeteart><Mediumzustand>Fluessig</Mediumzustand><Fluidgruppe>Zwei</Fluidgruppe></AnlagenteilNew>");
+
+            AnlagenteilNew a = ImportExport.loadOldBetrSichVData(path);
+
+            Assert.Equal((Druckbehaelteranlagen.Behälter, MediumZustand.flüssig, Fluidgruppe.Fluidgruppe2), (a.Druckgeraeteart, a.Mediumzustand, a.Fluidgruppe));
+        }
+
+        [Theory]
+        // vessel, fluid group 1 gas: PS*V, diagram 1
+        [InlineData(Art.Behälter, Medium.gefährlich, Zustand.gasförmig, 10, 100, 0, 1000, 1, Kategorie.III)]
+        // vessel, fluid group 2 liquid: below the limits, sound engineering practice
+        [InlineData(Art.Behälter, Medium.sonstige, Zustand.flüssig, 10, 100, 0, 1000, 4, Kategorie.Art3)]
+        // pipe, fluid group 1 gas: PS*DN, diagram 6
+        [InlineData(Art.Rohrleitung, Medium.gefährlich, Zustand.gasförmig, 10, 0, 100, 1000, 6, Kategorie.I)]
+        // pipe at 0.5 bar: outside the directive
+        [InlineData(Art.Rohrleitung, Medium.sonstige, Zustand.flüssig, 0.5, 0, 100, 50, 9, Kategorie.nichtRichtlinie)]
+        public void Equipment_RatesVesselAndPipe(Art art, Medium medium, Zustand zustand, double p, double v, double dn, double psv, int diagram, Kategorie cat)
+        {
+            var eq = new Equipment { EquipmentType = art, FluidGroup = medium, FluidCondition = zustand, P = p, V = v, DN = dn };
+
+            Assert.Equal((psv, diagram, cat), (eq.PSV, eq.Diagram, eq.Cat));
+        }
+    }
+}

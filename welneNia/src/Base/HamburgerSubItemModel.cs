@@ -1,0 +1,36 @@
+/*
+ * One entry of a hamburger sub menu (tools, regulations). It carries the texts and the route of a
+ * MenuItem and the view model that owns the menu, which performs the navigation when the entry is
+ * chosen. Title follows GlobalAppData.Lang.
+ */
+using System;
+using welneNia.Const;
+
+namespace welneNia.Base
+{
+    public class HamburgerSubItemModel
+    {
+        public HamburgerSubItemModel(string titleDE, string titleEN, string viewModelName, string iconName, bool isNew, object owner)
+        {
+            TitleDE = titleDE;
+            TitleEN = titleEN;
+            ViewModelName = viewModelName;
+            IconName = iconName;
+            IsNew = isNew;
+            Owner = owner;
+        }
+
+        public string TitleDE { get; }
+        public string TitleEN { get; }
+        public string ViewModelName { get; }
+        public string IconName { get; }
+        public bool IsNew { get; }
+        public object Owner { get; }
+
+        public string Title => GlobalAppData.Lang == "de" || string.IsNullOrEmpty(TitleEN) ? TitleDE : TitleEN;
+
+        public Uri IconUri => string.IsNullOrEmpty(GlobalAppData.ImageSource) || string.IsNullOrEmpty(IconName)
+            ? null
+            : new Uri(string.Format(GlobalAppData.ImageSource, IconName), UriKind.Absolute);
+    }
+}
