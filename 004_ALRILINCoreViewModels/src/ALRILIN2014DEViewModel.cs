@@ -7,6 +7,7 @@
  * CacheOverAppEnd is set or in GlobalAppData.ALRILIN2014DEViewModelTopic otherwise.
  */
 using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Messaging;
 using welneNia.Interfaces;
 
 namespace ALRILIN.Core.ViewModels

@@ -54,7 +54,7 @@ namespace ALRILIN.Core.ViewModels
 
         public void gotoViewModel(Type myViewModel)
         {
-            _navigationService.NavigateTo("myViewModel");
+            _navigationService.NavigateTo(myViewModel.Name);
            
         }
 

@@ -53,7 +53,7 @@ namespace ALRILIN.Core.ViewModels
 
         public void gotoViewModel(Type myViewModel)
         {
-            _navigationService.NavigateTo("myViewModel");
+            _navigationService.NavigateTo(myViewModel.Name);
            
         }
 

@@ -262,11 +262,12 @@ namespace ALRILIN.Core.ViewModels
                 "|ALRILIN (*.alrilin2014)|*.alrilin2014";
             try
             {
-                // Assigning a non-empty name already loads the file through OnFileNameChanged; the
-                // call below reads it once more. Exceptions from the dialog or loading are
+                // Assigning a new non-empty name loads the file through OnFileNameChanged; the same
+                // name again is loaded by the call below. Exceptions from the dialog or loading are
                 // swallowed and the current equipment stays.
+                string before = FileName;
                 FileName = _dialogService.openFile(FileName,  filter, "pedprof");
-                LoadTheFile();
+                if (FileName == before) LoadTheFile();
             }
             catch { }
         }
@@ -515,8 +516,7 @@ namespace ALRILIN.Core.ViewModels
                     Equipment.RT = SelectedMaterial.RpTS;
                     Equipment.Rm20 = SelectedMaterial.Re20Value;
                     Equipment.R20 = SelectedMaterial.Re20Value;
-                    // Rm20 ends at zero, so DesignRm below is zero, as for stainless.
-                    Equipment.Rm20 = 0.0;
+                    Equipment.RmT = 0.0;
                     Equipment.DesignR = Equipment.RT;
                     Equipment.DesignRm = Equipment.Rm20;
                     break;                

@@ -7,6 +7,7 @@
  * settingValue, or in GlobalAppData.GuideViewModelTopic otherwise.
  */
 using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Messaging;
 using welneNia.Interfaces;
 
 namespace ALRILIN.Core.ViewModels

@@ -5,6 +5,7 @@
  * FirstTopicUrl to that language's start page.
  */
 using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Messaging;
 using welneNia.Interfaces;
 
 namespace ALRILIN.Core.ViewModels

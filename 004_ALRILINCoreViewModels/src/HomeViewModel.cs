@@ -178,7 +178,7 @@ public partial class HomeViewModel : BaseViewModel, INavigationAware
     [RelayCommand]
     private void GoToNewInVersion()
     {
-        _navigationService.NavigateTo(nameof(NewInVersionViewModel));
+        _navigationService.NavigateTo("NewInVersionViewModel");
     }
 
     private void GoToInfo()

@@ -261,8 +261,9 @@ namespace ALRILIN.Core.ViewModels
         [RelayCommand]
         async private void Load()
         {
+            string before = FileName;
             FileName = _dialogService.openFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof|Betriebsanleitung alt/Operating Instr. old (*.xml)|*.xml|ALRILIN (*.alrilin2014)|*.alrilin2014|BetrSichV (*.bsv2015)|*.bsv2015", "pedprof");
-            LoadTheFile();
+            if (FileName == before) LoadTheFile();
         }
         /// <summary>
         /// The extension picks the reader. ".bsv2015", ".alrilin2014" and ".xml" go to the dialog

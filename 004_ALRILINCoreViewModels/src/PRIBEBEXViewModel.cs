@@ -34,7 +34,7 @@ namespace ALRILIN.Core.ViewModels
         /// <summary>
         /// Each [ObservableProperty] field makes the CommunityToolkit source generator emit a
         /// public property whose name starts with a capital letter (contactHeader becomes
-        /// ContactHeader, velvoRioContacts becomes VELVORIOContacts). Only assignments through that property
+        /// ContactHeader, velvoRioContacts becomes VelvoRioContacts). Only assignments through that property
         /// raise PropertyChanged, so the code always writes the capitalised names. ContactHeader
         /// and PressureHeader are replaced on every language switch.
         /// </summary>
@@ -59,7 +59,7 @@ namespace ALRILIN.Core.ViewModels
         ObservableCollection<Contact> betrSichVContacts;
 
         /// <summary>
-        /// Description, VELVORIODescription, DGText, UKText, BetrSichVText and NetDocX hold HTML
+        /// Description, VelvoRioDescription, DGText, UKText, BetrSichVText and NetDocX hold HTML
         /// fragments with tags such as h1, p, ul and b rather than plain text. The view that shows
         /// them has to render HTML.
         /// </summary>
@@ -258,7 +258,7 @@ namespace ALRILIN.Core.ViewModels
             // changes to a model's ContactList therefore do not reach these collections, and
             // changes to the collections do not reach the models.
             Contacts = new ObservableCollection<Contact>(m_contacts.ContactList);
-            VELVORIOContacts = new ObservableCollection<Contact>(m_AKDcontacts.ContactList);
+            VelvoRioContacts = new ObservableCollection<Contact>(m_AKDcontacts.ContactList);
             BetrSichVContacts = new ObservableCollection<Contact>(m_BetrSichVcontacts.ContactList);
             UKContacts = new ObservableCollection<Contact>(m_UKContacts.ContactList);
 
@@ -355,7 +355,7 @@ namespace ALRILIN.Core.ViewModels
 
                 // German text for the training page. The English branch assigns the same property,
                 // so a switch in either direction replaces it.
-                VELVORIODescription = "<h1>Ihre Weiterbildung bei der PELMERO Akademie</h1>" +
+                VelvoRioDescription = "<h1>Ihre Weiterbildung bei der PELMERO Akademie</h1>" +
                     "<h2>Wissen, worauf es ankommt</h2>" +
                     "<p>Die PELMERO Akademie ist einer der führenden Anbieter beruflicher Aus- und Weiterbildung im deutschsprachigen Raum. " +
                     "Mit mehr als 600 Seminarthemen in den Bereichen Management, Technik und Gesundheit sind wir Ihr professioneller Weiterbildungspartner.</p>" +
@@ -479,9 +479,9 @@ namespace ALRILIN.Core.ViewModels
                 " and statutory provisions.One of the reasons why our reports and certificates meet with the highest acceptance by authorities.</p>" +
                 "<p> We offer expert and reliable solutions for your steam and pressure engineering tasks.</p> ";
 
-            // English text for the training page, the counterpart of the German VELVORIODescription
+            // English text for the training page, the counterpart of the German VelvoRioDescription
             // above.
-            VELVORIODescription = "<h1>Knowledge that makes the difference</h1>" +
+            VelvoRioDescription = "<h1>Knowledge that makes the difference</h1>" +
                 "<h2>Rely on interdisciplinary know - how throughout all phases of your projects.</h2>" +
                 "<p>PELMERO Academy is one of the leading continuing training partners for national and international companies of all sizes and industries.More than 300 professionals at " +
                 "over 80 locations communicate state - of - the - art know - how in management, health and technology using a hands-on, practice - focused approach.Our qualifications and certificates of " +

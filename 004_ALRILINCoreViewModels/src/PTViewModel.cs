@@ -257,9 +257,10 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
         try
         {
             // Assigning the chosen name runs OnFileNameChanged, which loads the file and records
-            // it in the recent list.
+            // it in the recent list; the same name again is loaded below.
+            string before = FileName;
             FileName = _dialogService.openFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof|ALRILIN 6 PT (*.pedpt)|*.pedpt|BetrSichV (*.bsv2015)|*.bsv2015|ALRILIN (*.alrilin2014)|*.alrilin2014", "pedprof");
-            LoadTheFile();
+            if (FileName == before) LoadTheFile();
         }
         catch { }
     }
@@ -422,7 +423,7 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
         switch (SelectedMaterial.getMatType())
         {
             case 0:
-                Equipment.MaterialType = SteelDesignation.S235;
+                Equipment.MaterialType = SteelDesignation.ferritic_perlitic;
                 Equipment.RT = SelectedMaterial.RpTS;
                 Equipment.Rm20 = SelectedMaterial.Rm20Value;
                 Equipment.R20 = SelectedMaterial.Re20Value;
@@ -447,14 +448,14 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
                 Equipment.RT = SelectedMaterial.RpTS;
                 Equipment.Rm20 = SelectedMaterial.Re20Value;
                 Equipment.R20 = SelectedMaterial.Re20Value;
-                Equipment.Rm20 = 0;
+                Equipment.RmT = 0;
                 break;
             default:
-                Equipment.MaterialType = SteelDesignation.S235;
+                Equipment.MaterialType = SteelDesignation.ferritic_perlitic;
                 Equipment.RT = SelectedMaterial.RpTS;
                 Equipment.Rm20 = SelectedMaterial.Rm20Value;
                 Equipment.R20 = SelectedMaterial.Re20Value;
-                Equipment.Rm20 = 0;
+                Equipment.RmT = 0;
                 break;
         }
     }

@@ -277,10 +277,11 @@ namespace ALRILIN.Core.ViewModels
             try
             {
                 // Assigning FileName runs OnFileNameChanged, which loads the chosen file and adds
-                // it to the recent-file list.
+                // it to the recent-file list; the same name again is loaded below.
+                string before = FileName;
                 FileName = _dialogService.openFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof|ALRILIN 6 PT (*.pedpt)|*.pedpt|BetrSichV (*.bsv2015)|*.bsv2015|ALRILIN (*.alrilin2014)|*.alrilin2014", "pedprof");
 
-                LoadTheFile();
+                if (FileName == before) LoadTheFile();
             }
             catch
             {

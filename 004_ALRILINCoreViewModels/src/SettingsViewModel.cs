@@ -13,6 +13,7 @@ using welneNia.Messages;
 using ALRILIN.Core.Base;
 using ALRILIN.Core.Interfaces;
 using ALRILIN.Lang;
+using Resources = ALRILIN.Lang.Resources;
 
 namespace ALRILIN.Core.ViewModels
 {

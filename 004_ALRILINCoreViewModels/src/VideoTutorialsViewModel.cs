@@ -50,7 +50,7 @@ public partial class VideoTutorialsViewModel : BaseViewModel, INavigationAware
     ObservableCollection<ResetItem> newItems;
 
     [ObservableProperty]
-    ISymbolBinder advancedView;
+    bool advancedView;
 
     /// <summary>
     /// Settings key holding the index of the video to preselect.

@@ -35,9 +35,28 @@ namespace BetrSichV.Views
         {
             if (d is WebBrowser browser)
             {
-                browser.NavigateToString("<html><head><meta charset=\"utf-8\"></head><body style=\"font-family:Segoe UI;font-size:10pt\">"
-                    + (e.NewValue as string ?? "") + "</body></html>");
+                if (browser.IsLoaded)
+                {
+                    showHtml(browser);
+                }
+                else
+                {
+                    // The browser shows content only once it is in the window.
+                    RoutedEventHandler onLoaded = null;
+                    onLoaded = (s, a) =>
+                    {
+                        browser.Loaded -= onLoaded;
+                        showHtml(browser);
+                    };
+                    browser.Loaded += onLoaded;
+                }
             }
+        }
+
+        private static void showHtml(WebBrowser browser)
+        {
+            browser.NavigateToString("<html><head><meta charset=\"utf-8\"></head><body style=\"font-family:Segoe UI;font-size:10pt\">"
+                + (GetHtml(browser) ?? "") + "</body></html>");
         }
     }
 }

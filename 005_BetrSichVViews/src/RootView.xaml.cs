@@ -100,6 +100,18 @@ namespace BetrSichV.Views
         }
 
 
+        /// <summary>
+        /// Click target of the menu: a menu entry carries its view model name in its Tag; entries
+        /// without one (the licence and update lines run their own command) are left alone.
+        /// </summary>
+        private void Menu_Click(object sender, RoutedEventArgs e)
+        {
+            if (e.OriginalSource is FrameworkElement element && element.Tag is string viewName)
+            {
+                gotoTheViews(viewName);
+            }
+        }
+
         //Link to the Views
         private void gotoTheViews(string _viewName)
         {

@@ -17,6 +17,8 @@ using Xunit;
 
 namespace BetrSichV.Tests.Materials
 {
+    // Shares ALRILIN.Core's database path with the Alrilin tests of the "Core" collection.
+    [Collection("Core")]
     public class MaterialDataServiceTests : IDisposable
     {
         const string SeedMaterial = "b7e1c2d4-0a3f-4e58-8c71-2f9d4a6b4001";

@@ -10,7 +10,13 @@ namespace ALRILIN2014.Core.Model
         QSkomplett,
         QSProduktion,
         QSProdukt,
-        freiModulWahl
+        freiModulWahl,
+        // Names of the current ALRILINGlobal.Enums.QS, which has the same numbers.
+        NA = keinQs,
+        QS1 = QSkomplett,
+        QS2 = QSProduktion,
+        QS3 = QSProdukt,
+        QS4 = freiModulWahl
     }
    
 }

@@ -161,9 +161,8 @@ namespace ALRILIN.Wpf.Composite
         private void setupLabels()
         {
             this.HeaderLabel = GetResourceString.getUIStringResource("CategorizationView_FluidCondition");
-            // isBetrSichV is read here, but the constructor runs setupLabels before any
-            // initializer can set it, so the BetrSichV texts first appear on the next
-            // LanguageMessage.
+            // isBetrSichV is read here; setting it reruns setupLabels, so the BetrSichV texts
+            // also show when it is set after the constructor.
             if (!this.isBetrSichV)
             {
                 this.LabelGaseous = GetResourceString.getUIStringResource("Cond1");
@@ -185,9 +184,10 @@ namespace ALRILIN.Wpf.Composite
 
         /// <summary>
         /// A plain CLR property rather than a dependency property: it cannot be the target of a
-        /// binding, and changing it does not refresh the labels by itself.
+        /// binding. Setting it refreshes the labels.
         /// </summary>
-        public bool isBetrSichV { get; set; }
+        public bool isBetrSichV { get => this.isBetrSichVValue; set { this.isBetrSichVValue = value; this.setupLabels(); } }
+        private bool isBetrSichVValue;
 
         public string HeaderLabel
         {

@@ -1,44 +1,44 @@
 /*
  * The enumerations of the ALRILIN and BetrSichV data as nested types of one static class, so
  * callers write either Enums.Art or, after "using static ALRILINGlobal.Enums", just Art. The
- * members are the names the callers use; names for the same thing share one value (the
- * equipment kinds: vessel, pipe, steam boiler, simple pressure vessel, special plant). Further
- * nested enums live in other parts of this partial class.
+ * members are the names the callers use; names for the same thing share one value. The class is
+ * partial, so the parts of the library may add nested enums of their own.
  */
 namespace ALRILINGlobal
 {
     public static partial class Enums
     {
         /// <summary>
-        /// Kind of equipment. The BetrSichV kinds carry three names each: the German one of the
-        /// type selection, the one of the converters of old files, and the ArtN of the fluid
-        /// group selection (Art1 pipe texts, Art2/Art3 without fluid group, Art4 default).
+        /// Kind of equipment. The four basic kinds carry four names each: the German one of the
+        /// type selection, the one of the converters of old files, the ArtN of the fluid group
+        /// selection (Art1 pipe texts, Art2/Art3 without fluid group, Art4 default) and the one of
+        /// the design criteria (Fluid rated by DN, the others by V).
         /// </summary>
         public enum Art
         {
             Druckbehälter = 0,
             PressureContainerS = 0,
             Art4 = 0,
+            Gas = 0,
             Rohrleitung = 1,
             PressureContainerTR = 1,
             Art1 = 1,
+            Fluid = 1,
             Dampfkessel = 2,
             Boiler = 2,
             Art2 = 2,
+            Steam = 2,
             sonstigesDruckgerät = 3,
             Punrecognized = 3,
             Art3 = 3,
+            HighlyCompressedFluid = 3,
             besondereDruckgeräte = 4,
             HeatExchanger = 5,
             Tubelets = 6,
             Component = 7,
             Assembly = 8,
             Segment = 9,
-            Gas = 10,
-            Steam = 11,
-            HighlyCompressedFluid = 12,
-            Fluid = 13,
-            VKB = 14
+            VKB = 10
         }
 
         /// <summary>
@@ -164,6 +164,7 @@ namespace ALRILINGlobal
         public enum ModuleCombinationsEnum
         {
             No_Modul_Combination = 0,
+            IV = 0,
             I,
             IA,
             IA_II,
@@ -176,8 +177,7 @@ namespace ALRILINGlobal
             IIE,
             III,
             IIID,
-            IIIE,
-            IV
+            IIIE
         }
     }
 }

@@ -77,11 +77,13 @@ namespace ALRILINGlobal.Equipment
         }
 
         /// <summary>
-        /// Number of the diagram of Annex II (1..9; 0: no diagram).
+        /// Number of the diagram of Annex II (1..9; 0: no diagram). Where a BetrSichV table
+        /// applies, the diagram of that table (10 for the simple pressure vessels of table 7, the
+        /// table a special plant is assigned to), which is the same for the kinds both know.
         /// </summary>
         public int Diagram
         {
-            get { return calcDiagrammnew(); }
+            get { return Tabelle != 0 ? BetrSichV2015Calculation.getDiagranFromTabelle(Tabelle) : calcDiagrammnew(); }
             set { diagram = value; }
         }
 
@@ -149,7 +151,6 @@ namespace ALRILINGlobal.Equipment
             {
                 case Art.Rohrleitung:
                 case Art.Tubelets:
-                case Art.Fluid:
                     return Druckbehaelteranlagen.Rohrleitung;
                 case Art.Dampfkessel:
                     return Druckbehaelteranlagen.Heiswasser;

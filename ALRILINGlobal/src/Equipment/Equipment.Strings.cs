@@ -38,9 +38,12 @@ namespace ALRILINGlobal.Equipment
             get { return isPipe ? DN.ToString() + " DN" : V.ToString() + " L"; }
         }
 
+        /// <summary>
+        /// The axis caption of 007's diagrams without its unit, for example "Volumen V:".
+        /// </summary>
         public string VolumeLabelShortDE
         {
-            get { return isPipe ? "Nennweite DN:" : "Volumen V:"; }
+            get { return BetrSichV2015Texte.getDiagrammXAchse(isPipe ? 6 : 1).Replace(" [L]", "") + ":"; }
         }
 
         /// <summary>

@@ -26,12 +26,14 @@ namespace ALRILINGlobal.Equipment
     public static class ModuleCombinations
     {
         /// <summary>
-        /// One combination for each value of ModuleCombinationsEnum.
+        /// One combination for each value of ModuleCombinationsEnum (a value with several names
+        /// once).
         /// </summary>
         public static List<ModulCombination> getCombinations()
         {
             return new ALRILIN2014.Core.Model.ModuleCombinations().getCombinations()
-                .Select(c => new ModulCombination((ModuleCombinationsEnum)(int)c.TheCombination)).ToList();
+                .Select(c => (int)c.TheCombination).Distinct()
+                .Select(c => new ModulCombination((ModuleCombinationsEnum)c)).ToList();
         }
 
         /// <summary>
