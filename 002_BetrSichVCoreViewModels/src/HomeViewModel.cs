@@ -74,7 +74,7 @@ public partial class HomeViewModel : BaseViewModel, INavigationAware
     _IService = IService;
     this.PageHeader = GlobalAppData.SoftwareName;
     this.PageSubHeader = "Betriebssicherheitsverordnung";
-    this.Icon = new Uri(string.Format(GlobalAppData.ImageSource,"PRIBEBEX.png"), UriKind.Absolute);
+    this.Icon = new Uri(string.Format(GlobalAppData.ImageSource,"PRIBEBEX"), UriKind.Absolute);
     // Runs before LicenceNumber is set. It depends only on the static menu list.
     createMainMenu();
     ShowBackButton = false;

@@ -524,9 +524,12 @@ public partial class App : Application
 				catch { }
 			}
 		}
-		// Read before Upgrade(), so the copy below uses the values current at this point.
-		GlobalAppData.ChmFilesPath = settings.ChmFilesPath;
-		GlobalAppData.UseLocalCHMPath = Convert.ToBoolean(settings.UseLocalChmPath);
+		// Read before Upgrade(), so the copy below uses the values current at this point. The
+		// settings page keeps its choice in the settings service; the imported values stand in
+		// until it has one.
+		ISettingsService settingsService = Services.GetService<ISettingsService>();
+		GlobalAppData.ChmFilesPath = settingsService.GetStringValue("ChmFilesPath", settings.ChmFilesPath);
+		GlobalAppData.UseLocalCHMPath = settingsService.GetBoolValue("UseLocalChmPath", Convert.ToBoolean(settings.UseLocalChmPath));
 		// Reached whenever the flag is still set, for any version, if no import cleared it.
 		// ApplicationSettingsBase.Upgrade() copies values from the previous version's settings.
 		if (Convert.ToBoolean(settings.UpgradeRequired) == true)

@@ -21,16 +21,16 @@ public class PageService : IPageService
     public Type GetPageType(string key)
     {
         string viewName = key == "HelpAndFeedbackViewModel" ? "HelpView" : key.Replace("ViewModel", "View");
-        Type pageType = typeof(PageService).Assembly.GetType("BetrSichV.Views." + viewName);
-        if (pageType == null)
-        {
-            throw new ArgumentException($"Page not found: {key}.");
-        }
-        return pageType;
+        return typeof(PageService).Assembly.GetType("BetrSichV.Views." + viewName);
     }
 
+    /// <summary>
+    /// A key that names no view (gotoView also tries a help file's name as a key) gives null,
+    /// and the navigation does not take place.
+    /// </summary>
     public FrameworkElement GetPage(string key)
     {
-        return _serviceProvider.GetService(GetPageType(key)) as FrameworkElement;
+        Type pageType = GetPageType(key);
+        return pageType == null ? null : _serviceProvider.GetService(pageType) as FrameworkElement;
     }
 }

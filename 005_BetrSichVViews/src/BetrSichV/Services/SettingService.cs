@@ -2,11 +2,11 @@
  * The view models' settings store (ISettingsService): one value per key, kept per user in a JSON
  * file under the user's application data (BetrSichV/settings.json). Every change is written to the
  * file at once, so nothing is lost when the program ends without closing its pages. Values are
- * kept as text; booleans as "True"/"False". A missing or unreadable file gives an empty store.
+ * kept as text in the current culture, as the callers read them back (booleans as "True"/"False").
+ * A missing or unreadable file gives an empty store.
  */
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using Newtonsoft.Json;
 using welneNia.Interfaces;
@@ -66,7 +66,7 @@ public class SettingService : ISettingsService
     {
         lock (_lock)
         {
-            _values[key] = value == null ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
+            _values[key] = value == null ? null : Convert.ToString(value);
             save();
         }
     }
