@@ -416,14 +416,12 @@ namespace BetrSichV.Core.ViewModels
                     }
                 }
                 chmSource = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Regulations");
-                if (!Directory.Exists(ChmFilesPath))
+                if (Directory.Exists(chmSource))
                 {
-                    Directory.CreateDirectory(ChmFilesPath);
-                }
-                
-                foreach (string chm in Directory.GetFiles(chmSource))
-                {
-                    _interactionService.copyFile(chm, Path.Combine(ChmFilesPath, Path.GetFileName(chm)));
+                    foreach (string chm in Directory.GetFiles(chmSource))
+                    {
+                        _interactionService.copyFile(chm, Path.Combine(ChmFilesPath, Path.GetFileName(chm)));
+                    }
                 }
             }
         }

@@ -533,15 +533,14 @@ namespace ALRILIN.Core.ViewModels
                     }
                 }
                 string path2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Regulations");
-                if (!Directory.Exists(ChmFilesPath))
+                if (Directory.Exists(path2))
                 {
-                    Directory.CreateDirectory(ChmFilesPath);
-                }
-                foreach (string file in Directory.GetFiles(path2))
-                {
+                    foreach (string file in Directory.GetFiles(path2))
+                    {
 
-                     _interactionService.copyFile(file, Path.Combine(ChmFilesPath, Path.GetFileName(file)));
+                         _interactionService.copyFile(file, Path.Combine(ChmFilesPath, Path.GetFileName(file)));
                 
+                    }
                 }
             }
         }
