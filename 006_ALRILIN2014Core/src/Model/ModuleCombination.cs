@@ -10,6 +10,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using ALRILIN2014.Core.Resources;
 using System.Globalization;
 
@@ -427,13 +428,14 @@ namespace ALRILIN2014.Core.Model
 
         /// <summary>
         /// Makes one new ModulCombination for each defined ModuleCombinationsEnum value.
-        /// Enum.GetValues returns them sorted by underlying value, and the list includes none.
+        /// Enum.GetValues returns them sorted by underlying value, and the list includes none. The
+        /// enum also carries the current names as aliases, so each value is taken once.
         /// </summary>
         public List<ModulCombination> getCombinations()
         {
             List<ModulCombination> theCombis = new List<ModulCombination>();
 
-            foreach (ModuleCombinationsEnum aComb in Enum.GetValues(typeof(ModuleCombinationsEnum)))
+            foreach (ModuleCombinationsEnum aComb in Enum.GetValues(typeof(ModuleCombinationsEnum)).Cast<ModuleCombinationsEnum>().Distinct())
             {
                 ModulCombination tempCombi = new ModulCombination(aComb);
                 theCombis.Add(tempCombi);
