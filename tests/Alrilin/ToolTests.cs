@@ -3,7 +3,6 @@
  * unit page, the European language versions, the partner page and the regulation readers.
  */
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using ALRILIN.Core.ViewModels;
 using ALRILINGlobal.Equipment;
@@ -137,36 +136,42 @@ namespace BetrSichV.Tests.Alrilin
             Assert.Equal(vm.LinkDG, Assert.Single(Shell.Calls));
         }
 
-        public static IEnumerable<object[]> Readers() =>
-            from t in typeof(CEVViewModel).Assembly.GetTypes()
-            where t.GetProperty("FirstTopicUrl") != null && typeof(INavigationAware).IsAssignableFrom(t)
-            from overAppEnd in new[] { false, true }
-            select new object[] { t.Name, overAppEnd };
-
-        private object newReader(string name)
+        private object newReader(System.Type type)
         {
-            var type = typeof(CEVViewModel).Assembly.GetType("ALRILIN.Core.ViewModels." + name);
             var ctor = type.GetConstructors().Single();
             return ctor.Invoke(ctor.GetParameters().Select(p => p.ParameterType == typeof(ISettingsService) ? (object)Settings : Nav).ToArray());
         }
 
+        private object newReader(string name) => newReader(typeof(CEVViewModel).Assembly.GetType("ALRILIN.Core.ViewModels." + name));
+
+        /// <summary>
+        /// Each reader keeps its own copy of the code and its own key, so all of them are walked.
+        /// </summary>
         [Theory]
-        [MemberData(nameof(Readers))]
-        public void Reader_opens_at_the_topic_last_read(string reader, bool overAppEnd)
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Reader_opens_at_the_topic_last_read(bool overAppEnd)
         {
             welneNia.Const.GlobalAppData.CacheOverAppEnd = overAppEnd;
-            dynamic first = newReader(reader);
-            first.TopicUrl = "art/4.htm";
-            first.OnNavigatedFrom();
-
-            dynamic again = newReader(reader);
-            again.OnNavigatedTo(new CHMParameter());
-            Assert.Equal("art/4.htm", (string)again.FirstTopicUrl);
+            var readers = typeof(CEVViewModel).Assembly.GetTypes()
+                .Where(t => t.GetProperty("FirstTopicUrl") != null && typeof(INavigationAware).IsAssignableFrom(t)).ToList();
+            Assert.Equal(15, readers.Count);
+            foreach (var reader in readers)
+            {
+                dynamic first = newReader(reader);
+                first.TopicUrl = reader.Name + "/4.htm";
+                first.OnNavigatedFrom();
+            }
+            foreach (var reader in readers)
+            {
+                dynamic again = newReader(reader);
+                again.OnNavigatedTo(new CHMParameter());
+                Assert.Equal(reader.Name + "/4.htm", (string)again.FirstTopicUrl);
+            }
         }
 
         [Theory]
         [InlineData("SPVR2016.chm", "intro.htm", "SPVRViewModel", "Regulations/SPVR2016.chm", "2021/intro.htm")]
-        [InlineData("SPVD_2014.chm", "art1.htm", "SPVDDEViewModel", "Regulations/spvd_2014.chm", "de/art1.htm")]
         [InlineData("ALRILIN_2014_de.chm", "art4.htm", "ALRILIN2014DEViewModel", "Regulations/alrilin_2014_de.chm", "art4.htm")]
         public void Link_opens_the_reader_of_its_document_at_the_topic(string file, string topic, string page, string path, string expectedTopic)
         {

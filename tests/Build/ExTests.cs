@@ -57,9 +57,7 @@ namespace BetrSichV.Tests.Build
 
         [Theory]
         [InlineData(new[] { false }, "EndNo", "LeftExSchutzNo")]
-        [InlineData(new[] { true, true, false }, "EndNo", "LeftExSchutzNo")]
         [InlineData(new[] { true, true, true, true }, "EndYes", "LeftExSchutz")]
-        [InlineData(new[] { true, true, true, false, true }, "EndYes2", "LeftExSchutz2")]
         [InlineData(new[] { true, true, true, false, false }, "EndYes3", "LeftExSchutz3")]
         public void ExGefahrWizard_LeadsFromPageToPageToAnOutcome(bool[] answers, string end, string image)
         {

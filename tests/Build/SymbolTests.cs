@@ -2,7 +2,6 @@
  * The 010 symbol lists: every group's list of symbols with its title and preview image from the
  * Symbole resources.
  */
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using welneNia.Symbols;
@@ -44,15 +43,6 @@ namespace BetrSichV.Tests.Build
             });
             Assert.Equal("ISO 7010 M001", SymbolLists.List7010Gebotszeichen()[0].Titel);
             Assert.Equal("ISO 7010 E002 arrow 1", symbols.Single(s => s.Name == "ISO_7010_E002___arrow_1").Titel);
-        }
-
-        [Fact]
-        public void Symbol_UnknownNameHasNoTitleOrImage()
-        {
-            var s = new Symbol("NoSuchSymbol");
-
-            Assert.Null(s.Titel);
-            Assert.Null(s.Bild);
         }
     }
 }

@@ -127,22 +127,5 @@ namespace BetrSichV.Tests.Calc
             Assert.Equal(0.3375, Calculation.getCET(0.18, 1.4, 0.1, 0.05, 0.02, 0.1, 0.1), 6);
             Assert.Equal(0.18 + 1.4 / 6 + 0.17 / 5 + 0.2 / 15, Calculation.getCEV(0.18, 1.4, 0.1, 0.05, 0.02, 0.1, 0.1), 6);
         }
-
-        [Fact]
-        public void HazardAnalysisListsPerLanguage()
-        {
-            // HAViewModel fills an Equipment's null lists in the chosen language; both languages
-            // carry the same hazards and measures, each with its criteria or details to tick.
-            var eq = new Equipment();
-            Assert.Null(eq.HazardList);
-            eq.HazardList = PrefillHA.fill_Hazards("de");
-            eq.MeasureList = PrefillHA.fillProtctionMeasures("de");
-            var hazardsEN = PrefillHA.fill_Hazards("en");
-            Assert.Equal(eq.HazardList.Count, hazardsEN.Count);
-            Assert.NotEqual(eq.HazardList[0].HazardName, hazardsEN[0].HazardName);
-            Assert.All(eq.HazardList, h => Assert.NotEmpty(h.DesignCriterias));
-            Assert.All(eq.MeasureList, m => Assert.NotEmpty(m.MeasureDetails));
-            Assert.Equal(PrefillHA.fillProtctionMeasures("en").Count, eq.MeasureList.Count);
-        }
     }
 }

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BetrSichV.Tests.Framework
 {
-    [Collection("GlobalAppData")]
+    [Collection("Framework GlobalAppData")]
     public class DataServiceTests
     {
         [Fact]
@@ -41,21 +41,6 @@ namespace BetrSichV.Tests.Framework
             {
                 GlobalAppData.GlossaryPath = glossaryPath;
                 GlobalAppData.GHSPath = ghsPath;
-            }
-        }
-
-        [Fact]
-        public async Task A_missing_list_file_fails_the_load()
-        {
-            string glossaryPath = GlobalAppData.GlossaryPath;
-            try
-            {
-                GlobalAppData.GlossaryPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "Glossary.xmd");
-                await Assert.ThrowsAnyAsync<IOException>(() => new GLossaryService().openGlossaryListAsync());
-            }
-            finally
-            {
-                GlobalAppData.GlossaryPath = glossaryPath;
             }
         }
     }

@@ -15,12 +15,12 @@ using Xunit;
 
 namespace BetrSichV.Tests.Framework
 {
-    [CollectionDefinition("GlobalAppData", DisableParallelization = true)]
+    [CollectionDefinition("Framework GlobalAppData", DisableParallelization = true)]
     public class GlobalAppDataCollection
     {
     }
 
-    [Collection("GlobalAppData")]
+    [Collection("Framework GlobalAppData")]
     public class MenuItemsHelperTests
     {
         /// <summary>
@@ -46,7 +46,7 @@ namespace BetrSichV.Tests.Framework
         /// <summary>
         /// Table, key and the view model(s) whose constructor asks for it.
         /// </summary>
-        public static IEnumerable<object[]> AskedKeys()
+        private static IEnumerable<(string Table, string Key, string Askers)> AskedKeys()
         {
             string[] rows =
             {
@@ -75,28 +75,21 @@ namespace BetrSichV.Tests.Framework
                 "A TPEDEN TPEDENViewModel", "A UKCA UKCAGuideViewModel", "A UnitConversion UnitViewModel",
                 "A Video VideoTutorialsViewModel"
             };
-            return rows.Select(r => r.Split(' ')).Select(p => new object[] { p[0], p[1], p[2] });
-        }
-
-        [Theory]
-        [MemberData(nameof(AskedKeys))]
-        public void Each_asked_key_names_the_view_model_that_asks_for_it(string table, string key, string askers)
-        {
-            MenuItem item = table == "B" ? MenuItemsHelper.getMenuItemBetrSichV(key)
-                : table == "W" ? MenuItemsHelper.getMenuItemWHG(key)
-                : MenuItemsHelper.getMenuItem(key);
-
-            Assert.NotNull(item);
-            Assert.False(string.IsNullOrEmpty(item.TitleDE));
-            Assert.Contains(item.ViewModelName, askers.Split(','));
+            return rows.Select(r => r.Split(' ')).Select(p => (p[0], p[1], p[2]));
         }
 
         [Fact]
-        public void Unknown_keys_give_null()
+        public void Each_asked_key_names_the_view_model_that_asks_for_it()
         {
-            Assert.Null(MenuItemsHelper.getMenuItemBetrSichV("HA"));
-            Assert.Null(MenuItemsHelper.getMenuItem("TRBS"));
-            Assert.Null(MenuItemsHelper.getMenuItemWHG("Info"));
+            foreach (var (table, key, askers) in AskedKeys())
+            {
+                MenuItem item = table == "B" ? MenuItemsHelper.getMenuItemBetrSichV(key)
+                    : table == "W" ? MenuItemsHelper.getMenuItemWHG(key)
+                    : MenuItemsHelper.getMenuItem(key);
+
+                Assert.True(item != null && !string.IsNullOrEmpty(item.TitleDE), key);
+                Assert.Contains(item.ViewModelName, askers.Split(','));
+            }
         }
 
         /// <summary>

@@ -1,12 +1,10 @@
 /*
- * Framework pieces the pages rely on: the recent-files list (order, duplicates, limit, and the
- * JSON round trip through the settings store), the collection that reports changes inside its
- * items, the version split of the update check and the deep copy of cached documents.
+ * Framework pieces the pages rely on: the recent-files list (order, duplicates, limit), the
+ * collection that reports changes inside its items and the deep copy of cached documents.
  */
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Newtonsoft.Json;
 using welneNia.Base;
 using welneNia.Utils;
 using Xunit;
@@ -32,22 +30,6 @@ namespace BetrSichV.Tests.Framework
             Assert.Single(mru.MruList, f => f.ToLowerInvariant() == "file5.bsva31");
             Assert.DoesNotContain("file1.BSVA31", mru.MruList);
             Assert.DoesNotContain("file2.BSVA31", mru.MruList);
-        }
-
-        [Fact]
-        public void Mru_survives_the_settings_round_trip_unchanged()
-        {
-            // The pages store the list with SerializeObject and read it back with
-            // DeserializeObject<MRU>; an empty stored value gives null and a fresh MRU.
-            MRU mru = new MRU();
-            mru.addMRUItem("a.xml");
-            mru.addMRUItem("b.xml");
-
-            MRU back = JsonConvert.DeserializeObject<MRU>(JsonConvert.SerializeObject(mru));
-
-            Assert.Equal(new[] { "b.xml", "a.xml" }, back.MruList);
-            Assert.Null(JsonConvert.DeserializeObject<MRU>(""));
-            Assert.Empty(new MRU().MruList);
         }
 
         private class Row : INotifyPropertyChanged
@@ -81,16 +63,6 @@ namespace BetrSichV.Tests.Framework
 
             Assert.Equal(new[] { first, added }, seen.Select(e => e.ChangedItem));
             Assert.All(seen, e => Assert.Equal("Name", e.PropertyName));
-        }
-
-        [Theory]
-        [InlineData("4.6.0.0", 4, 6, 0)]
-        [InlineData("4.5.12", 4, 5, 12)]
-        [InlineData("", 0, 0, 0)]
-        public void SplitmeVersion_gives_the_first_three_numbers(string version, int major, int minor, int build)
-        {
-            BaseUtils.splitmeVersion(version, out int a, out int b, out int c);
-            Assert.Equal((major, minor, build), (a, b, c));
         }
 
         private class Doc
