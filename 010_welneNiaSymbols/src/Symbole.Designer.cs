@@ -9,10 +9,6 @@ namespace welneNia.Symbols
         {
         private static global::System.Resources.ResourceManager resourceMan;
 
-        internal Symbole()
-            {
-            }
-
         internal static global::System.Resources.ResourceManager ResourceManager
             {
             get

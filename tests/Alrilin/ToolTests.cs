@@ -25,7 +25,7 @@ namespace BetrSichV.Tests.Alrilin
             vm.AddCycleCommand.Execute(null);
             vm.SelectedPressureCycle.Amount_n = 1000;
             vm.SelectedPressureCycle.DeltaP = 5;
-            Assert.Equal(125, vm.Equipment.NeqP, 6);
+            Assert.Equal(125, vm.Equipment.NeqComplete, 6);
 
             vm.CopyCycleCommand.Execute(null);
             Assert.Equal(250, vm.Equipment.NeqComplete, 6);
@@ -54,7 +54,7 @@ namespace BetrSichV.Tests.Alrilin
             vm.AddCycleCommand.Execute(null);
             vm.SelectedTempCycle.Amount_n = 100;
             vm.SelectedTempCycle.DeltaT = 20;
-            Assert.Equal(100 * Math.Pow(2.42 * 20 / 100, 3), vm.Equipment.NeqT, 6);
+            Assert.Equal(100 * Math.Pow(2.42 * 20 / 100, 3), vm.Equipment.NeqComplete, 6);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace BetrSichV.Tests.Alrilin
 
             var other = cycles();
             other.LoadCommand.Execute(null);
-            Assert.Equal(8, other.Equipment.NeqP, 6);
+            Assert.Equal(8, other.Equipment.NeqComplete, 6);
             other.Equipment.PressureCycles[0].Amount_n = 16;
             Assert.Equal(16, other.Equipment.NeqComplete, 6);
         }

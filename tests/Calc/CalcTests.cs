@@ -103,13 +103,13 @@ namespace BetrSichV.Tests.Calc
             eq.PressureTempCycles.Add(new PressureTempCycle(eq) { Amount_n = 10, DeltaP = 5, DeltaT = 30, Factor_K = 1 });
             // 1000·1³ + 2000·0,5³; 100·(2,5·60/150)³; 10·(0,5 + 0,5)³
             Assert.Equal(1360.0, eq.calcCyclesComplete(), 6);
-            Assert.Equal(1250.0, eq.NeqP, 6);
-            Assert.Equal(100.0, eq.NeqT, 6);
-            Assert.Equal(10.0, eq.NeqPT, 6);
+            Assert.Equal(1250.0, eq.calc_neqP(), 6);
+            Assert.Equal(100.0, eq.calc_neqT(), 6);
+            Assert.Equal(10.0, eq.calc_neqPT(), 6);
 
             // Editing a line counts its list again.
             eq.PressureCycles[1].Amount_n = 4000;
-            Assert.Equal(1500.0, eq.NeqP, 6);
+            Assert.Equal(1610.0, eq.NeqComplete, 6);
 
             // The file form keeps the spectrum; the back link is not written (it would loop) but
             // restored on reading, so the read lines count again when edited.
@@ -117,7 +117,7 @@ namespace BetrSichV.Tests.Calc
             Assert.Equal(2, loaded.PressureCycles.Count);
             Assert.Equal(1610.0, loaded.calcCyclesComplete(), 6);
             loaded.TempCycles[0].Amount_n = 200;
-            Assert.Equal(200.0, loaded.NeqT, 6);
+            Assert.Equal(1710.0, loaded.NeqComplete, 6);
         }
 
         [Fact]

@@ -5,10 +5,6 @@ namespace ALRILIN2014.Core
 {
     public class XYPoint
     {
-        public XYPoint()
-        {
-        }
-
         public XYPoint(double xValue, double yValue)
         {
             XValue = xValue;

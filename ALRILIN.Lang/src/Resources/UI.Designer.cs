@@ -44,9 +44,6 @@ namespace ALRILIN.Lang.Resources
     /// </summary>
     public class UIWrapper : UI
     {
-        public UIWrapper()
-        {
-        }
     }
 
     internal static class Categorization

@@ -14,11 +14,6 @@ namespace ALRILINGlobal
         public string Name { get; set; }
         public double ClassGroup1or2 { get; set; }
         public double ClassGroup3 { get; set; }
-
-        public override string ToString()
-        {
-            return Name;
-        }
     }
 
     public class ClassificationWeldedJointsList : List<ClassificationWeldedJoint>

@@ -16,11 +16,6 @@ namespace ALRILINGlobal
         public int DetailNumber { get; set; }
         public string Name { get; set; }
         public string Formula { get; set; }
-
-        public override string ToString()
-        {
-            return Name;
-        }
     }
 
     public class StressFactor_nList : List<StressFactor_n>

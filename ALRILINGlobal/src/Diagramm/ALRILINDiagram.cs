@@ -32,10 +32,6 @@ namespace ALRILINGlobal.Diagramm
     /// </summary>
     public class XYOffsetPoint
     {
-        public XYOffsetPoint()
-        {
-        }
-
         public XYOffsetPoint(double xValue, double yValue, double offset)
         {
             XValue = xValue;

@@ -21,10 +21,6 @@ namespace ALRILINGlobal.Equipment
         /// Number "7.x".
         /// </summary>
         public string Nummer { get; set; }
-        /// <summary>
-        /// Number of the same entry in 007's catalogue ("6.x"); 007's rules take this one.
-        /// </summary>
-        public string Nummer2015 { get; set; }
         public string Titel { get; set; }
         public string Beschreibung { get; set; }
         public string Diplay { get { return this.Nummer + " " + this.Titel; } }
@@ -86,7 +82,6 @@ namespace ALRILINGlobal.Equipment
                 liste.Add(new BesondereDA()
                 {
                     Nummer = nr2019,
-                    Nummer2015 = old.Nummer,
                     Titel = old.Titel,
                     Beschreibung = old.Beschreibung,
                     AnlagenTyp = toArt(old.Anlagentyp),

@@ -48,24 +48,6 @@ namespace ALRILINGlobal.Equipment
             set { if (SetProperty(ref eAlpha, value)) { calcCyclesComplete(); } }
         }
 
-        public double NeqP
-        {
-            get { return neqP; }
-            set { SetProperty(ref neqP, value); }
-        }
-
-        public double NeqT
-        {
-            get { return neqT; }
-            set { SetProperty(ref neqT, value); }
-        }
-
-        public double NeqPT
-        {
-            get { return neqPT; }
-            set { SetProperty(ref neqPT, value); }
-        }
-
         /// <summary>
         /// Equivalent full pressure cycles of all three lists.
         /// </summary>
@@ -77,21 +59,21 @@ namespace ALRILINGlobal.Equipment
 
         public double calc_neqP()
         {
-            NeqP = pressureCycles == null ? 0.0 : pressureCycles.Sum(c => equivalentCycles(c.Amount_n, c.DeltaP, 0.0, 0.0));
+            neqP = pressureCycles == null ? 0.0 : pressureCycles.Sum(c => equivalentCycles(c.Amount_n, c.DeltaP, 0.0, 0.0));
             OnPropertyChanged(nameof(NeqComplete));
             return neqP;
         }
 
         public double calc_neqT()
         {
-            NeqT = tempCycles == null ? 0.0 : tempCycles.Sum(c => equivalentCycles(c.Amount_n, 0.0, c.DeltaT, c.Factor_K));
+            neqT = tempCycles == null ? 0.0 : tempCycles.Sum(c => equivalentCycles(c.Amount_n, 0.0, c.DeltaT, c.Factor_K));
             OnPropertyChanged(nameof(NeqComplete));
             return neqT;
         }
 
         public double calc_neqPT()
         {
-            NeqPT = pressureTempCycles == null ? 0.0 : pressureTempCycles.Sum(c => equivalentCycles(c.Amount_n, c.DeltaP, c.DeltaT, c.Factor_K));
+            neqPT = pressureTempCycles == null ? 0.0 : pressureTempCycles.Sum(c => equivalentCycles(c.Amount_n, c.DeltaP, c.DeltaT, c.Factor_K));
             OnPropertyChanged(nameof(NeqComplete));
             return neqPT;
         }

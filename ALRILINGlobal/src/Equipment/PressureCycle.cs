@@ -42,18 +42,8 @@ namespace ALRILINGlobal.Equipment
             set { if (SetProperty(ref deltaP, value)) { changed(); } }
         }
 
-        /// <summary>
-        /// Equivalent full pressure cycles of this line.
-        /// </summary>
-        [JsonIgnore]
-        public double Neq
-        {
-            get { return Equ == null ? 0.0 : Equ.equivalentCycles(amount_n, deltaP, 0.0, 0.0); }
-        }
-
         private void changed()
         {
-            OnPropertyChanged(nameof(Neq));
             Equ?.calc_neqP();
         }
     }
@@ -98,15 +88,8 @@ namespace ALRILINGlobal.Equipment
             set { if (SetProperty(ref factor_K, value)) { changed(); } }
         }
 
-        [JsonIgnore]
-        public double Neq
-        {
-            get { return Equ == null ? 0.0 : Equ.equivalentCycles(amount_n, 0.0, deltaT, factor_K); }
-        }
-
         private void changed()
         {
-            OnPropertyChanged(nameof(Neq));
             Equ?.calc_neqT();
         }
     }
@@ -152,15 +135,8 @@ namespace ALRILINGlobal.Equipment
             set { if (SetProperty(ref factor_K, value)) { changed(); } }
         }
 
-        [JsonIgnore]
-        public double Neq
-        {
-            get { return Equ == null ? 0.0 : Equ.equivalentCycles(amount_n, deltaP, deltaT, factor_K); }
-        }
-
         private void changed()
         {
-            OnPropertyChanged(nameof(Neq));
             Equ?.calc_neqPT();
         }
     }

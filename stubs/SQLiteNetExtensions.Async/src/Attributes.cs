@@ -2,7 +2,7 @@
  * Stand-in for the attributes of the SQLiteNetExtensions library (namespace
  * SQLiteNetExtensions.Attributes), which is not served by the package source. Only the attributes
  * the material record classes of ALRILINGlobal carry: OneToMany on a child collection, ForeignKey on
- * the child's key column, and the CascadeOperation flags. As in the library, a relationship
+ * the child's key column, and the CascadeOperation flag they name. As in the library, a relationship
  * property is an sqlite-net Ignore (no column of its own), and a foreign key is an indexed column.
  */
 using System;
@@ -17,29 +17,18 @@ namespace SQLiteNetExtensions.Attributes
     [Flags]
     public enum CascadeOperation
     {
-        None = 0,
-        CascadeRead = 1 << 1,
-        CascadeInsert = 1 << 2,
         CascadeDelete = 1 << 3,
-        All = CascadeRead | CascadeInsert | CascadeDelete
+        All = CascadeDelete
     }
 
     /// <summary>
-    /// Base of the relationship attributes: the property is not a column of the table.
+    /// A collection of child rows, not a column of the table; each child points back to this row
+    /// through its ForeignKey property whose foreign type is this class.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public abstract class RelationshipAttribute : IgnoreAttribute
+    public class OneToManyAttribute : IgnoreAttribute
     {
         public CascadeOperation CascadeOperations { get; set; }
-    }
-
-    /// <summary>
-    /// A collection of child rows; each child points back to this row through its ForeignKey
-    /// property whose foreign type is this class.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Property)]
-    public class OneToManyAttribute : RelationshipAttribute
-    {
     }
 
     /// <summary>

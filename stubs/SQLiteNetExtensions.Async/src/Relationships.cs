@@ -30,22 +30,13 @@ namespace SQLiteNetExtensionsAsync.Extensions
             {
                 var attr = prop.GetCustomAttribute<OneToManyAttribute>(true);
                 if (attr == null) continue;
-                var childType = ElementType(prop.PropertyType);
+                var childType = prop.PropertyType.GetGenericArguments()[0];
                 var fk = childType.GetProperties(BindingFlags.Public | BindingFlags.Instance)
                     .FirstOrDefault(p => p.GetCustomAttribute<ForeignKeyAttribute>(true) is ForeignKeyAttribute f && f.ForeignType.IsAssignableFrom(parentType));
                 if (fk == null)
                     throw new InvalidOperationException($"{childType.Name} has no ForeignKey to {parentType.Name}");
                 yield return new OneToManyRelation { Property = prop, Attribute = attr, ChildType = childType, ForeignKey = fk };
             }
-        }
-
-        static Type ElementType(Type collectionType)
-        {
-            if (collectionType.IsArray) return collectionType.GetElementType();
-            var enumerable = collectionType.IsGenericType && collectionType.GetGenericTypeDefinition() == typeof(IEnumerable<>)
-                ? collectionType
-                : collectionType.GetInterfaces().First(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
-            return enumerable.GetGenericArguments()[0];
         }
 
         public static object PrimaryKey(SQLiteConnection c, object obj)
@@ -64,21 +55,11 @@ namespace SQLiteNetExtensionsAsync.Extensions
         }
 
         /// <summary>
-        /// A new collection of the property's type holding the given rows (a List when the
-        /// property is typed as an interface).
+        /// A new collection of the property's type (a generic collection class) holding the given rows.
         /// </summary>
         public static object MakeCollection(OneToManyRelation rel, List<object> rows)
         {
-            var type = rel.Property.PropertyType;
-            if (type.IsArray)
-            {
-                var array = Array.CreateInstance(rel.ChildType, rows.Count);
-                for (int i = 0; i < rows.Count; i++) array.SetValue(rows[i], i);
-                return array;
-            }
-            if (type.IsInterface || type.IsAbstract)
-                type = typeof(List<>).MakeGenericType(rel.ChildType);
-            var list = (IList)Activator.CreateInstance(type);
+            var list = (IList)Activator.CreateInstance(rel.Property.PropertyType);
             foreach (var row in rows) list.Add(row);
             return list;
         }

@@ -2,13 +2,11 @@
  * Help pane beside a form: shows the help chapter HelpChapter, a URL of the form
  * "mk:@MSITStore:BetrSichVManual.chm::/chapter.htm", in a web browser control. A help file named
  * without a folder is looked up like the ChmViewer's files (program folder, or the local help
- * folder). Unless the page binds them otherwise, HelpChapter follows the data context's HelpChapter
- * and the pane is shown while its HelpIsVisible is true.
+ * folder).
  */
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Data;
 using welneNia.Wpf.HtmlHelp;
 
 namespace welneNia.Wpf.Composite
@@ -24,8 +22,6 @@ namespace welneNia.Wpf.Composite
         public HelpViewer()
         {
             Content = browser;
-            SetBinding(HelpChapterProperty, new Binding("HelpChapter"));
-            SetBinding(VisibilityProperty, new Binding("HelpIsVisible") { Converter = new BooleanToVisibilityConverter() });
             Loaded += (s, e) => ShowChapter();
         }
 

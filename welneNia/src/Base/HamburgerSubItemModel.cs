@@ -1,7 +1,7 @@
 /*
  * One entry of a hamburger sub menu (tools, regulations). It carries the texts and the route of a
- * MenuItem and the view model that owns the menu, which performs the navigation when the entry is
- * chosen. Title follows GlobalAppData.Lang.
+ * MenuItem; the menu navigates to ViewModelName when the entry is chosen (the owner handed to the
+ * constructor is not kept). Title follows GlobalAppData.Lang.
  */
 using System;
 using welneNia.Const;
@@ -17,7 +17,6 @@ namespace welneNia.Base
             ViewModelName = viewModelName;
             IconName = iconName;
             IsNew = isNew;
-            Owner = owner;
         }
 
         public string TitleDE { get; }
@@ -25,7 +24,6 @@ namespace welneNia.Base
         public string ViewModelName { get; }
         public string IconName { get; }
         public bool IsNew { get; }
-        public object Owner { get; }
 
         public string Title => GlobalAppData.Lang == "de" || string.IsNullOrEmpty(TitleEN) ? TitleDE : TitleEN;
 

@@ -1,6 +1,6 @@
 /*
- * Event data of TrulyObservableCollection.ItemChanged: the item whose property changed and the
- * property's name.
+ * Event data of TrulyObservableCollection.ItemChanged. The receivers only learn that an item
+ * changed, so it carries nothing.
  */
 using System;
 
@@ -8,13 +8,5 @@ namespace welneNia.Base
 {
     public class ItemChangedEventArgs<T> : EventArgs
     {
-        public ItemChangedEventArgs(T changedItem, string propertyName)
-        {
-            ChangedItem = changedItem;
-            PropertyName = propertyName;
-        }
-
-        public T ChangedItem { get; }
-        public string PropertyName { get; }
     }
 }

@@ -12,10 +12,6 @@ namespace welneNia.Base
 {
     public class ResetItem
     {
-        public ResetItem()
-        {
-        }
-
         public ResetItem(int id, string nameDE, string nameEN)
         {
             ID = id;

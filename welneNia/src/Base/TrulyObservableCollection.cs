@@ -73,7 +73,7 @@ namespace welneNia.Base
 
         private void itemPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            ItemChanged?.Invoke(this, new ItemChangedEventArgs<T>((T)sender, e.PropertyName));
+            ItemChanged?.Invoke(this, new ItemChangedEventArgs<T>());
         }
     }
 }

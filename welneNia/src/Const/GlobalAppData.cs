@@ -71,6 +71,5 @@ namespace welneNia.Const
         /// </summary>
         public const string velvorioUrlWHG = "https://www.velvorio.example/shop/betrsichv-expert";
         public const string velvorioUrlPEDDE = "https://www.velvorio.example/shop/alrilin-expert";
-        public const string velvorioUrlPEDEN = "https://www.velvorio.example/en/shop/alrilin-expert";
     }
 }

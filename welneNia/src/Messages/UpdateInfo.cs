@@ -1,6 +1,6 @@
 /*
- * Payload of UpdateMessage: who checked, whether an update exists, the server's message text and
- * the new version.
+ * Payload of UpdateMessage: whether an update exists, the server's message text and the new
+ * version (the sender handed to the constructor is not kept).
  */
 namespace welneNia.Messages
 {
@@ -8,13 +8,11 @@ namespace welneNia.Messages
     {
         public UpdateInfo(object sender, bool updateAvailable, string messageText, string version)
         {
-            Sender = sender;
             UpdateAvailable = updateAvailable;
             MessageText = messageText;
             Version = version;
         }
 
-        public object Sender { get; }
         public bool UpdateAvailable { get; }
         public string MessageText { get; }
         public string Version { get; }

@@ -1,14 +1,11 @@
 /*
  * Maps a page key (the class name of a view model) to the view that shows it.
  */
-using System;
 using System.Windows;
 
 namespace BetrSichV.Interfaces;
 
 public interface IPageService
 {
-    Type GetPageType(string key);
-
     FrameworkElement GetPage(string key);
 }

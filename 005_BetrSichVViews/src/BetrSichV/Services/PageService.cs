@@ -18,7 +18,7 @@ public class PageService : IPageService
         _serviceProvider = serviceProvider;
     }
 
-    public Type GetPageType(string key)
+    private static Type GetPageType(string key)
     {
         string viewName = key == "HelpAndFeedbackViewModel" ? "HelpView" : key.Replace("ViewModel", "View");
         return typeof(PageService).Assembly.GetType("BetrSichV.Views." + viewName);
