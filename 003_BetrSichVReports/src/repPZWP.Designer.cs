@@ -682,7 +682,7 @@ namespace BetrSichV.Reports
             xrSubreport1.Dpi = 254F;
             xrSubreport1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1078.75F);
             xrSubreport1.Name = "xrSubreport1";
-            xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("diagramID", null, "Diagram"));
+            xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("diagramID", null, "BetrSichVDiagram"));
             xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("xValue", null, "V"));
             xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("yValue", null, "P"));
             xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("DN", null, "DN"));

@@ -514,7 +514,7 @@ namespace ALRILIN.Core.ViewModels
                 case 3:
                     Equipment.MaterialType = SteelDesignation.matAustenitic;
                     Equipment.RT = SelectedMaterial.RpTS;
-                    Equipment.Rm20 = SelectedMaterial.Re20Value;
+                    Equipment.Rm20 = SelectedMaterial.Rm20Value;
                     Equipment.R20 = SelectedMaterial.Re20Value;
                     Equipment.RmT = 0.0;
                     Equipment.DesignR = Equipment.RT;

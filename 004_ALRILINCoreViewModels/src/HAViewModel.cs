@@ -311,9 +311,11 @@ namespace ALRILIN.Core.ViewModels
             try
             {
                 // The dialog returns the chosen path. Assigning it raises OnFileNameChanged, which
-                // does the actual loading, but only if the path differs from the current FileName.
+                // does the actual loading; the same name again is loaded below.
                 // A dialog failure is ignored and leaves FileName unchanged.
+                string before = FileName;
                 FileName = _dialogService.openFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof|Gefahrenanlyse/Hazard analysis old (*.xml)|*.xml|ALRILIN (*.alrilin2014)|*.alrilin2014|BetrSichV (*.bsv2015)|*.bsv2015", "pedprof");
+                if (FileName == before) LoadTheFile();
             }
             catch
             {

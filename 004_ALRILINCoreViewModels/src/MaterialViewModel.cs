@@ -232,17 +232,17 @@ namespace ALRILIN.Core.ViewModels
             // as false.
             if (_settings.GetBoolValue("AutoBackup", true))
             {
-                // When no bDate is stored, the default is the current time, which is not earlier
-                // than today, so the first run records nothing and makes no copy.
-                DateTime bDate = Convert.ToDateTime(_settings.GetValue("bDate", DateTime.Now.ToString()));
+                // When no bDate is stored, the default is the earliest date, so the first run makes
+                // a copy and records the date.
+                DateTime bDate = Convert.ToDateTime(_settings.GetValue("bDate", DateTime.MinValue.ToString()));
                 // Compares dates only: a backup made earlier the same day, at any time, prevents
                 // another one.
                 if (bDate.Date < DateTime.Today)
                 {
-                    // Builds a file-system-safe name from the current local timestamp: dots and
-                    // colons become single underscores and the space between date and time becomes
-                    // a double underscore, so a time part 14:05:09 turns into 14_05_09.
-                    string bFileName = DateTime.Now.ToString().Replace(".", "_").Replace(" ", "__").Replace(":", "_") + "__pedmaterial_backup.db3";
+                    // Builds a file-system-safe name from the current local timestamp: dots, slashes
+                    // and colons become single underscores and the space between date and time
+                    // becomes a double underscore, so a time part 14:05:09 turns into 14_05_09.
+                    string bFileName = DateTime.Now.ToString().Replace(".", "_").Replace("/", "_").Replace(" ", "__").Replace(":", "_") + "__pedmaterial_backup.db3";
                     string path = GlobalAppData.BackupFilePath;
                     string bFilePath = System.IO.Path.Combine(path, bFileName);
                     _interactionService.copyFile(GlobalAppData.DBMaterialPath, bFilePath);

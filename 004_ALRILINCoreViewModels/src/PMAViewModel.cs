@@ -312,9 +312,12 @@ namespace ALRILIN.Core.ViewModels
             {
                 
                 // The returned path goes into FileName, whose change handler does the actual
-                // loading, and the filter's first entry and the default extension are the current
-                // format; if the dialog throws, FileName stays as it was.
+                // loading (the same name again is loaded below), and the filter's first entry and
+                // the default extension are the current format; if the dialog throws, FileName
+                // stays as it was.
+                string before = FileName;
                 FileName = _dialogService.openFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof|ALRILIN 6.x PMA|*.pma|ALRILIN (*.alrilin2014)|*.alrilin2014|BetrSichV (*.bsv2015)|*.bsv2015", "pedprof");
+                if (FileName == before) LoadTheFile();
             }
             catch
             {

@@ -446,7 +446,7 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
             case 3:
                 Equipment.MaterialType = SteelDesignation.Ewikal;
                 Equipment.RT = SelectedMaterial.RpTS;
-                Equipment.Rm20 = SelectedMaterial.Re20Value;
+                Equipment.Rm20 = SelectedMaterial.Rm20Value;
                 Equipment.R20 = SelectedMaterial.Re20Value;
                 Equipment.RmT = 0;
                 break;

@@ -76,6 +76,10 @@ namespace BetrSichV.Tests.Alrilin
         public void printCyclesen(Equipment equipment) => add();
     }
 
+    /// <summary>
+    /// Like the example's caller, copies a file only when it exists (the material database is
+    /// created on the first visit of its page, after the backup has run).
+    /// </summary>
     public class AlrilinShell : IInteractionService
     {
         public List<string> Calls { get; } = new();
@@ -83,7 +87,7 @@ namespace BetrSichV.Tests.Alrilin
         public void openFile(string file) => Calls.Add(file);
         public void openFileFromData(string docName) => Calls.Add(docName);
         public void openFileFromPath(string path) => Calls.Add(path);
-        public void copyFile(string source, string destination) { Calls.Add("copy " + destination); File.Copy(source, destination, true); }
+        public void copyFile(string source, string destination) { Calls.Add("copy " + destination); if (File.Exists(source)) File.Copy(source, destination, true); }
         public void checkDBDirectory() => Calls.Add("checkDBDirectory");
         public void closeApp() => Calls.Add("closeApp");
         public string openEula() => "EULA";

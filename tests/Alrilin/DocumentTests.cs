@@ -168,6 +168,9 @@ namespace BetrSichV.Tests.Alrilin
             Dialogs.Answer = true;
             vm.NewCommand.Execute(null);
             Assert.Equal("", vm.Equipment.EquipmentName);
+            // The file already open, chosen again, is read again.
+            vm.LoadCommand.Execute(null);
+            Assert.Equal("Behälter 7", vm.Equipment.EquipmentName);
 
             var other = new PMAViewModel(Nav, Settings, Dialogs, Reports);
             other.LoadCommand.Execute(null);
@@ -218,6 +221,11 @@ namespace BetrSichV.Tests.Alrilin
             Assert.Equal(new[] { "DEEN", "loadOldHA de" }, Dialogs.Calls.Skip(Dialogs.Calls.Count - 2));
             Assert.Equal("Alt", vm.Equipment.EquipmentName);
             Assert.NotNull(vm.Equipment.HazardList);
+
+            // The file already open, chosen again after New, is read again.
+            vm.NewCommand.Execute(null);
+            vm.LoadCommand.Execute(null);
+            Assert.Equal("Alt", vm.Equipment.EquipmentName);
         }
     }
 }

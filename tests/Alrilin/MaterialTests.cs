@@ -3,6 +3,7 @@
  * material from it: the design stress and the test pressure.
  */
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -70,6 +71,28 @@ namespace BetrSichV.Tests.Alrilin
             Assert.NotEmpty(copy.MaterialRp02s);
         }
 
+        /// <summary>
+        /// The database is copied once a day into the backup folder, also where the date is
+        /// written with "/" (en-US, which the settings page's language switch sets).
+        /// </summary>
+        [Fact]
+        public void Material_database_is_backed_up_once_a_day()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                File.WriteAllText(ALRILIN.Core.Const.GlobalAppData.DBMaterialPath, "db");
+                new MaterialViewModel(Nav, new MaterialDataService(), Shell, Dialogs, Settings);
+                new MaterialViewModel(Nav, new MaterialDataService(), Shell, Dialogs, Settings);
+                Assert.Equal("db", File.ReadAllText(Assert.Single(Directory.GetFiles(Dir, "*__pedmaterial_backup.db3"))));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public async Task Exported_materials_are_imported_into_another_database()
         {
@@ -124,17 +147,18 @@ namespace BetrSichV.Tests.Alrilin
         }
 
         /// <summary>
-        /// A cast material keeps its tensile strength at 20 °C, so its design stress is not zero.
+        /// A cast material takes its tensile strength at 20 °C (not its yield strength) as Rm.
         /// </summary>
         [Fact]
-        public void Design_stress_of_a_cast_material_is_not_zero()
+        public void Design_stress_of_a_cast_material_takes_its_tensile_strength()
         {
             var vm = new DesignStressViewModel(Nav, Settings, Dialogs, Reports);
-            vm.SelectedMaterial = seedMaterial(20, CastType);
+            vm.SelectedMaterial = seedMaterial(200, CastType);
             vm.GetMaterialCommand.Execute(null);
             Assert.Equal(SteelDesignation.cast_iron_with_lamellar_or_spheroidal_graphite, vm.Equipment.MaterialType);
-            Assert.True(vm.Equipment.DesignRm > 0);
-            Assert.Equal(System.Math.Min(vm.Equipment.DesignR / 1.9, vm.Equipment.DesignRm / 3), vm.Equipment.Designf, 3);
+            Assert.Equal(410, vm.Equipment.DesignRm, 3);
+            // min(205/1,9; 410/3)
+            Assert.Equal(205 / 1.9, vm.Equipment.Designf, 3);
             Assert.Equal(0, vm.Equipment.RmT);
         }
 
@@ -165,8 +189,9 @@ namespace BetrSichV.Tests.Alrilin
             vm.SelectedMaterial = seedMaterial(200, CastType);
             vm.GetMaterialCommand.Execute(null);
             vm.Equipment.Pd = 10;
-            Assert.True(vm.Equipment.Rm20 > 0);
-            Assert.True(vm.Equipment.PT1 > 0);
+            Assert.Equal(410, vm.Equipment.Rm20, 3);
+            // 1,25·10·fa/fTd with fa = min(265/1,9; 410/3), fTd = min(205/1,9; 410/3)
+            Assert.Equal(1.25 * 10 * (410 / 3.0) / (205 / 1.9), vm.Equipment.PT1, 3);
         }
 
         /// <summary>

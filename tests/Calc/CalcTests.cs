@@ -54,6 +54,18 @@ namespace BetrSichV.Tests.Calc
         }
 
         [Fact]
+        public void PedCategoryOfAccessory()
+        {
+            // An accessory, gas of group 1, 16 bar, DN 80, 2 l: the PED rates it on its own
+            // diagram, the BetrSichV page on the diagram of its table 7.
+            var eq = new Equipment { EquipmentType = Art.sonstigesDruckgerät, FluidGroup = Medium.GAS, FluidCondition = Zustand.gasförmig, P = 16, DN = 80, V = 2 };
+            Assert.Equal(Kategorie.II, eq.Cat);
+            Assert.Equal(eq.calcDiagrammnew(), eq.Diagram);
+            Assert.NotEqual(10, eq.Diagram);
+            Assert.Equal(10, eq.BetrSichVDiagram);
+        }
+
+        [Fact]
         public void DesignStressOfFerriticAndAusteniticSteel()
         {
             var eq = new Equipment { LoadCase = LoadCase.Design, MaterialType = SteelDesignation.matMartensitic, DesignR = 300, DesignRm = 500 };
@@ -115,9 +127,13 @@ namespace BetrSichV.Tests.Calc
             // restored on reading, so the read lines count again when edited.
             var loaded = JsonConvert.DeserializeObject<Equipment>(JsonConvert.SerializeObject(eq));
             Assert.Equal(2, loaded.PressureCycles.Count);
-            Assert.Equal(1610.0, loaded.calcCyclesComplete(), 6);
+            Assert.Equal(1610.0, loaded.NeqComplete, 6);
             loaded.TempCycles[0].Amount_n = 200;
             Assert.Equal(1710.0, loaded.NeqComplete, 6);
+            // A copy of a pressure-only spectrum (no f) counts too: 1000·(5/10)³.
+            var pressureOnly = new Equipment { P = 10 };
+            pressureOnly.PressureCycles.Add(new PressureCycle(pressureOnly) { Amount_n = 1000, DeltaP = 5 });
+            Assert.Equal(125.0, pressureOnly.Clone().NeqComplete, 6);
         }
 
         [Fact]

@@ -107,7 +107,7 @@ namespace BetrSichV.Tests.Global
             Assert.Equal("Steinhärtekessel", eq.EquipmentName);
             Assert.Equal("Mustermann Behälterbau", eq.Company.CompanyName);
             Assert.Equal(4, eq.Tabelle);
-            Assert.Equal(2, eq.Diagram);
+            Assert.Equal(2, eq.BetrSichVDiagram);
             Assert.Equal(2.0, eq.PrueffristIP);
             Assert.StartsWith("7.17 Steinhärtekessel", eq.BetrSichDGArt);
 

@@ -99,7 +99,7 @@ namespace ALRILINGlobal.Equipment
 
         /// <summary>
         /// Points the lines of a read Equipment (file, settings or clone) back at it, so editing a
-        /// line counts again.
+        /// line counts again, and counts the read spectrum once all values (P, f, E·α) are in.
         /// </summary>
         [OnDeserialized]
         internal void linkCycles(StreamingContext context)
@@ -107,6 +107,7 @@ namespace ALRILINGlobal.Equipment
             foreach (PressureCycle c in pressureCycles ?? new ObservableCollection<PressureCycle>()) c.Equ = this;
             foreach (TempCycle c in tempCycles ?? new ObservableCollection<TempCycle>()) c.Equ = this;
             foreach (PressureTempCycle c in pressureTempCycles ?? new ObservableCollection<PressureTempCycle>()) c.Equ = this;
+            calcCyclesComplete();
         }
 
         private void resetCycles()

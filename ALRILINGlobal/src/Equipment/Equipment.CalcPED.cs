@@ -77,14 +77,22 @@ namespace ALRILINGlobal.Equipment
         }
 
         /// <summary>
-        /// Number of the diagram of Annex II (1..9; 0: no diagram). Where a BetrSichV table
-        /// applies, the diagram of that table (10 for the simple pressure vessels of table 7, the
-        /// table a special plant is assigned to), which is the same for the kinds both know.
+        /// Number of the diagram of Annex II (1..9; 0: no diagram) the PED pages show.
         /// </summary>
         public int Diagram
         {
-            get { return Tabelle != 0 ? BetrSichV2015Calculation.getDiagranFromTabelle(Tabelle) : calcDiagrammnew(); }
+            get { return calcDiagrammnew(); }
             set { diagram = value; }
+        }
+
+        /// <summary>
+        /// The diagram the BetrSichV page and its reports show: where a BetrSichV table applies,
+        /// the diagram of that table (10 for table 7, the table a special plant is assigned to),
+        /// which is the same as the PED's for the kinds both rate alike; otherwise the PED's.
+        /// </summary>
+        public int BetrSichVDiagram
+        {
+            get { return Tabelle != 0 ? BetrSichV2015Calculation.getDiagranFromTabelle(Tabelle) : calcDiagrammnew(); }
         }
 
         /// <summary>
