@@ -198,6 +198,7 @@ namespace BetrSichV.Core.ViewModels
                 WeakReferenceMessenger.Default.Send(new LicenceMessage(LicenceNumber));
             }
             GlobalAppData.AutoUpdateCheck = AutoCheckUpdate;
+            _settings.AddOrUpdateValue("AutoUpdateCheck", AutoCheckUpdate);
 
             _settings.DeleteValue("CacheOverAppEnd");
             _settings.AddOrUpdateValue("CacheOverAppEnd", CacheOverAppEnd);

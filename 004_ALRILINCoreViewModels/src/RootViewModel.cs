@@ -128,6 +128,7 @@ namespace ALRILIN.Core.ViewModels
 			GlobalAppData.CacheOverAppEnd = _settings.GetBoolValue("CacheOverAppEnd", defaultValue: false);
 			GlobalAppData.SettingsLoaded = true;
 			GlobalAppData.LogoPath = _settings.GetStringValue("LogoPath", "");
+			GlobalAppData.AutoUpdateCheck = _settings.GetBoolValue("AutoUpdateCheck", GlobalAppData.AutoUpdateCheck);
 		}
 
 		public virtual bool ShowMenuOnEmptySpaceBarClick { get; set; }

@@ -307,6 +307,7 @@ namespace ALRILIN.Core.ViewModels
             GlobalAppData.CacheOverAppEnd = CacheOverAppEnd;
             GlobalAppData.showMenu = true;
             GlobalAppData.AutoUpdateCheck = AutoCheckUpdate;
+            _settings.AddOrUpdateValue("AutoUpdateCheck", AutoCheckUpdate);
             if (_oldShowLicenceNumber != ShowLicenceNumber)
             {
                 GlobalAppData.SettingsLoaded = false;

@@ -1,6 +1,7 @@
 /*
  * The calculators and information pages of ALRILIN.Core: pressure cycles, carbon equivalents, the
- * unit page, the European language versions, the partner page and the regulation readers.
+ * unit page, the European language versions, the partner page, the regulation readers and the
+ * settings page.
  */
 using System;
 using System.Linq;
@@ -112,6 +113,21 @@ namespace BetrSichV.Tests.Alrilin
             var again = new UnitViewModel(Settings, Nav, Shell);
             Assert.Equal(("Druck", "bar", "psi", 2.5), (again.ActiveCatName, again.ActiveUnitFromName, again.ActiveUnitToName, again.ActiveUnitValue));
             Assert.Equal(overAppEnd, Settings.Contains("SelectedCat"));
+        }
+
+        [Fact]
+        public void Update_check_at_start_is_kept_for_the_next_start()
+        {
+            if (!UriParser.IsKnownScheme("pack")) UriParser.Register(new GenericUriParser(GenericUriParserOptions.GenericAuthority), "pack", -1);
+            var vm = new SettingsViewModel(Nav, Settings, new BetrSichV.Services.SoftwareService(), Shell, new BetrSichV.Services.LoginService(Settings), Dialogs);
+            vm.AutoCheckUpdate = false;
+            vm.SaveSettingsCommand.Execute(null);
+
+            // The next start: the session values as they are before the menu is shown.
+            welneNia.Const.GlobalAppData.AutoUpdateCheck = true;
+            welneNia.Const.GlobalAppData.SettingsLoaded = false;
+            new RootViewModel(Nav, new BetrSichV.Services.SettingService(TempFile("settings.json"))).ShowMenu();
+            Assert.False(welneNia.Const.GlobalAppData.AutoUpdateCheck);
         }
 
         [Fact]

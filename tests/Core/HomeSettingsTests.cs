@@ -81,6 +81,8 @@ namespace BetrSichV.Tests.Core
             vm.LogoPath = TempFile("logo.png");
             vm.ChmFilesPath = TempFile("chm");
             vm.UseLocalPath = true;
+            vm.AutoCheckUpdate = false;
+            vm.LicenceNumber = "BSV20-12345-6789";
             vm.SaveSettingsCommand.Execute(null);
 
             Assert.Equal(1, Nav.BackCalls);
@@ -93,6 +95,9 @@ namespace BetrSichV.Tests.Core
             Assert.Equal(TempFile("logo.png"), stored.GetStringValue("LogoPath", ""));
             Assert.Equal(TempFile("chm"), stored.GetValue("ChmFilesPath", ""));
             Assert.True(stored.GetBoolValue("UseLocalChmPath", false));
+            // Read back by App at the next start.
+            Assert.False(stored.GetBoolValue("AutoUpdateCheck", true));
+            Assert.Equal("BSV20-12345-6789", stored.GetStringValue("LicNo", ""));
 
             var reopened = new SettingsViewModel(Nav, stored, software, Interaction, login, Dialog);
             Assert.Equal("en", reopened.Language);

@@ -32,11 +32,12 @@ namespace BetrSichV;
 public partial class App : Application
 {
 	/// <summary>
-	/// The config file path is cut at the end of this text. GetBasePath, GetLocalPathFragment and
+	/// The config file path is cut at the end of this text: the company folder of that path, whose
+	/// name .NET cuts to 25 characters. GetBasePath, GetLocalPathFragment and
 	/// GetOldLocalPathFragment all expect the path to contain it, because IndexOf returning -1
 	/// would shift every Substring start.
 	/// </summary>
-	private string searchString = "TORRERIX_SÜD_Industrie_Service";
+	private string searchString = "TORRERIX_SÜD_Industrie_Se";
 
 	/// <summary>
 	/// Folder-name fragments for the older and the current settings folder. Both stay empty until
@@ -85,9 +86,10 @@ public partial class App : Application
 
 		GlobalAppData.showMenu = true;
 		AppSettings appSetting = new AppSettings();
-		// Read before loadSetting, which overwrites it only after a successful import of an older
-		// version's settings.
-		GlobalAppData.LicenceNumber = appSetting.LicenceNumber;
+		// The number the settings page and the login service keep; the imported one stands in
+		// until there is one. Read before loadSetting, which overwrites it only after a successful
+		// import of an older version's settings.
+		GlobalAppData.LicenceNumber = Services.GetService<ISettingsService>().GetStringValue("LicNo", appSetting.LicenceNumber);
 		loadSetting(appSetting);
 		checkLogin();
 		DevExpress.XtraReports.Security.ScriptPermissionManager.GlobalInstance
@@ -530,6 +532,7 @@ public partial class App : Application
 		ISettingsService settingsService = Services.GetService<ISettingsService>();
 		GlobalAppData.ChmFilesPath = settingsService.GetStringValue("ChmFilesPath", settings.ChmFilesPath);
 		GlobalAppData.UseLocalCHMPath = settingsService.GetBoolValue("UseLocalChmPath", Convert.ToBoolean(settings.UseLocalChmPath));
+		GlobalAppData.AutoUpdateCheck = settingsService.GetBoolValue("AutoUpdateCheck", settings.AutoUpdateCheck);
 		// Reached whenever the flag is still set, for any version, if no import cleared it.
 		// ApplicationSettingsBase.Upgrade() copies values from the previous version's settings.
 		if (Convert.ToBoolean(settings.UpgradeRequired) == true)
