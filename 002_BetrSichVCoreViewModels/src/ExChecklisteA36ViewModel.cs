@@ -120,10 +120,10 @@ namespace BetrSichV.Core.ViewModels
             "Textliche Beschreibung";
 
         public string Label13 { get; set; } =
-            "Verfahrensfließbild (sofern notwendig)";
+            "Sicherheitsdatenblätter";
 
         public string Label14 { get; set; } =
-            "R&I-Fließbild (sofern notwendig)";
+            "Sicherheitstechnische Kenngrößen";
 
         public string Label15 { get; set; } =
             "Darstellung der Ergebnisse der Gefährdungsbeurteilung?";

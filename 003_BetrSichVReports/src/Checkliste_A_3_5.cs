@@ -247,7 +247,7 @@ namespace BetrSichV.Reports {
             this.xrLabel12.SizeF = new System.Drawing.SizeF(1164F, 64F);
             this.xrLabel12.StylePriority.UseBorderColor = false;
             this.xrLabel12.StylePriority.UseFont = false;
-            this.xrLabel12.Text = "Sind die beteiligten Personen einschließlich der Vorgesetzten benannt?";
+            this.xrLabel12.Text = "Ist der Zeitablauf festgelegt?";
             // 
             // xrPanel1
             // 

@@ -76,17 +76,17 @@ namespace BetrSichV.Reports
 				this.xrLabelBemerkung26.ParentStyleUsing.UseBorderColor = false;
 				this.xrLabelBemerkung26.ParentStyleUsing.UseFont = false;
 				this.xrLabelBemerkung26.SizeF = new System.Drawing.SizeF(402F, 85F);
-				this.xrLabel46.BackColor = System.Drawing.Color.Ivory;
-				this.xrLabel46.BorderColor = System.Drawing.Color.Transparent;
-				this.xrLabel46.Dpi = 254F;
-				this.xrLabel46.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+				this.xrLabelBemerkung25.BackColor = System.Drawing.Color.Ivory;
+				this.xrLabelBemerkung25.BorderColor = System.Drawing.Color.Transparent;
+				this.xrLabelBemerkung25.Dpi = 254F;
+				this.xrLabelBemerkung25.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
             new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
-				this.xrLabel46.LocationFloat = new DevExpress.Utils.PointFloat(635F, 2096F);
-				this.xrLabel46.Name = "xrLabel46";
-				this.xrLabel46.ParentStyleUsing.UseBackColor = false;
-				this.xrLabel46.ParentStyleUsing.UseBorderColor = false;
-				this.xrLabel46.ParentStyleUsing.UseFont = false;
-				this.xrLabel46.SizeF = new System.Drawing.SizeF(402F, 85F);
+				this.xrLabelBemerkung25.LocationFloat = new DevExpress.Utils.PointFloat(635F, 2096F);
+				this.xrLabelBemerkung25.Name = "xrLabelBemerkung25";
+				this.xrLabelBemerkung25.ParentStyleUsing.UseBackColor = false;
+				this.xrLabelBemerkung25.ParentStyleUsing.UseBorderColor = false;
+				this.xrLabelBemerkung25.ParentStyleUsing.UseFont = false;
+				this.xrLabelBemerkung25.SizeF = new System.Drawing.SizeF(402F, 85F);
 				this.xrLabel43.BorderColor = System.Drawing.Color.Transparent;
 				this.xrLabel43.Dpi = 254F;
 				this.xrLabel43.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {

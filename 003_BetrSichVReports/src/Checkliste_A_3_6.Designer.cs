@@ -201,7 +201,7 @@ namespace BetrSichV.Reports {
             this.xrCheckBox14 = new DevExpress.XtraReports.UI.XRCheckBox();
             this.xrCheckBox13 = new DevExpress.XtraReports.UI.XRCheckBox();
             this.xrLabelBemerkung26 = new DevExpress.XtraReports.UI.XRLabel();
-            this.xrLabel46 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabelBemerkung25 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel43 = new DevExpress.XtraReports.UI.XRLabel();
             this.xrPictureBox22 = new DevExpress.XtraReports.UI.XRPictureBox();
             this.xrLabelBemerkung23 = new DevExpress.XtraReports.UI.XRLabel();

@@ -167,11 +167,7 @@ namespace BetrSichV.Reports
 		public DevExpress.XtraReports.UI.XRCheckBox xrCheckBox14;
 		public DevExpress.XtraReports.UI.XRCheckBox xrCheckBox13;
 		public DevExpress.XtraReports.UI.XRLabel xrLabelBemerkung26;
-		/// <summary>
-		/// Unlike the other numbered labels, xrLabel46 is public, so a caller can write to it just
-		/// as to the remark and free fields.
-		/// </summary>
-		public DevExpress.XtraReports.UI.XRLabel xrLabel46;
+		public DevExpress.XtraReports.UI.XRLabel xrLabelBemerkung25;
 		private DevExpress.XtraReports.UI.XRLabel xrLabel43;
 		private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox22;
 		public DevExpress.XtraReports.UI.XRLabel xrLabelBemerkung23;

@@ -1,13 +1,18 @@
 /*
  * The Ex checklists A 3.1 to A 3.6 (ExChecklisteA31ViewModel .. A36): answering, saving, opening,
  * the recent-files list, resetting, the session cache and the hand-off to printing. The six pages
- * work alike, so each test runs for all of them.
+ * work alike, so each test runs for all of them; A 3.6's page is also checked against its report.
  */
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using System.Windows.Input;
 using BetrSichV.Core.ViewModels;
+using BetrSichVGlobal.Model;
 using Xunit;
 
 namespace BetrSichV.Tests.Core
@@ -110,6 +115,47 @@ namespace BetrSichV.Tests.Core
             var settingsAfterRestart = new BetrSichV.Services.SettingService(TempFile("settings.json"));
             var again = Activator.CreateInstance(page, Nav, settingsAfterRestart, Dialog, Report);
             Assert.True(answered(data(again)));
+        }
+
+        private static string projectRoot([CallerFilePath] string here = null) => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", ".."));
+
+        /// <summary>
+        /// A 3.6: ReportService.printA36 prints Frage[i] into xrCheckBox{i} and Bemerkung[i] into
+        /// xrLabelBemerkung{i}. Each page row's box and remarks (the XAML's bindings) must be one printed
+        /// row of the report (its controls of one page lying within 50 units of height), in the page's
+        /// order, and fit the arrays of ClassA36.
+        /// </summary>
+        [Fact]
+        public void A36_boxes_and_remarks_print_in_the_row_the_page_shows()
+        {
+            var root = projectRoot();
+            var xaml = File.ReadAllText(Path.Combine(root, "005_BetrSichVViews", "src", "ExChecklisteA36View.xaml"));
+            var bindings = Regex.Matches(xaml, @"Grid\.Row=""(\d+)""[^>]*Data\.(Frage|Bemerkung)\[(\d+)\]");
+            var page = bindings.GroupBy(m => int.Parse(m.Groups[1].Value)).OrderBy(g => g.Key)
+                .Select(g => string.Join(" ", g.Select(m => (m.Groups[2].Value == "Frage" ? "xrCheckBox" : "xrLabelBemerkung") + m.Groups[3].Value).OrderBy(n => n)));
+
+            var panel = new Dictionary<string, string>();
+            var top = new Dictionary<string, int>();
+            foreach (var file in Directory.GetFiles(Path.Combine(root, "003_BetrSichVReports", "src"), "Checkliste_A_3_6*.cs"))
+            {
+                var code = File.ReadAllText(file);
+                foreach (Match m in Regex.Matches(code, @"(\w+)\.Controls\.AddRange\([^{]*\{([^}]*)\}"))
+                    foreach (Match c in Regex.Matches(m.Groups[2].Value, @"xr\w+")) panel[c.Value] = m.Groups[1].Value;
+                foreach (Match m in Regex.Matches(code, @"(xrCheckBox\d+|xrLabelBemerkung\d+)\.Location(?:Float)? = new [\w.]+\(\d+F?, (\d+)"))
+                    top[m.Groups[1].Value] = int.Parse(m.Groups[2].Value);
+            }
+            var printed = new List<List<string>>();
+            string lastPanel = null; int lastTop = 0;
+            foreach (var c in top.OrderBy(c => panel[c.Key]).ThenBy(c => c.Value))
+            {
+                if (panel[c.Key] != lastPanel || c.Value - lastTop > 50) printed.Add(new List<string>());
+                printed[^1].Add(c.Key);
+                (lastPanel, lastTop) = (panel[c.Key], c.Value);
+            }
+            Assert.Equal(printed.Select(r => string.Join(" ", r.OrderBy(n => n))), page);
+
+            var data = new ClassA36();
+            Assert.All(bindings, m => Assert.InRange(int.Parse(m.Groups[3].Value), 1, (m.Groups[2].Value == "Frage" ? data.Frage.Length : data.Bemerkung.Length) - 1));
         }
     }
 }

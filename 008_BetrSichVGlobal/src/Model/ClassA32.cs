@@ -2,9 +2,8 @@
  * Holds a second, shorter inspection checklist of 21 yes/no answers, each paired with a remark of
  * the same number, plus device, person and date. Answers, remarks, Apparat and Bearbeiter sit
  * behind setters that skip equal values and otherwise store the value and raise PropertyChanged
- * under the property's own name. Datum is different: it is a public field, so reads and writes
- * touch it directly and this class never raises an event for it. Otherwise the shape matches the
- * first 21 slots of ClassA31.
+ * under the property's own name. Datum is different: a plain property, for which this class
+ * never raises an event. Otherwise the shape matches the first 21 slots of ClassA31.
  */
 using System;
 
@@ -41,12 +40,11 @@ namespace BetrSichVGlobal.Model
 
         private string bearbeiter = "";
         /// <summary>
-        /// A public field, not a property. It is set to the local time once at construction, and
-        /// later assignments go straight to the field with no equality check or notification. Only
-        /// an explicit OnPropertyChanged call with the name Datum tells subscribers that it
-        /// changed.
+        /// Set to the local time once at construction; later assignments have no equality check
+        /// or notification. Only an explicit OnPropertyChanged call with the name Datum tells
+        /// subscribers that it changed.
         /// </summary>
-        public DateTime Datum = DateTime.Now;
+        public DateTime Datum { get; set; } = DateTime.Now;
         private string apparat = "";
         /// <summary>
         /// Remarks start as empty strings, so they can be shown before any input. Null is still
@@ -700,7 +698,7 @@ namespace BetrSichVGlobal.Model
             
             // The guard skips raising when nobody has subscribed. The name is not checked, and the
             // method is public, so outside code can raise an event for any name, for example after
-            // writing the Datum field.
+            // writing Datum.
             if (PropertyChanged != null)
             {
                 // Handlers run synchronously on the calling thread, with this checklist as sender.

@@ -1,7 +1,8 @@
 /*
  * Holds a document review form: Bearbeiter, Datum, Dokument and three further text fields, plus
- * forty-five yes/no answers and ninety remark strings kept in fixed-size arrays. The scalar
- * setters notify on change. The array properties notify only when the whole array reference is
+ * forty-six yes/no answers and ninety-one remark strings kept in fixed-size arrays, whose index 0
+ * stays unused: row i of the form has answer i and the remarks 2i-1 and 2i. The scalar setters
+ * notify on change. The array properties notify only when the whole array reference is
  * replaced: writing a single element in place raises nothing, so bound views are not told about
  * element edits.
  */
@@ -20,11 +21,11 @@ namespace BetrSichVGlobal.Model
         private string eigen3 = "";
 
         /// <summary>
-        /// The sizes are fixed here and not checked again. Valid indexes are 0 to 44 for answers
-        /// and 0 to 89 for remarks; any other index throws IndexOutOfRangeException.
+        /// The sizes are fixed here and not checked again. Valid indexes are 0 to 45 for answers
+        /// and 0 to 90 for remarks; any other index throws IndexOutOfRangeException.
         /// </summary>
-        private bool[] frage = new bool[45];
-        private string[] bemerkung = new string[90];
+        private bool[] frage = new bool[46];
+        private string[] bemerkung = new string[91];
 
         /// <summary>
         /// The bool loop only restates the default false, but the string loop matters: without it
@@ -33,8 +34,8 @@ namespace BetrSichVGlobal.Model
         /// </summary>
         public ClassA36()
         {
-            for (int c = 0; c < 45; c++) Frage[c] = false;
-            for (int c = 0; c < 90; c++) Bemerkung[c] = "";
+            for (int c = 0; c < 46; c++) Frage[c] = false;
+            for (int c = 0; c < 91; c++) Bemerkung[c] = "";
         }
 
         // Text

@@ -256,18 +256,18 @@ namespace BetrSichV.Services
             REP.xrLabelFrei1.Text = A36Data.Eigen1;
             REP.xrLabelFrei2.Text = A36Data.Eigen2;
             REP.xrLabelFrei3.Text = A36Data.Eigen3;
-            // Fills checkboxes 1 to 44 from Frage[1] to Frage[44]. Index 0 is never read, so Frage
-            // needs at least 45 entries or the indexer fails.
-            for (int i = 1; i < 45; i++)
+            // Fills checkboxes 1 to 45 from Frage[1] to Frage[45]. Index 0 is never read; a file
+            // saved with shorter arrays fills only the boxes it has.
+            for (int i = 1; i < A36Data.Frage.Length; i++)
             {
                 string sName = "xrCheckBox" + i.ToString();
                 XRCheckBox xknopf = (XRCheckBox)REP.FindControl(sName, false);
                 if (xknopf != null)
                     xknopf.Checked = A36Data.Frage[i];
             }
-            // Remarks run from 1 to 89, so Bemerkung needs at least 90 entries. Numbers with no
-            // matching label are skipped by the null check.
-            for (int i = 1; i < 90; i++)
+            // Remarks run from 1 to 90, two per row. Numbers with no matching label are skipped by
+            // the null check.
+            for (int i = 1; i < A36Data.Bemerkung.Length; i++)
             {
                 string sName = "xrLabelBemerkung" + i.ToString();
                 XRLabel xknopf = (XRLabel)REP.FindControl(sName, false);
