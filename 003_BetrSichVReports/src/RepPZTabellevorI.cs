@@ -103,10 +103,14 @@ namespace BetrSichV.Reports
 
         private void xrPictureVorI_BeforePrint(object sender, CancelEventArgs e)
         {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                this.xrPictureVorI.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitVorI);
         }
 
         private void xrPictureBoxTabelle_BeforePrint(object sender, CancelEventArgs e)
         {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                this.xrPictureBoxTabelle.Image = equipment.Tabelle > 0 ? ReportHelper.getTabellenImage(equipment.Tabelle) : null;
         }
 
         private void xrLabel12_BeforePrint(object sender, CancelEventArgs e)

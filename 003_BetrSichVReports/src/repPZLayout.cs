@@ -1,27 +1,33 @@
 /*
  * The plain layout shared by repPZ, repPZvorI and repPZTabelleWP: the company address in the page
- * header, one caption/value row per equipment field in the detail band, and the equipment's
- * footer text in the page footer. Every value label is bound by data member to
- * ALRILINGlobal.Equipment.Equipment, as in the sibling repPZ* reports, and named as there
- * (xrLabelFirma1, xrLabelBeschreibung, xrLabelPrueffristAP, ...).
+ * header, one caption/value row per equipment field in the detail band, then one row per test the
+ * report lists, and the equipment's footer text in the page footer. Every value label is bound by
+ * data member to ALRILINGlobal.Equipment.Equipment, as in the sibling repPZ* reports, and named as
+ * there (xrLabelFirma1, xrLabelBeschreibung, xrPictureAP, xrLabelPrueffristAP, ...). As there, the
+ * tester picture and the interval text of a test are set before printing from the current row's
+ * Equipment through ReportHelper.
  */
+using System;
 using System.ComponentModel;
 using System.Drawing;
+using ALRILINGlobal.Equipment;
 using DevExpress.DataAccess.ObjectBinding;
 using DevExpress.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
+using static ALRILINGlobal.Enums;
 
 namespace BetrSichV.Reports
 {
     internal static class repPZLayout
     {
         /// <summary>
-        /// Fills the bands of the report. With withPrueffristen the rows for the inspection
-        /// intervals (AP, IP, FP, Druckanlage) follow the equipment rows.
+        /// Fills the bands of the report. The rows of the tests follow the equipment rows: with
+        /// withVorI who tests before start-up, with withWiederkehrend who tests and the maximum
+        /// interval of the recurring tests (AP, IP, FP) and of the plant (Druckanlage).
         /// </summary>
-        public static void Build(repMaster report, IContainer components, bool withPrueffristen)
+        public static void Build(repMaster report, IContainer components, bool withVorI, bool withWiederkehrend)
         {
             ObjectDataSource objectDataSource1 = new ObjectDataSource(components);
             ((ISupportInitialize)(objectDataSource1)).BeginInit();
@@ -55,13 +61,6 @@ namespace BetrSichV.Reports
                 ("Druckanlage:", "xrLabelBesDA", "BetrSichDGArt"),
                 (null, "xrLabelPSV", "PSVString"),
                 (null, "xrLabelResultHinweis", "ResultHinweis") };
-            if (withPrueffristen)
-            {
-                rows.Add(("Äußere Prüfung:", "xrLabelPrueffristAP", "PrueffristAP"));
-                rows.Add(("Innere Prüfung:", "xrLabelPrueffristIP", "PrueffristIP"));
-                rows.Add(("Festigkeitsprüfung:", "xrLabelPrueffristFP", "PrueffristFP"));
-                rows.Add(("Prüffrist Druckanlage:", "xrLabelPrueffristAnlage", "PrueffristAnlage"));
-            }
             top = 0F;
             foreach (var (caption, name, member) in rows)
             {
@@ -78,6 +77,47 @@ namespace BetrSichV.Reports
                     report.DetailBase.Controls.Add(BoundLabel(name, member, 720F, top, 1036F));
                 }
                 top += 63.5F;
+            }
+
+            // Test rows: caption, who tests (the picture ReportHelper.getbpZUES chooses) and, where
+            // the test has one, the maximum interval (ReportHelper.formatYears), which replaces the
+            // bound number when the row prints.
+            var tests = new System.Collections.Generic.List<(string caption, string name, Func<Equipment, Pruefzustaendigkeit> tester, Func<Equipment, double> years)>();
+            if (withVorI)
+                tests.Add(("Vor Inbetriebnahme:", "VorI", e => e.PruefzustaendigkeitVorI, null));
+            if (withWiederkehrend)
+            {
+                tests.Add(("Äußere Prüfung:", "AP", e => e.PruefzustaendigkeitAP, e => e.PrueffristAP));
+                tests.Add(("Innere Prüfung:", "IP", e => e.PruefzustaendigkeitIP, e => e.PrueffristIP));
+                tests.Add(("Festigkeitsprüfung:", "FP", e => e.PruefzustaendigkeitFP, e => e.PrueffristFP));
+                tests.Add(("Prüfung Druckanlage:", "Anlage", e => e.PruefzustaendigkeitAnlage, e => e.PrueffristAnlage));
+            }
+            foreach (var (caption, name, tester, years) in tests)
+            {
+                report.DetailBase.Controls.Add(CaptionLabel("xrLabel" + name, caption, 0F, top, 700F));
+                XRPictureBox picture = new XRPictureBox();
+                picture.Dpi = 254F;
+                picture.LocationFloat = new PointFloat(720F, top);
+                picture.Name = name == "FP" ? "xrPictureFB" : "xrPicture" + name;
+                picture.SizeF = new SizeF(240F, 120F);
+                picture.Sizing = ImageSizeMode.ZoomImage;
+                picture.BeforePrint += (sender, e) =>
+                {
+                    if (report.GetCurrentRow() is Equipment equipment)
+                        picture.Image = ReportHelper.getbpZUES(tester(equipment));
+                };
+                report.DetailBase.Controls.Add(picture);
+                if (years != null)
+                {
+                    XRLabel label = BoundLabel("xrLabelPrueffrist" + name, "Prueffrist" + name, 980F, top, 776F);
+                    label.BeforePrint += (sender, e) =>
+                    {
+                        if (report.GetCurrentRow() is Equipment equipment)
+                            label.Text = ReportHelper.formatYears(years(equipment));
+                    };
+                    report.DetailBase.Controls.Add(label);
+                }
+                top += 127F;
             }
             report.DetailBase.HeightF = top + 50F;
 

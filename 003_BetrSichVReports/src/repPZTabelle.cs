@@ -1,9 +1,10 @@
 /*
  * Builds a DevExpress report over a single Equipment object, derived from repMaster.
  * InitializeComponent creates every label and picture, binds label text to Equipment and Company
- * properties, and attaches BeforePrint handlers by name to scripts loaded from the ScriptsSource
- * resource, which reference ALRILINGlobal.dll. The detail band shows the device fields, then the chart
- * picture, then a page break, then a panel holding the inspection columns.
+ * properties, and names BeforePrint scripts of the ScriptsSource resource, which reference
+ * ALRILINGlobal.dll. The C# BeforePrint handlers set the table picture, the tester pictures and the
+ * interval labels from the current row's Equipment through ReportHelper. The detail band shows the
+ * device fields, then the chart picture, then a page break, then a panel holding the inspection columns.
  */
 using System;
 using System.Collections.Generic;
@@ -63,10 +64,6 @@ namespace BetrSichV.Reports
         /// </summary>
         public XRPictureBox xrPictureBoxTabelle;
         public XRLabel xrLabelPSV;
-        /// <summary>
-        /// None of the picture boxes gets an image in this code; each one only names a BeforePrint
-        /// script.
-        /// </summary>
         public XRPictureBox xrPictureFB;
         public XRPictureBox xrPictureIP;
         public XRPictureBox xrPictureAP;
@@ -100,6 +97,66 @@ namespace BetrSichV.Reports
         public repPZTabelle()
         {
             InitializeComponent();
+        }
+
+        private void xrPictureBoxTabelle_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrPictureBoxTabelle.Image = equipment.Tabelle > 0 ? ReportHelper.getTabellenImageBetrSichV(equipment.Tabelle.ToString()) : null;
+        }
+
+        private void xrPictureVorI_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrPictureVorI.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitVorI);
+        }
+
+        private void xrPictureAP_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrPictureAP.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitAP);
+        }
+
+        private void xrPictureIP_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrPictureIP.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitIP);
+        }
+
+        private void xrPictureFB_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrPictureFB.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitFP);
+        }
+
+        private void xrPictureAnlage_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrPictureAnlage.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitAnlage);
+        }
+
+        private void xrLabelPrueffristAP_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrLabelPrueffristAP.Text = ReportHelper.formatYears(equipment.PrueffristAP);
+        }
+
+        private void xrLabelPrueffristIP_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrLabelPrueffristIP.Text = ReportHelper.formatYears(equipment.PrueffristIP);
+        }
+
+        private void xrLabelPrueffristFP_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrLabelPrueffristFP.Text = ReportHelper.formatYears(equipment.PrueffristFP);
+        }
+
+        private void xrLabelPrueffristAnlage_BeforePrint(object sender, CancelEventArgs e)
+        {
+            if (GetCurrentRow() is Equipment equipment)
+                this.xrLabelPrueffristAnlage.Text = ReportHelper.formatYears(equipment.PrueffristAnlage);
         }
 
 
@@ -589,6 +646,7 @@ namespace BetrSichV.Reports
             this.xrPictureBoxTabelle.Scripts.OnBeforePrint = "xrPictureBoxTabelle_BeforePrint";
             this.xrPictureBoxTabelle.SizeF = new System.Drawing.SizeF(1735.418F, 1146.062F);
             this.xrPictureBoxTabelle.Sizing = DevExpress.XtraPrinting.ImageSizeMode.Squeeze;
+            this.xrPictureBoxTabelle.BeforePrint += new BeforePrintEventHandler(this.xrPictureBoxTabelle_BeforePrint);
             // 
             // xrLabelPSV
             // 
@@ -670,6 +728,7 @@ namespace BetrSichV.Reports
             this.xrLabelPrueffristAP.SizeF = new System.Drawing.SizeF(259.4584F, 48.12451F);
             this.xrLabelPrueffristAP.StylePriority.UseTextAlignment = false;
             this.xrLabelPrueffristAP.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            this.xrLabelPrueffristAP.BeforePrint += new BeforePrintEventHandler(this.xrLabelPrueffristAP_BeforePrint);
             // 
             // xrLabelPrueffristIP
             // 
@@ -685,6 +744,7 @@ namespace BetrSichV.Reports
             this.xrLabelPrueffristIP.SizeF = new System.Drawing.SizeF(259.4584F, 48.12451F);
             this.xrLabelPrueffristIP.StylePriority.UseTextAlignment = false;
             this.xrLabelPrueffristIP.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            this.xrLabelPrueffristIP.BeforePrint += new BeforePrintEventHandler(this.xrLabelPrueffristIP_BeforePrint);
             // 
             // xrLabelPrueffristFP
             // 
@@ -700,6 +760,7 @@ namespace BetrSichV.Reports
             this.xrLabelPrueffristFP.SizeF = new System.Drawing.SizeF(296.6875F, 48.12451F);
             this.xrLabelPrueffristFP.StylePriority.UseTextAlignment = false;
             this.xrLabelPrueffristFP.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            this.xrLabelPrueffristFP.BeforePrint += new BeforePrintEventHandler(this.xrLabelPrueffristFP_BeforePrint);
             // 
             // xrPictureVorI
             // 
@@ -709,6 +770,7 @@ namespace BetrSichV.Reports
             this.xrPictureVorI.Scripts.OnBeforePrint = "xrPictureVorI_BeforePrint";
             this.xrPictureVorI.SizeF = new System.Drawing.SizeF(220F, 120F);
             this.xrPictureVorI.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.xrPictureVorI.BeforePrint += new BeforePrintEventHandler(this.xrPictureVorI_BeforePrint);
             // 
             // xrPictureAP
             // 
@@ -718,6 +780,7 @@ namespace BetrSichV.Reports
             this.xrPictureAP.Scripts.OnBeforePrint = "xrPictureAP_BeforePrint";
             this.xrPictureAP.SizeF = new System.Drawing.SizeF(240F, 120F);
             this.xrPictureAP.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.xrPictureAP.BeforePrint += new BeforePrintEventHandler(this.xrPictureAP_BeforePrint);
             // 
             // xrPictureIP
             // 
@@ -727,6 +790,7 @@ namespace BetrSichV.Reports
             this.xrPictureIP.Scripts.OnBeforePrint = "xrPictureIP_BeforePrint";
             this.xrPictureIP.SizeF = new System.Drawing.SizeF(240F, 120F);
             this.xrPictureIP.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.xrPictureIP.BeforePrint += new BeforePrintEventHandler(this.xrPictureIP_BeforePrint);
             // 
             // xrPictureFB
             // 
@@ -736,6 +800,7 @@ namespace BetrSichV.Reports
             this.xrPictureFB.Scripts.OnBeforePrint = "xrPictureFB_BeforePrint";
             this.xrPictureFB.SizeF = new System.Drawing.SizeF(240F, 120F);
             this.xrPictureFB.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.xrPictureFB.BeforePrint += new BeforePrintEventHandler(this.xrPictureFB_BeforePrint);
             // 
             // xrPageBreak1
             // 
@@ -796,6 +861,7 @@ namespace BetrSichV.Reports
             this.xrPictureAnlage.Scripts.OnBeforePrint = "xrPictureAnlage_BeforePrint";
             this.xrPictureAnlage.SizeF = new System.Drawing.SizeF(240F, 120F);
             this.xrPictureAnlage.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.xrPictureAnlage.BeforePrint += new BeforePrintEventHandler(this.xrPictureAnlage_BeforePrint);
             // 
             // xrLabelPrueffristAnlage
             // 
@@ -811,6 +877,7 @@ namespace BetrSichV.Reports
             this.xrLabelPrueffristAnlage.SizeF = new System.Drawing.SizeF(259.4584F, 48.12451F);
             this.xrLabelPrueffristAnlage.StylePriority.UseTextAlignment = false;
             this.xrLabelPrueffristAnlage.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            this.xrLabelPrueffristAnlage.BeforePrint += new BeforePrintEventHandler(this.xrLabelPrueffristAnlage_BeforePrint);
             // 
             // xrPanel1
             // 

@@ -31,7 +31,7 @@ namespace BetrSichV.Reports
             this.components = new Container();
             ((ISupportInitialize)(this)).BeginInit();
             this.xrLabelThema.Text = "Prüfzuständigkeiten  /  maximale Prüffristen nach BetrSichV 2015";
-            repPZLayout.Build(this, this.components, true);
+            repPZLayout.Build(this, this.components, false, true);
             this.Bands.AddRange(new Band[] {
             this.DetailBase,
             this.PageHeader,

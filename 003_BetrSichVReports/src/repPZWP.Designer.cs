@@ -91,26 +91,50 @@ namespace BetrSichV.Reports
 
         private void xrPictureAP_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                xrPictureAP.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitAP);
         }
 
         private void xrPictureIP_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                xrPictureIP.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitIP);
         }
 
         private void xrPictureFB_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                xrPictureFB.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitFP);
         }
 
         private void xrLabelPrueffristAP_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                xrLabelPrueffristAP.Text = ReportHelper.formatYears(equipment.PrueffristAP);
         }
 
         private void xrLabelPrueffristIP_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                xrLabelPrueffristIP.Text = ReportHelper.formatYears(equipment.PrueffristIP);
         }
 
         private void xrLabelPrueffristFP_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                xrLabelPrueffristFP.Text = ReportHelper.formatYears(equipment.PrueffristFP);
+        }
+
+        private void xrPictureAnlage_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                xrPictureAnlage.Image = ReportHelper.getbpZUES(equipment.PruefzustaendigkeitAnlage);
+        }
+
+        private void xrLabelPrueffristAnlage_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (GetCurrentRow() is ALRILINGlobal.Equipment.Equipment equipment)
+                xrLabelPrueffristAnlage.Text = ReportHelper.formatYears(equipment.PrueffristAnlage);
         }
 
         /// <summary> 
@@ -687,7 +711,7 @@ namespace BetrSichV.Reports
             xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("yValue", null, "P"));
             xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("DN", null, "DN"));
             xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("parameter2", null, "Toxisch"));
-            xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("parameter2", Wiederkehrend));
+            xrSubreport1.ParameterBindings.Add(new DevExpress.XtraReports.UI.ParameterBinding("parameter1", Wiederkehrend));
             xrSubreport1.ReportSource = new ChartSubDE();
             xrSubreport1.Scripts.OnBeforePrint = "xrSubreport1_BeforePrint";
             xrSubreport1.SizeF = new System.Drawing.SizeF(1730.249F, 860.7706F);
@@ -738,6 +762,7 @@ namespace BetrSichV.Reports
             xrPictureAnlage.Scripts.OnBeforePrint = "xrPictureAnlage_BeforePrint";
             xrPictureAnlage.SizeF = new System.Drawing.SizeF(240F, 120F);
             xrPictureAnlage.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            xrPictureAnlage.BeforePrint += xrPictureAnlage_BeforePrint;
             // 
             // xrLabel15
             // 
@@ -765,6 +790,7 @@ namespace BetrSichV.Reports
             xrLabelPrueffristAnlage.SizeF = new System.Drawing.SizeF(259.4584F, 48.12451F);
             xrLabelPrueffristAnlage.StylePriority.UseTextAlignment = false;
             xrLabelPrueffristAnlage.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            xrLabelPrueffristAnlage.BeforePrint += xrLabelPrueffristAnlage_BeforePrint;
             // 
             // xrLabel16
             // 

@@ -1,5 +1,5 @@
 /*
- * Report for one Equipment, classification print 2 (before commissioning, § 15; like repPZTabellevorI it shows no intervals), built on repMaster.
+ * Report for one Equipment, classification print 2 (before commissioning, § 15; like repPZTabellevorI it shows who tests then and no intervals), built on repMaster.
  * ReportService.printClassification2 binds a one-element list of the equipment as DataSource and
  * may set the logo; the labels pull the equipment fields by data member (see repPZLayout).
  */
@@ -31,7 +31,7 @@ namespace BetrSichV.Reports
             this.components = new Container();
             ((ISupportInitialize)(this)).BeginInit();
             this.xrLabelThema.Text = "Prüfzuständigkeiten  /  maximale Prüffristen nach BetrSichV";
-            repPZLayout.Build(this, this.components, false);
+            repPZLayout.Build(this, this.components, true, false);
             this.Bands.AddRange(new Band[] {
             this.DetailBase,
             this.PageHeader,

@@ -1,9 +1,9 @@
 /*
  * The window in which the user edits a report layout for one equipment (ReportService.editReport).
- * The layout designer it hosts is the report vendor's; with the DevExpress stand-in there is no
- * designer, so the window only opens the equipment's report: the default classification layout
- * (repPZ) bound to a one-element list of the equipment, titled with the layout and equipment
- * names. Closing the window disposes the report.
+ * It hosts the report vendor's designer control (DevExpress.Xpf.Reports.UserDesigner.ReportDesigner)
+ * with the equipment's report as its document: the default classification layout (repPZ) bound to
+ * a one-element list of the equipment, titled with the layout and equipment names. Closing the
+ * window disposes the report.
  */
 using System;
 using System.Collections.Generic;
@@ -25,6 +25,7 @@ public class ReportDesigner : Window
 		Report = new repPZ();
 		Report.DataSource = new List<Equipment> { equipment };
 		Title = Report.DisplayName + " – " + equipment.EquipmentName;
+		Content = new DevExpress.Xpf.Reports.UserDesigner.ReportDesigner { DocumentSource = Report };
 		Width = 1024;
 		Height = 768;
 		WindowStartupLocation = WindowStartupLocation.CenterOwner;

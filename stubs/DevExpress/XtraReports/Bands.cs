@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress.XtraReports.UI bands: horizontal sections of a report holding
 // controls; a detail report band holds bands of its own for a list of the data.
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -78,6 +79,15 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public string FilterString { get; set; }
+
+        /// <summary>
+        /// The data row being printed. The stand-in walks no rows: it gives the first row of a list
+        /// data source (the reports are bound to a one-element list), otherwise null.
+        /// </summary>
+        public object GetCurrentRow()
+        {
+            return DataSource is IList list && list.Count > 0 ? list[0] : null;
+        }
 
         protected override IEnumerable<XRControl> ChildControls => Bands.Cast<XRControl>().Concat(Controls);
     }
