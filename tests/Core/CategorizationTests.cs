@@ -55,6 +55,28 @@ namespace BetrSichV.Tests.Core
         }
 
         [Fact]
+        public void Compact_view_keeps_the_inputs_beside_and_starts_on_page_one()
+        {
+            var vm = newVm();
+            vm.ResetItem = vm.ResetItems.First(r => r.ID == 11);
+            vm.AdvancedView = true;
+            Assert.Equal(1, vm.Equipment.SelectedResultTab);
+            Assert.False(vm.IsBackEnabled);
+            vm.NextCommand.Execute(null);
+            vm.BackCommand.Execute(null);
+            vm.BackCommand.Execute(null);
+            Assert.Equal(1, vm.Equipment.SelectedResultTab);
+            vm.AdvancedView = false;
+            Assert.Equal(0, vm.Equipment.SelectedResultTab);
+
+            // The help pane shows the chapter asked for; asking again closes it.
+            vm.ToggleHelpCommand.Execute("topic.htm");
+            Assert.Equal(("topic.htm", true), (vm.HelpChapter, vm.HelpIsVisible));
+            vm.ToggleHelpCommand.Execute("topic.htm");
+            Assert.False(vm.HelpIsVisible);
+        }
+
+        [Fact]
         public void Buttons_follow_the_tab_of_a_replaced_equipment()
         {
             var vm = newVm();

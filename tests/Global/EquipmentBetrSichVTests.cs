@@ -31,6 +31,9 @@ namespace BetrSichV.Tests.Global
             Assert.Equal(0.0, eq.PrueffristAP);
             Assert.Equal(5.0, eq.PrueffristIP);
             Assert.Equal(10.0, eq.PrueffristFP);
+            // The plant as a whole: the strictest tester and the shortest interval of the recurring tests.
+            Assert.Equal(Pruefzustaendigkeit.ZUES, eq.PruefzustaendigkeitAnlage);
+            Assert.Equal(5.0, eq.PrueffristAnlage);
             Assert.True(eq.ShowErstmalig);
             Assert.True(eq.ShowWiederkehrend);
             Assert.False(eq.ShowArbeitsmittel);
@@ -41,11 +44,14 @@ namespace BetrSichV.Tests.Global
             Assert.Equal(Pruefzustaendigkeit.ZUES, eq.PruefzustaendigkeitVorI);
             Assert.Equal(Pruefzustaendigkeit.bP, eq.PruefzustaendigkeitFP);
             Assert.Equal(0.0, eq.PrueffristFP);
+            Assert.Equal(Pruefzustaendigkeit.bP, eq.PruefzustaendigkeitAnlage);
+            Assert.Equal(0.0, eq.PrueffristAnlage);
 
             // A heated vessel also needs the external test every 2 years.
             eq.P = 20;
             eq.Beheizt = true;
             Assert.Equal(2.0, eq.PrueffristAP);
+            Assert.Equal(2.0, eq.PrueffristAnlage);
 
             // Liquids of group 1 go to table 5.
             eq.FluidCondition = Zustand.flüssig;

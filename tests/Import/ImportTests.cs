@@ -5,6 +5,7 @@
  */
 using System;
 using System.IO;
+using System.Xml.Serialization;
 using ALRILIN2014.Core.Model;
 using ALRILINBetrSichVImportExport;
 using BetrSichV2015.Model;
@@ -90,6 +91,26 @@ namespace BetrSichV.Tests.Import
             AnlagenteilNew a = ImportExport.loadOldBetrSichVData(path);
 
             Assert.Equal((Druckbehaelteranlagen.Behälter, MediumZustand.flüssig, Fluidgruppe.Fluidgruppe2), (a.Druckgeraeteart, a.Mediumzustand, a.Fluidgruppe));
+        }
+
+        [Theory]
+        [InlineData(Fluidgruppe.Fluidgruppe1, Fluidgruppe.Gas, 5)]
+        [InlineData(Fluidgruppe.Fluidgruppe2, Fluidgruppe.Fluessig, 6)]
+        [InlineData(Fluidgruppe.RLTSonstige, Fluidgruppe.VerfluessigtesGas, 0)]
+        public void LoadOldBetrSichVData_GivesAFileOf007TheGroupTheAppConverts(Fluidgruppe gruppe, Fluidgruppe importName, int tabelle)
+        {
+            // A liquid vessel of 40 bar x 800 L, saved by 007's own classes. The app's import
+            // (DialogService.convertEquipmentFromBSV) knows the groups by the names Gas, Fluessig
+            // and VerfluessigtesGas.
+            var saved = new AnlagenteilNew { Fluidgruppe = gruppe, Mediumzustand = MediumZustand.flüssig, P = 40, V = 800 };
+            string path = Path.Combine(dir, "Behaelter.bsv2015");
+            using (var fs = File.Create(path))
+                new XmlSerializer(typeof(AnlagenteilNew)).Serialize(fs, saved);
+
+            AnlagenteilNew a = ImportExport.loadOldBetrSichVData(path);
+
+            Assert.Equal(importName, a.Fluidgruppe);
+            Assert.Equal(tabelle, a.Tabelle);
         }
 
         [Theory]

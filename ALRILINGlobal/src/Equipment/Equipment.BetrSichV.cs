@@ -1,11 +1,14 @@
 /*
  * The classification of the equipment under the BetrSichV (Anhang 2 Abschnitt 4): table, diagram,
  * test group, who tests before start-up and at each recurring test, and the
- * maximum intervals. The rules are 007's: the inputs go into a BetrSichV2015.Model.AnlagenteilNew
+ * maximum intervals; the plant as a whole takes the strictest tester and the shortest interval of
+ * the recurring tests. The rules are 007's: the inputs go into a BetrSichV2015.Model.AnlagenteilNew
  * whose calcAll runs them, and the results are read back from it. Every input change recomputes
  * them, so they always follow the inputs. PS·V, diagram and category are those of the pressure
  * equipment directive (Equipment.CalcPED.cs), which 007's rules share.
  */
+using System;
+using System.Linq;
 using BetrSichV2015.Model;
 using static ALRILINGlobal.Enums;
 using Pruefzustaendigkeit = ALRILINGlobal.Enums.Pruefzustaendigkeit;
@@ -20,9 +23,11 @@ namespace ALRILINGlobal.Equipment
         private Pruefzustaendigkeit pruefzustaendigkeitAP;
         private Pruefzustaendigkeit pruefzustaendigkeitIP;
         private Pruefzustaendigkeit pruefzustaendigkeitFP;
+        private Pruefzustaendigkeit pruefzustaendigkeitAnlage;
         private double prueffristAP;
         private double prueffristIP;
         private double prueffristFP;
+        private double prueffristAnlage;
         private string resultHinweis;
         private string fluidGroupStringDE = "";
         private string fluidConditionStringDE = "";
@@ -83,11 +88,13 @@ namespace ALRILINGlobal.Equipment
         }
 
         /// <summary>
-        /// The plant as a whole is tested by whoever tests before start-up.
+        /// Who tests the plant as a whole: the strictest tester of the recurring tests (ZÜS before
+        /// bP).
         /// </summary>
         public Pruefzustaendigkeit PruefzustaendigkeitAnlage
         {
-            get { return pruefzustaendigkeitVorI; }
+            get { return pruefzustaendigkeitAnlage; }
+            set { SetProperty(ref pruefzustaendigkeitAnlage, value); }
         }
 
         /// <summary>
@@ -112,11 +119,13 @@ namespace ALRILINGlobal.Equipment
         }
 
         /// <summary>
-        /// 007's rules give no interval for the plant as a whole.
+        /// Maximum interval of the plant as a whole: the shortest interval of the recurring tests
+        /// (0: none by an approved body).
         /// </summary>
         public double PrueffristAnlage
         {
-            get { return 0.0; }
+            get { return prueffristAnlage; }
+            set { SetProperty(ref prueffristAnlage, value); }
         }
 
         /// <summary>
@@ -202,6 +211,8 @@ namespace ALRILINGlobal.Equipment
             PrueffristAP = anlage.PrueffristAP;
             PrueffristIP = anlage.PrueffristIP;
             PrueffristFP = anlage.PrueffristFP;
+            PruefzustaendigkeitAnlage = (Pruefzustaendigkeit)Math.Max((int)PruefzustaendigkeitAP, Math.Max((int)PruefzustaendigkeitIP, (int)PruefzustaendigkeitFP));
+            PrueffristAnlage = new[] { anlage.PrueffristAP, anlage.PrueffristIP, anlage.PrueffristFP }.Where(f => f > 0).DefaultIfEmpty(0.0).Min();
             resultHinweis = anlage.ResultHinweis;
             fluidGroupStringDE = anlage.MediumGruppeDescription;
             fluidConditionStringDE = anlage.MediumZustandDescription;

@@ -409,8 +409,9 @@ namespace BetrSichV.Services
             eq.EquipmentName = oldE.GeraeteNamen;
 
             // Kinds are mapped by fixed pairs, not by name: Dampfkesselanlagen gives
-            // HeatExchanger, Rohrleitung gives PressureContainerTR, Sonstige gives Punrecognized.
-            // Any change to either enum must keep these pairs in step.
+            // HeatExchanger, Rohrleitung gives PressureContainerTR, EinfacherDB and Sonstige give
+            // Punrecognized (the simple pressure vessel). Any change to either enum must keep these
+            // pairs in step.
             switch (oldE.Druckgeraeteart)
             {
                 case Druckbehaelteranlagen.Dampfkessel:
@@ -425,6 +426,7 @@ namespace BetrSichV.Services
                 case Druckbehaelteranlagen.Rohrleitung:
                     eq.EquipmentType = ALRILINGlobal.Enums.Art.PressureContainerTR;
                     break;
+                case Druckbehaelteranlagen.EinfacherDB:
                 case Druckbehaelteranlagen.Sonstige:
                     eq.EquipmentType = ALRILINGlobal.Enums.Art.Punrecognized;
                     break;
@@ -750,7 +752,8 @@ namespace BetrSichV.Services
                     eq.FluidCondition = ALRILINGlobal.Enums.Zustand.flüssig;
                     break;
             }
-            // This source has a third group, VerfluessigtesGas, which maps to LiquidGas.
+            // Gas, Fluessig and VerfluessigtesGas are 007's names for its Fluidgruppe1,
+            // Fluidgruppe2 and RLTSonstige (the third group, which maps to LiquidGas).
             switch (oldE.Fluidgruppe)
             {
                 case Fluidgruppe.Gas:
