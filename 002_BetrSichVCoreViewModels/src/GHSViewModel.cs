@@ -3,7 +3,7 @@
  * asynchronous load from the substance service, and until it finishes both lists are null and
  * Count is 0. FilteredList is either the same collection as CompleteList or a new collection built
  * from it. Every assignment to it updates Count through the change hook. Changes to SelectedChar
- * and to SearchTerm both rerun the letter filter.
+ * and to SearchTerm both rerun the letter filter, and doSearchTermFilter then narrows its subset.
  */
 using System;
 using System.Collections.ObjectModel;
@@ -119,6 +119,25 @@ namespace BetrSichV.Core.ViewModels
                                     where x.NameInt.StartsWith(SelectedChar, true, System.Globalization.CultureInfo.CurrentCulture)
                                     select x);
             }
+
+            // The search runs last so that it narrows the letter subset.
+            if (!string.IsNullOrEmpty(SearchTerm))
+            {
+                doSearchTermFilter();
+            }
+        }
+
+        private void doSearchTermFilter()
+        {
+            // Ordinal, case-sensitive Contains as in the glossary: an item is kept if its name,
+            // index, EC or CAS number contains the term.
+            FilteredList = new ObservableCollection<GHSSubstance>(
+                from x in FilteredList
+                where (x.NameInt != null && x.NameInt.Contains(SearchTerm))
+                || (x.IndexNo != null && x.IndexNo.Contains(SearchTerm))
+                || (x.ECNo != null && x.ECNo.Contains(SearchTerm))
+                || (x.CASNo != null && x.CASNo.Contains(SearchTerm))
+                select x);
         }
 
         [RelayCommand]
@@ -141,8 +160,6 @@ namespace BetrSichV.Core.ViewModels
 
         partial void OnSearchTermChanged(string value)
         {
-            // The search text itself is not applied here; only the current letter filter is
-            // rebuilt from CompleteList.
             doAtoZFilter();
         }
 

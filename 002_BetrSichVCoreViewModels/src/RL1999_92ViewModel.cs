@@ -46,7 +46,7 @@ namespace BetrSichV.Core.ViewModels
                 Icon = m1t.IconUri;
             }
 
-            FileName = "Regulations/RL_1999-92-EG.chm";
+            FileName = "Regulations/1999_92_de.chm";
         }
 
         public void OnNavigatedTo(object parameter)

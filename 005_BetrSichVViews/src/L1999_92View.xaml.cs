@@ -1,6 +1,6 @@
 /*
- * Wraps a compiled-help viewer and makes the supplied view model its data context; no viewer
- * events are handled here.
+ * Wraps a compiled-help viewer and makes the supplied view model its data context; links into
+ * the directive are routed to gotoView.
  */
 using System.Windows.Controls;
 
@@ -20,6 +20,11 @@ namespace BetrSichV.Views {
             // Follows InitializeComponent; DataContext is set only once, so later ViewModel
             // changes do not reach the bindings.
             DataContext = ViewModel;
+            chmView.gotoExternalTopic += ChmView_gotoExternalTopic;
+        }
+
+        private void ChmView_gotoExternalTopic(string file, string fileName) {
+            ViewModel.gotoView(file, fileName);
         }
     }
 }

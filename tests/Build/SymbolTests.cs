@@ -38,11 +38,14 @@ namespace BetrSichV.Tests.Build
             Assert.All(symbols, s =>
             {
                 Assert.False(string.IsNullOrWhiteSpace(s.Titel), s.Name);
+                // a title says what the sign means, not its code
+                Assert.DoesNotContain(s.Name.Replace("ISO_7010_", "").Replace('_', ' '), s.Titel);
                 // a PNG image
                 Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, s.Bild.Take(4).ToArray());
             });
-            Assert.Equal("ISO 7010 M001", SymbolLists.List7010Gebotszeichen()[0].Titel);
-            Assert.Equal("ISO 7010 E002 arrow 1", symbols.Single(s => s.Name == "ISO_7010_E002___arrow_1").Titel);
+            Assert.Equal("Allgemeines Gebotszeichen", SymbolLists.List7010Gebotszeichen()[0].Titel);
+            Assert.Equal("Notausgang (rechts) mit Richtungsangabe 1", symbols.Single(s => s.Name == "ISO_7010_E002___arrow_1").Titel);
+            Assert.Equal("Umwelt", SymbolLists.ListGHS()[8].Titel);
         }
     }
 }

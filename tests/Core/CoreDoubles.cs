@@ -130,6 +130,16 @@ namespace BetrSichV.Tests.Core
 
         protected string TempFile(string name) => Path.Combine(Dir, name);
 
+        /// <summary>
+        /// A source file of the app's views (005), for what only its XAML and code-behind join.
+        /// </summary>
+        protected static string ViewSource(string name)
+        {
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "BetrSichV.sln"))) dir = dir.Parent;
+            return Path.Combine(dir.FullName, "005_BetrSichVViews", "src", name);
+        }
+
         private static void resetSession()
         {
             welneNia.Const.GlobalAppData.CacheOverAppEnd = false;

@@ -3,6 +3,7 @@
  * (EXGefahrViewModel).
  */
 using System.Linq;
+using System.Xml.Linq;
 using BetrSichV.Core.ViewModels;
 using BetrSichVGlobal.Enums;
 using welneNia;
@@ -34,6 +35,35 @@ namespace BetrSichV.Tests.Core
             vm.ToggleHelpCommand.Execute("ex.htm");
             Assert.True(vm.HelpIsVisible);
             Assert.Equal("mk:@MSITStore:BetrSichVManual.chm::/ex.htm", vm.HelpChapter);
+        }
+
+        /// <summary>
+        /// The marking as ExKennzeichnungView's MultiBinding joins it: each binding path read from
+        /// the view model, separated by spaces.
+        /// </summary>
+        private static string marking(object vm)
+        {
+            var view = XDocument.Load(ViewSource("ExKennzeichnungView.xaml"));
+            var paths = view.Descendants().Where(e => e.Name.LocalName == "Binding" && e.Parent.Name.LocalName == "MultiBinding");
+            return string.Join(" ", paths.Select(b => ((string)b.Attribute("Path")).Split('.')
+                .Aggregate(vm, (o, name) => o.GetType().GetProperty(name).GetValue(o))));
+        }
+
+        [Fact]
+        public void Marking_carries_the_chosen_subgroup()
+        {
+            var vm = new ExKennzeichnungViewModel(Nav);
+            vm.SelectedEinsatzbereich = vm.Einsatzbereiche.Single(e => e.Category == "2G");
+            vm.SelectedGruppe = vm.Gruppen.Single(g => g.Name == "IIB");
+            vm.SelectedTempKlasse = vm.TempKlassen.Single(t => t.Klasse == "T4");
+            Assert.Equal("II 2G Ex " + vm.SelectedSchutzart.Symbol + " IIB T4 Gb", marking(vm));
+
+            vm.SelectedEinsatzbereich = vm.Einsatzbereiche.Single(e => e.Category == "2D");
+            vm.SelectedGruppe = vm.Gruppen.Single(g => g.Name == "IIIC");
+            Assert.Contains(" IIIC ", marking(vm));
+
+            vm.SelectedEinsatzbereich = vm.Einsatzbereiche.Single(e => e.Category == "M2");
+            Assert.Contains(" I T xx Mb", marking(vm));
         }
 
         [Fact]

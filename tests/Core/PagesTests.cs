@@ -48,7 +48,7 @@ namespace BetrSichV.Tests.Core
         }
 
         [Fact]
-        public void GHS_list_filters_by_first_letter()
+        public void GHS_list_filters_by_first_letter_and_search_text()
         {
             welneNia.Const.GlobalAppData.GHSPath = appData("GHSList.xmd");
             var vm = new GHSViewModel(Nav, Settings, Dialog, new GHSService());
@@ -59,6 +59,20 @@ namespace BetrSichV.Tests.Core
             Assert.Contains(vm.FilteredList, s => s.NameInt == "hydrogen");
             Assert.All(vm.FilteredList, s => Assert.StartsWith("h", s.NameInt, StringComparison.OrdinalIgnoreCase));
             Assert.Equal(vm.FilteredList.Count, vm.Count);
+
+            // name, index, EC and CAS number, within the chosen letter
+            vm.SearchTerm = "001-001";
+            Assert.Equal("hydrogen", Assert.Single(vm.FilteredList).NameInt);
+            vm.SelectedChar = "All";
+            vm.SearchTerm = "chlor";
+            Assert.Equal("chlorine", Assert.Single(vm.FilteredList).NameInt);
+            vm.SearchTerm = "74-98-6";
+            Assert.Equal("propane", Assert.Single(vm.FilteredList).NameInt);
+            vm.SearchTerm = "200-812-7";
+            Assert.Equal("methane", Assert.Single(vm.FilteredList).NameInt);
+            vm.SearchTerm = "Uran";
+            Assert.Empty(vm.FilteredList);
+            Assert.Equal(0, vm.Count);
         }
 
         [Fact]

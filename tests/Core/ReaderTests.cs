@@ -4,6 +4,7 @@
  * sends a link from one document to the reader of the other.
  */
 using System;
+using System.IO;
 using System.Linq;
 using BetrSichV.Core.ViewModels;
 using welneNia;
@@ -64,6 +65,23 @@ namespace BetrSichV.Tests.Core
             var p = Assert.IsType<CHMParameter>(parameter);
             Assert.Equal(path, p._FileName);
             Assert.Equal(expectedTopic, p._TopicUrl);
+        }
+
+        [Fact]
+        public void Guide_1999_92_links_into_the_directive_at_its_topic()
+        {
+            var guide = new L1999_92ViewModel(Nav, Settings);
+            // the view hands the viewer the linked files and passes its link notifications on
+            Assert.Contains("ExternalFiles=\"{Binding ExternalFiles}\"", File.ReadAllText(ViewSource("L1999_92View.xaml")));
+            Assert.Contains("chmView.gotoExternalTopic +=", File.ReadAllText(ViewSource("L1999_92View.xaml.cs")));
+
+            guide.gotoView(guide.ExternalFiles.Single(), "art3.htm");
+            var (page, parameter) = Nav.Calls.Single();
+            Assert.Equal("RL1999_92ViewModel", page);
+            var directive = new RL1999_92ViewModel(Nav, Settings);
+            directive.OnNavigatedTo(parameter);
+            Assert.Equal(((CHMParameter)parameter)._FileName, directive.FileName);
+            Assert.Equal("art3.htm", directive.FirstTopicUrl);
         }
 
         [Theory]

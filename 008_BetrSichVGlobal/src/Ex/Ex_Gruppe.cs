@@ -79,9 +79,7 @@ namespace BetrSichVGlobal.Ex
         private void buildList()
         {
             Ex_Gruppe_List = new List<Ex_Gruppe_Data>();
-            // The mining row's Name is a single space, so Display shows a blank rather than a
-            // subgroup name for Bergbau.
-            Ex_Gruppe_List.Add(new Ex_Gruppe_Data() { ExType = ExType.Bergbau, Name = " ", Gruppe = "I", Bereich_de = "Schlagwettergefährdete Bereiche", Bereich_en = "Mines susceptible to firedamp", Bespiel_de = "Methan", Bespiel_en = "methane" });
+            Ex_Gruppe_List.Add(new Ex_Gruppe_Data() { ExType = ExType.Bergbau, Name = "I", Gruppe = "I", Bereich_de = "Schlagwettergefährdete Bereiche", Bereich_en = "Mines susceptible to firedamp", Bespiel_de = "Methan", Bespiel_en = "methane" });
             Ex_Gruppe_List.Add(new Ex_Gruppe_Data() { ExType = ExType.Gas, Name = "IIA", Gruppe = "II", Bereich_de = "Gasexplosionsgefährdete Bereiche", Bereich_en = "Explosive gas atmosphere", Bespiel_de = "Propan", Bespiel_en = "propane" });
             Ex_Gruppe_List.Add(new Ex_Gruppe_Data() { ExType = ExType.Gas, Name = "IIB", Gruppe = "II", Bereich_de = "Gasexplosionsgefährdete Bereiche", Bereich_en = "Explosive gas atmosphere", Bespiel_de = "Ethylen", Bespiel_en = "ethylene" });
             Ex_Gruppe_List.Add(new Ex_Gruppe_Data() { ExType = ExType.Gas, Name = "IIC", Gruppe = "II", Bereich_de = "Gasexplosionsgefährdete Bereiche", Bereich_en = "Explosive gas atmosphere", Bespiel_de = "Wasserstoff, Acetylen", Bespiel_en = "hydrogen, acetylene" });
