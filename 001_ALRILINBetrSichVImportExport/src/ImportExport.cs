@@ -114,7 +114,7 @@ namespace ALRILINBetrSichVImportExport
                 // in the same null result, so callers cannot tell why a load failed.
                 try
                 {
-                    using (FileStream fs = new FileStream(fName, FileMode.Open))
+                    using (FileStream fs = new FileStream(fName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
                         XmlSerializer xs = new XmlSerializer(typeof(AnlagenteilNew));
                         return (AnlagenteilNew)xs.Deserialize(fs);
@@ -135,7 +135,7 @@ namespace ALRILINBetrSichVImportExport
             {
                 try
                 {
-                    using (FileStream fs = new FileStream(fName, FileMode.Open))
+                    using (FileStream fs = new FileStream(fName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
                         XmlSerializer xs = new XmlSerializer(typeof(Equipment));
                         return (Equipment)xs.Deserialize(fs);
