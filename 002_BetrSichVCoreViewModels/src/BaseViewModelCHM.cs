@@ -97,7 +97,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("BetrSichVViewModel");
                 }
             }
-            if (viewName.ToLower() == "trbs.chm")
+            else if (viewName.ToLower() == "trbs.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -113,7 +113,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("TRBSViewModel");
                 }
             }
-            if (viewName.ToLower() == "2006_42_de.chm")
+            else if (viewName.ToLower() == "2006_42_de.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -127,7 +127,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("MRLViewModel");
                 }
             }
-            if (viewName.ToLower() == "2010_35_eu.chm")
+            else if (viewName.ToLower() == "2010_35_eu.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -141,7 +141,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("TPEDDEViewModel");
                 }
             }
-            if (viewName.ToLower() == "atext_2014.chm")
+            else if (viewName.ToLower() == "atext_2014.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -155,7 +155,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("ATEXViewModel");
                 }
             }
-            if (viewName.ToLower() == "gefstoffv2015.chm")
+            else if (viewName.ToLower() == "gefstoffv2015.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -171,7 +171,7 @@ namespace BetrSichV.Core.ViewModels
             }
             // For this document the topic gets a "de/" prefix, so callers pass the bare name:
             // "art1.htm" is stored as "de/art1.htm".
-            if (viewName.ToLower() == "lift_2014.chm")
+            else if (viewName.ToLower() == "lift_2014.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -185,7 +185,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("ARLViewModel");
                 }
             }
-            if (viewName.ToLower() == "alrilin_2014_de.chm")
+            else if (viewName.ToLower() == "alrilin_2014_de.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -201,7 +201,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("ALRILIN2014DEViewModel");
                 }
             }
-            if (viewName.ToLower() == "prodsg.chm")
+            else if (viewName.ToLower() == "prodsg.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -215,7 +215,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("ProdSGViewModel");
                 }
             }
-            if (viewName.ToLower() == "prodsg_2011.chm")
+            else if (viewName.ToLower() == "prodsg_2011.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -229,7 +229,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("ProdSG2011ViewModel");
                 }
             }
-            if (viewName.ToLower() == "spvd_2014.chm")
+            else if (viewName.ToLower() == "spvd_2014.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -243,7 +243,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("SPVDDEViewModel");
                 }
             }
-            if (viewName.ToLower() == "1999_92_de.chm")
+            else if (viewName.ToLower() == "1999_92_de.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -257,7 +257,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("RL1999_92ViewModel");
                 }
             }
-            if (viewName.ToLower() == "arbschg.chm")
+            else if (viewName.ToLower() == "arbschg.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -271,7 +271,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("ArbSchGViewModel");
                 }
             }
-            if (viewName.ToLower() == "druckgeraeteverordnung.chm")
+            else if (viewName.ToLower() == "druckgeraeteverordnung.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -285,7 +285,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("DGVViewModel");
                 }
             }
-            if (viewName.ToLower() == "ueanlg.chm")
+            else if (viewName.ToLower() == "ueanlg.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -301,7 +301,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("UeAnlGViewModel");
                 }
             }
-            if (viewName.ToLower() == "druckgeraeteverordnung.chm")
+            else if (viewName.ToLower() == "druckgeraeteverordnung.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -315,7 +315,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("DGVViewModel");
                 }
             }
-            if (viewName.ToLower() == "maschv.chm")
+            else if (viewName.ToLower() == "maschv.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -329,7 +329,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("MaschVViewModel");
                 }
             }
-            if (viewName.ToLower() == "ueanlg.chm")
+            else if (viewName.ToLower() == "ueanlg.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -343,7 +343,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("UeAnlGViewModel");
                 }
             }
-            if (viewName.ToLower() == "aufzugsverordnung.chm")
+            else if (viewName.ToLower() == "aufzugsverordnung.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -357,7 +357,7 @@ namespace BetrSichV.Core.ViewModels
                     _navigationService.NavigateTo("AufzugVViewModel");
                 }
             }
-            if (viewName.ToLower() == "wegweiser.chm")
+            else if (viewName.ToLower() == "wegweiser.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -374,7 +374,7 @@ namespace BetrSichV.Core.ViewModels
             // gehezu.chm is not opened as a document. The topic selects one of three pages, and
             // none of them gets a parameter. topicName is lower-cased here, so it must not be null
             // when viewName is gehezu.chm.
-            if (viewName.ToLower() == "gehezu.chm")
+            else if (viewName.ToLower() == "gehezu.chm")
             {
                 if (topicName.ToLower() == "netdocx.htm")
                 {
@@ -393,7 +393,7 @@ namespace BetrSichV.Core.ViewModels
             // Final block: viewName is passed unchanged as the route key. A non-empty topic goes
             // in a CHMParameter whose _FileName is not set here, and a null or empty topic
             // navigates with no parameter.
-            if (!string.IsNullOrEmpty(topicName))
+            else if (!string.IsNullOrEmpty(topicName))
             {
                 welneNia.CHMParameter myPar = new();
                 myPar._TopicUrl = topicName;
