@@ -54,14 +54,14 @@ namespace BetrSichV.Core.ViewModels
         }
         public void gotoViewModel(Type myViewModel)
         {
-            _navigationService.NavigateTo("myViewModel");
+            _navigationService.NavigateTo(myViewModel.Name);
         }
 
         /// <summary>
         /// The file name is matched without regard to case because it is lowercased before each
         /// comparison, so "TRBS.CHM" and "trbs.chm" both open the TRBS view. Each known name
-        /// selects a view model key and a document path. The comparisons are separate if
-        /// statements, not an else chain, so a name is tested against every entry in turn.
+        /// selects a view model key and a document path. Most comparisons are separate if
+        /// statements, so a name is tested against most entries in turn.
         /// </summary>
         public void gotoView(string viewName, string topicName)
         {
@@ -258,7 +258,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // UeAnlg
-            if (viewName.ToLower() == "ueanlg.chm")
+            else if (viewName.ToLower() == "ueanlg.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -273,7 +273,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // DGV
-            if (viewName.ToLower() == "druckgeraeteverordnung.chm")
+            else if (viewName.ToLower() == "druckgeraeteverordnung.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -286,7 +286,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // MaschVViewModel
-            if (viewName.ToLower() == "maschv.chm")
+            else if (viewName.ToLower() == "maschv.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -299,7 +299,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // UeAnlG
-            if (viewName.ToLower() == "ueanlg.chm")
+            else if (viewName.ToLower() == "ueanlg.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
