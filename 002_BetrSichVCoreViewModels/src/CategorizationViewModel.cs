@@ -2,7 +2,7 @@
  * Drives one classification screen for a single Equipment object. It steps through result pages
  * and restores that equipment from stored settings or from in-memory app data, choosing between
  * them with the CacheOverAppEnd flag. Files are opened and saved through the dialog service, and
- * every non-empty FileName assignment goes into a most-recently-used list. PreLoadTopic, run from
+ * every non-empty FileName that loads goes into a most-recently-used list. PreLoadTopic, run from
  * the constructor, reads the stored state, and saveOnClosing, run when navigating away, writes the
  * same keys back. Next, Back and checkBackNextButtons all work on Equipment.SelectedResultTab,
  * skipping pages whose Show flags are false. Printing picks a built-in report by number or a
@@ -342,7 +342,7 @@ namespace BetrSichV.Core.ViewModels
             {
                 LoadTheFile();
             }
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && value == FileName)
             {
                 // Adds the name to the MRU list. RecentFiles is then replaced with a new
                 // collection, whose Changing and Changed callbacks toggle RecentFilesUpdating
@@ -414,7 +414,7 @@ namespace BetrSichV.Core.ViewModels
 
         /// <summary>
         /// Moves one page forward, then skips pages whose Show flag is false. Each skip check runs
-        /// once, in the order page 3, page 1, page 2. Example: from page 2 with ShowArbeitsmittel
+        /// once, in the order page 1, page 2, page 3. Example: from page 2 with ShowArbeitsmittel
         /// false, 2 becomes 3 and the page 3 check moves it to 4, the last page.
         /// </summary>
         [RelayCommand]
@@ -424,15 +424,15 @@ namespace BetrSichV.Core.ViewModels
             {
                 Equipment.SelectedResultTab++;
             }
-            if (Equipment.SelectedResultTab == maxPages - 1 && !Equipment.ShowArbeitsmittel)
-            {
-                Equipment.SelectedResultTab++;
-            }
             if (Equipment.SelectedResultTab == 1 && !Equipment.ShowErstmalig)
             {
                 Equipment.SelectedResultTab++;
             }
             if (Equipment.SelectedResultTab == 2 && !Equipment.ShowWiederkehrend)
+            {
+                Equipment.SelectedResultTab++;
+            }
+            if (Equipment.SelectedResultTab == maxPages - 1 && !Equipment.ShowArbeitsmittel)
             {
                 Equipment.SelectedResultTab++;
             }
@@ -478,12 +478,14 @@ namespace BetrSichV.Core.ViewModels
 
         /// <summary>
         /// In the advanced view the single step never goes below page 1. The skip checks that
-        /// follow then run once each, in the order page 3, page 1, page 2. Example: from page 4
+        /// follow then run once each, in the order page 3, page 2, page 1; a hidden page 1 in the
+        /// advanced view returns to the starting page. Example: from page 4
         /// with ShowArbeitsmittel false, 4 becomes 3 and then 2.
         /// </summary>
         [RelayCommand]
         void Back()
         {
+            int start = Equipment.SelectedResultTab;
             if (Equipment.SelectedResultTab > 0)
             {
                 if (AdvancedView) {
@@ -503,13 +505,20 @@ namespace BetrSichV.Core.ViewModels
                 Equipment.SelectedResultTab--;
             }
 
-            if (Equipment.SelectedResultTab == 1 && !Equipment.ShowErstmalig)
-            {
-                Equipment.SelectedResultTab--;
-            }
             if (Equipment.SelectedResultTab == 2 && !Equipment.ShowWiederkehrend)
             {
                 Equipment.SelectedResultTab--;
+            }
+            if (Equipment.SelectedResultTab == 1 && !Equipment.ShowErstmalig)
+            {
+                if (AdvancedView)
+                {
+                    Equipment.SelectedResultTab = start;
+                }
+                else
+                {
+                    Equipment.SelectedResultTab--;
+                }
             }
 
 
@@ -546,7 +555,7 @@ namespace BetrSichV.Core.ViewModels
         /// <summary>
         /// Picks the reader by lower-cased extension. Anything other than .bsv2015 or .alrilin2014,
         /// including .pedprof, is parsed as JSON, while the two older formats go through dedicated
-        /// loaders. A failure leaves Equipment unchanged.
+        /// loaders. A failure leaves Equipment unchanged and clears FileName.
         /// </summary>
         void LoadTheFile()
         {
@@ -569,7 +578,7 @@ namespace BetrSichV.Core.ViewModels
                         Equipment = _dialogService.loadOldALRILIN(FileName);
                     }
                 }
-                catch { }
+                catch { FileName = string.Empty; }
             }
         }
 

@@ -4,6 +4,7 @@
  */
 using System.Linq;
 using ALRILINGlobal.Equipment;
+using static ALRILINGlobal.Enums;
 using BetrSichV.Core.ViewModels;
 using welneNia.Base;
 using Xunit;
@@ -77,6 +78,26 @@ namespace BetrSichV.Tests.Core
         }
 
         [Fact]
+        public void Next_and_back_never_land_on_a_hidden_page()
+        {
+            var vm = newVm();
+            vm.ResetItem = vm.ResetItems.First(r => r.ID == 11);
+            // A test before start-up only: pages 2 and 3 are hidden.
+            vm.Equipment.PruefzustaendigkeitAP = vm.Equipment.PruefzustaendigkeitIP = vm.Equipment.PruefzustaendigkeitFP = Pruefzustaendigkeit.keine;
+            vm.Equipment.SelectedResultTab = 1;
+            vm.NextCommand.Execute(null);
+            Assert.Equal(4, vm.Equipment.SelectedResultTab);
+
+            // Recurring tests only, in the compact view (no page 0): Back from page 2 stays there.
+            vm.Equipment.PruefzustaendigkeitVorI = Pruefzustaendigkeit.keine;
+            vm.Equipment.PruefzustaendigkeitAP = Pruefzustaendigkeit.ZUES;
+            vm.AdvancedView = true;
+            vm.Equipment.SelectedResultTab = 2;
+            vm.BackCommand.Execute(null);
+            Assert.Equal(2, vm.Equipment.SelectedResultTab);
+        }
+
+        [Fact]
         public void Buttons_follow_the_tab_of_a_replaced_equipment()
         {
             var vm = newVm();
@@ -138,6 +159,9 @@ namespace BetrSichV.Tests.Core
             Dialog.NextPath = TempFile("bad.pedprof");
             vm.LoadCommand.Execute(null);
             Assert.Same(before, vm.Equipment);
+            // Neither kept as the name a later Save would write to, nor offered again.
+            Assert.Empty(vm.FileName);
+            Assert.Null(vm.RecentFiles);
         }
 
         [Theory]
