@@ -4,8 +4,8 @@
  * is the documentation page. The constructor creates a fresh document and restores the recent-file
  * list from settings. Leaving the view stores the document either in persistent settings or in a
  * global in-memory cache, and it always stores the recent-file list. Any non-empty assignment to
- * FileName, whether from the open dialog, the save dialog or a recent entry, loads that file and
- * adds it to the MRU list.
+ * FileName, whether from the open dialog, the save dialog or a recent entry, loads that file and,
+ * if it loads, adds it to the MRU list.
  */
 using BetrSichV.Core.Interfaces;
 using CommunityToolkit.Mvvm.ComponentModel;
@@ -347,7 +347,7 @@ namespace BetrSichV.Core.ViewModels
             { }
         }
         /// <summary>
-        /// A read or parse failure leaves Doku unchanged.
+        /// A read or parse failure leaves Doku unchanged, clears FileName and is reported.
         /// </summary>
         private void LoadTheFile()
         {
@@ -358,9 +358,10 @@ namespace BetrSichV.Core.ViewModels
                     string json = _dialogService.loadFile(FileName);
                     Doku = JsonConvert.DeserializeObject<CyberDoku>(json);
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    FileName = "";
+                    _dialogService.Alert("Die Datei konnte nicht geladen werden:\n" + ex.Message, "Fehler", "Ok");
                 }
             }
         }
@@ -377,8 +378,10 @@ namespace BetrSichV.Core.ViewModels
                     "Cybersicherheit Dokumentation (*.cyber)|*.cyber", "cyber",
                         JsonConvert.SerializeObject(Doku));
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                _dialogService.Alert("Die Datei konnte nicht gespeichert werden:\n" + ex.Message, "Fehler", "Ok");
+            }
         }
         /// <summary>
         /// The date and sub-page are reset even when the user declines, while the document itself
@@ -472,6 +475,7 @@ namespace BetrSichV.Core.ViewModels
             {
                 LoadTheFile();
             }
+            if (FileName != value) { return; }
             if (RecentFilesUpdating) { return; }
             if (!string.IsNullOrEmpty(value))
             {

@@ -86,6 +86,22 @@ namespace BetrSichV.Tests.Core
             Assert.Equal(new[] { TempFile("form.cyber") }, other.RecentFiles);
         }
 
+        [Fact]
+        public void Files_that_fail_to_open_or_save_are_reported_and_not_kept()
+        {
+            var vm = newVm();
+            System.IO.File.WriteAllText(TempFile("bad.cyber"), "{ not json");
+            Dialog.NextPath = TempFile("bad.cyber");
+            vm.LoadCommand.Execute(null);
+            Assert.Empty(vm.FileName);
+            Assert.Null(vm.RecentFiles);
+
+            Dialog.NextPath = TempFile(System.IO.Path.Combine("missing", "form.cyber"));
+            vm.SaveCommand.Execute(null);
+            Assert.Equal(2, Dialog.Alerts.Count);
+            Assert.Empty(Dialog.Questions);
+        }
+
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
