@@ -78,8 +78,8 @@ namespace BetrSichV.Core.ViewModels
 
         /// <summary>
         /// Runs only when the new name differs from the old one, since the generated setter skips
-        /// equal values. A non-empty name loads the file into Data. Then, outside a RecentFiles
-        /// replacement, the name goes to the MRU list and RecentFiles is rebuilt as a new
+        /// equal values. A non-empty name loads the file into Data. Then, if the load kept the name
+        /// and outside a RecentFiles replacement, the name goes to the MRU list and RecentFiles is rebuilt as a new
         /// collection from MruList.
         /// </summary>
         partial void OnFileNameChanged(string value)
@@ -88,7 +88,7 @@ namespace BetrSichV.Core.ViewModels
             {
                 LoadTheFile();
             }
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && value == FileName)
             {
                 MRUFiles!.addMRUItem(value);
 
@@ -268,7 +268,7 @@ namespace BetrSichV.Core.ViewModels
 
         /// <summary>
         /// Reads the file's text through the dialog service and replaces Data with its deserialized
-        /// contents; if parsing throws, Data keeps its previous answers.
+        /// contents; if parsing throws, Data keeps its previous answers and FileName is cleared.
         /// </summary>
         void LoadTheFile()
         {
@@ -279,7 +279,10 @@ namespace BetrSichV.Core.ViewModels
                 {
                     Data = JsonConvert.DeserializeObject<ClassA31>(file);
                 }
-                catch { }
+                catch
+                {
+                    FileName = string.Empty;
+                }
             }
         }
 

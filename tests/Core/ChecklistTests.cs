@@ -90,6 +90,20 @@ namespace BetrSichV.Tests.Core
 
         [Theory]
         [MemberData(nameof(Pages))]
+        public void File_that_is_no_checklist_is_not_kept_as_the_file_name(Type page)
+        {
+            var vm = newVm(page);
+            answer(data(vm));
+            File.WriteAllText(TempFile("bad"), "{ not json");
+            Dialog.NextPath = TempFile("bad");
+            run(vm, "LoadCommand");
+            Assert.True(answered(data(vm)));
+            Assert.Empty((string)vm.GetType().GetProperty("FileName").GetValue(vm));
+            Assert.Null(recent(vm));
+        }
+
+        [Theory]
+        [MemberData(nameof(Pages))]
         public void Answers_and_recent_files_stay_for_the_next_visit(Type page)
         {
             var vm = newVm(page);
