@@ -314,9 +314,19 @@ namespace BetrSichV.Core.ViewModels
             if (!string.IsNullOrEmpty(lokalPath))
             {
                 ShowIndicator = true;
-                await _softwareService.downloadUpdate(UpdateUrl, lokalPath);
-                ShowIndicator = false;
-                ShowStartUpdate = true;
+                try
+                {
+                    await _softwareService.downloadUpdate(UpdateUrl, lokalPath);
+                    ShowStartUpdate = true;
+                }
+                catch (Exception ex)
+                {
+                    _dialogService.Alert(ex.Message, "Error", "Ok");
+                }
+                finally
+                {
+                    ShowIndicator = false;
+                }
             }
         }
 
