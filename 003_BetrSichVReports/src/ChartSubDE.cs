@@ -157,7 +157,7 @@ namespace BetrSichV.Reports
                 // FillPolygon.
                 if (p_temp.Length > 0)
                 {
-                    System.Drawing.SolidBrush aSolidBrush = new SolidBrush(Color.FromArgb(Transparenz, bPColor.R, bPColor.G, bPColor.B));
+                    using (System.Drawing.SolidBrush aSolidBrush = new SolidBrush(Color.FromArgb(Transparenz, bPColor.R, bPColor.G, bPColor.B)))
                     g.FillPolygon(aSolidBrush, p_temp);
                 }
             }
@@ -176,7 +176,7 @@ namespace BetrSichV.Reports
                 Point[] p_temp1 = GetScreenPoints(flaecheList);
                 if (p_temp1.Length > 0)
                 {
-                    System.Drawing.SolidBrush aSolidBrush = new SolidBrush(Color.FromArgb(Transparenz, zUESColor.R, zUESColor.G, zUESColor.B));
+                    using (System.Drawing.SolidBrush aSolidBrush = new SolidBrush(Color.FromArgb(Transparenz, zUESColor.R, zUESColor.G, zUESColor.B)))
                     g.FillPolygon(aSolidBrush, p_temp1);
 
                 }
