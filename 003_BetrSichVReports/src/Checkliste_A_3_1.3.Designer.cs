@@ -340,7 +340,7 @@ namespace BetrSichV.Reports {
             // 
             this.xrLine8.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine8.Dpi = 254F;
-            this.xrLine8.LineDirection = LineDirection.BackSlant;
+            this.xrLine8.LineDirection = LineDirection.Vertical;
             this.xrLine8.LocationFloat = new DevExpress.Utils.PointFloat(762F, 698F);
             this.xrLine8.Name = "xrLine8";
             this.xrLine8.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
@@ -350,7 +350,7 @@ namespace BetrSichV.Reports {
             // 
             this.xrLine7.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine7.Dpi = 254F;
-            this.xrLine7.LineDirection = LineDirection.BackSlant;
+            this.xrLine7.LineDirection = LineDirection.Vertical;
             this.xrLine7.LocationFloat = new DevExpress.Utils.PointFloat(889F, 698F);
             this.xrLine7.Name = "xrLine7";
             this.xrLine7.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
@@ -360,7 +360,7 @@ namespace BetrSichV.Reports {
             // 
             this.xrLine6.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine6.Dpi = 254F;
-            this.xrLine6.LineDirection = LineDirection.BackSlant;
+            this.xrLine6.LineDirection = LineDirection.Vertical;
             this.xrLine6.LocationFloat = new DevExpress.Utils.PointFloat(635F, 698F);
             this.xrLine6.Name = "xrLine6";
             this.xrLine6.Padding = new PaddingInfo(0, 0, 0, 0, 254F);
