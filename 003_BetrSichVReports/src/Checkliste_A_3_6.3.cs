@@ -354,7 +354,7 @@ namespace BetrSichV.Reports
 				this.xrPictureBox19.BorderColor = System.Drawing.Color.Transparent;
 				this.xrPictureBox19.Dpi = 254F;
 				this.xrPictureBox19.Image = ((System.Drawing.Image)(resources.GetObject("xrPictureBox19.Image")));
-				this.xrPictureBox19.LocationFloat = new DevExpress.Utils.PointFloat(42F, 1630F);
+				this.xrPictureBox19.LocationFloat = new DevExpress.Utils.PointFloat(42F, 1651F);
 				this.xrPictureBox19.Name = "xrPictureBox19";
 				this.xrPictureBox19.ParentStyleUsing.UseBorderColor = false;
 				this.xrPictureBox19.SizeF = new System.Drawing.SizeF(37F, 37F);
