@@ -103,6 +103,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("ALRILIN2014DEViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "spvd_2014.chm")
@@ -113,6 +114,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("SPVDDEViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "2010_35_eu.chm")
@@ -123,6 +125,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("TPEDDEViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "2010_35_eu_en.chm")
@@ -133,6 +136,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("TPEDENViewModel");
+                return;
 
             }
 

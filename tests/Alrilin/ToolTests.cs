@@ -209,5 +209,13 @@ namespace BetrSichV.Tests.Alrilin
             new GuideViewModel(Settings, Nav).gotoViewModel(typeof(CEVViewModel));
             Assert.Equal(("CEVViewModel", (object)null), Nav.Calls.Single());
         }
+
+        [Theory]
+        [InlineData("HelpAndFeedbackViewModel")]
+        public void Link_to_a_known_document_opens_its_reader_once(string page)
+        {
+            ((dynamic)newReader(page)).gotoView("SPVD_2014.chm", "");
+            Assert.Equal(("SPVDDEViewModel", (object)null), Nav.Calls.Single());
+        }
     }
 }
