@@ -470,10 +470,10 @@ namespace ALRILIN.Core.ViewModels
                 LoadTheFile();
             }
 
-            // Every non-empty name is added to MRUFiles, and RecentFiles is replaced with a new
-            // collection built from its list; the flag skips names set while that replacement is
-            // in progress.
-            if (!RecentFilesUpdating && !String.IsNullOrEmpty(value))
+            // Every non-empty name that is still current is added to MRUFiles, and RecentFiles is
+            // replaced with a new collection built from its list; the flag skips names set while
+            // that replacement is in progress.
+            if (!RecentFilesUpdating && !String.IsNullOrEmpty(value) && value == FileName)
             {
                 MRUFiles.addMRUItem(value);
 
@@ -565,7 +565,7 @@ namespace ALRILIN.Core.ViewModels
                     {
                         string srlString = _dialogService.loadFile(FileName);
 
-                        // Any exception from reading or parsing is swallowed before assignment, so
+                        // Any exception from reading or parsing occurs before assignment, so
                         // the current Equipment stays as it was.
                         Equipment = JsonConvert.DeserializeObject<ALRILINGlobal.Equipment.Equipment>(srlString);
                     }
@@ -584,9 +584,10 @@ namespace ALRILIN.Core.ViewModels
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    _dialogService.Alert(ex.Message, System.IO.Path.GetFileName(FileName), "Ok");
+                    FileName = String.Empty;
                 }
             }
         }
@@ -613,7 +614,7 @@ namespace ALRILIN.Core.ViewModels
             }
             catch
             {
-
+                reloadFile = true;
             }
         }
 

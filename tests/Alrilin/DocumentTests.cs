@@ -18,6 +18,7 @@ namespace BetrSichV.Tests.Alrilin
     {
         private CategorizationViewModel categorization() => new CategorizationViewModel(Nav, Settings, Dialogs, Reports);
         private ConformityViewModel conformity() => new ConformityViewModel(Nav, Settings, Dialogs, Reports);
+        private dynamic page(string name) => System.Activator.CreateInstance(typeof(HAViewModel).Assembly.GetType("ALRILIN.Core.ViewModels." + name), Nav, Settings, Dialogs, Reports);
 
         [Fact]
         public void Vessel_is_categorised_and_its_report_printed()
@@ -226,6 +227,38 @@ namespace BetrSichV.Tests.Alrilin
             vm.NewCommand.Execute(null);
             vm.LoadCommand.Execute(null);
             Assert.Equal("Alt", vm.Equipment.EquipmentName);
+        }
+
+        /// <summary>
+        /// A file that cannot be read leaves the work open and is not listed as a recent file.
+        /// </summary>
+        [Theory]
+        [InlineData("CategorizationViewModel", "{ kaputt")]
+        public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
+        {
+            var vm = page(name);
+            vm.Equipment.EquipmentName = "Arbeit";
+            Dialogs.NextPath = TempFile("kaputt.pedprof");
+            System.IO.File.WriteAllText(Dialogs.NextPath, content);
+            vm.LoadCommand.Execute(null);
+            Assert.Equal("Arbeit", (string)vm.Equipment.EquipmentName);
+            Assert.Null(vm.RecentFiles);
+        }
+
+        /// <summary>
+        /// A save that fails does not keep the next file from being read.
+        /// </summary>
+        [Theory]
+        [InlineData("CategorizationViewModel")]
+        public void File_is_read_after_a_failed_save(string name)
+        {
+            var vm = page(name);
+            Dialogs.NextPath = null;
+            vm.SaveCommand.Execute(null);
+            Dialogs.NextPath = TempFile("datei.pedprof");
+            System.IO.File.WriteAllText(Dialogs.NextPath, Newtonsoft.Json.JsonConvert.SerializeObject(new Equipment { EquipmentName = "Datei" }));
+            vm.LoadCommand.Execute(null);
+            Assert.Equal("Datei", (string)vm.Equipment.EquipmentName);
         }
     }
 }
