@@ -42,6 +42,10 @@ namespace ALRILIN.Core.ViewModels
             if (!string.IsNullOrEmpty(value) && reloadFile == true)
             {
                 LoadTheFile();
+                if (FileName != value)
+                {
+                    return;
+                }
             }
 
             // Skips the recent-files update while RecentFiles is itself being replaced, so the two
@@ -392,7 +396,7 @@ namespace ALRILIN.Core.ViewModels
         /// <summary>
         /// Picks a reader by lower-cased extension: ".bsv2015" and ".alrilin2014" go to the
         /// older-format loaders, and any other extension, including none, is parsed as JSON. Any
-        /// exception is swallowed and leaves Equipment as it was.
+        /// exception is shown to the user, leaves Equipment as it was and clears FileName.
         /// </summary>
         private void LoadTheFile()
         {
@@ -422,9 +426,10 @@ namespace ALRILIN.Core.ViewModels
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    _dialogService.Alert(ex.Message, FileName, "Ok");
+                    FileName = string.Empty;
                 }
             }
         }
@@ -441,8 +446,10 @@ namespace ALRILIN.Core.ViewModels
                 FileName = _dialogService.saveFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(Equipment));
                 reloadFile = true;
             }
-            catch
+            catch (Exception ex)
             {
+                reloadFile = true;
+                _dialogService.Alert(ex.Message, FileName, "Ok");
             }
         }
 

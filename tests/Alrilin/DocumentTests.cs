@@ -234,6 +234,7 @@ namespace BetrSichV.Tests.Alrilin
         /// </summary>
         [Theory]
         [InlineData("CategorizationViewModel", "{ kaputt")]
+        [InlineData("ConformityViewModel", "{ kaputt")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
@@ -250,6 +251,7 @@ namespace BetrSichV.Tests.Alrilin
         /// </summary>
         [Theory]
         [InlineData("CategorizationViewModel")]
+        [InlineData("ConformityViewModel")]
         public void File_is_read_after_a_failed_save(string name)
         {
             var vm = page(name);
