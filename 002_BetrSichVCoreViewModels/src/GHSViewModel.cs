@@ -106,7 +106,7 @@ namespace BetrSichV.Core.ViewModels
         {
             // "All" and null both mean no letter filter, and the full collection is shown without
             // copying.
-            if (SelectedChar == "All" || SelectedChar == null)
+            if (SelectedChar == "All" || SelectedChar == null || CompleteList == null)
             {
                 FilteredList = CompleteList;
             }
@@ -121,7 +121,7 @@ namespace BetrSichV.Core.ViewModels
             }
 
             // The search runs last so that it narrows the letter subset.
-            if (!string.IsNullOrEmpty(SearchTerm))
+            if (!string.IsNullOrEmpty(SearchTerm) && FilteredList != null)
             {
                 doSearchTermFilter();
             }

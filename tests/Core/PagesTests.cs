@@ -5,8 +5,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Collections.Generic;
 using System.Threading;
+using System.Threading.Tasks;
 using BetrSichV.Core.ViewModels;
+using welneNia.GHS;
+using welneNia.Interfaces;
 using welneNia.Services;
 using welneNia.Symbols;
 using Xunit;
@@ -73,6 +77,33 @@ namespace BetrSichV.Tests.Core
             vm.SearchTerm = "Uran";
             Assert.Empty(vm.FilteredList);
             Assert.Equal(0, vm.Count);
+        }
+
+        /// <summary>
+        /// A list service whose load finishes only when the test says so.
+        /// </summary>
+        private sealed class Loading : IGHSService
+        {
+            public readonly TaskCompletionSource<List<GHSSubstance>> GHS = new();
+            public Task<List<GHSSubstance>> openGHSListAsync() => GHS.Task;
+        }
+
+        [Fact]
+        public void Letter_and_search_text_before_the_list_arrives_show_nothing()
+        {
+            var lists = new Loading();
+            try
+            {
+                var ghs = new GHSViewModel(Nav, Settings, Dialog, lists);
+                ghs.SelectedChar = "h";
+                ghs.SearchTerm = "chlor";
+                Assert.Equal(0, ghs.Count);
+            }
+            finally
+            {
+                // xunit waits for the page's pending load.
+                lists.GHS.SetResult(new List<GHSSubstance>());
+            }
         }
 
         [Fact]
