@@ -91,7 +91,7 @@ namespace BetrSichV.Core.ViewModels
         /// </summary>
         private void doSearchTermFilter()
         {
-            if (!string.IsNullOrEmpty(SearchTerm))
+            if (!string.IsNullOrEmpty(SearchTerm) && FilteredList != null)
             {
                 // Ordinal, case-sensitive Contains: "Dekon" matches "Dekontamination" but "dekon"
                 // does not. An item is kept if any of its four texts that are not null contains

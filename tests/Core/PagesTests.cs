@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using BetrSichV.Core.ViewModels;
+using welneNia.Base;
 using welneNia.GHS;
 using welneNia.Interfaces;
 using welneNia.Services;
@@ -82,14 +83,16 @@ namespace BetrSichV.Tests.Core
         /// <summary>
         /// A list service whose load finishes only when the test says so.
         /// </summary>
-        private sealed class Loading : IGHSService
+        private sealed class Loading : IGHSService, IGlossaryService
         {
             public readonly TaskCompletionSource<List<GHSSubstance>> GHS = new();
+            public readonly TaskCompletionSource<List<GlossaryItem>> Glossary = new();
             public Task<List<GHSSubstance>> openGHSListAsync() => GHS.Task;
+            public Task<List<GlossaryItem>> openGlossaryListAsync() => Glossary.Task;
         }
 
         [Fact]
-        public void Letter_and_search_text_before_the_list_arrives_show_nothing()
+        public void Letter_and_search_text_before_the_lists_arrive_show_nothing()
         {
             var lists = new Loading();
             try
@@ -98,11 +101,16 @@ namespace BetrSichV.Tests.Core
                 ghs.SelectedChar = "h";
                 ghs.SearchTerm = "chlor";
                 Assert.Equal(0, ghs.Count);
+
+                var glossary = new GlossaryViewModel(Nav, Settings, Dialog, lists);
+                glossary.SearchTerm = "Druck";
+                Assert.Equal(0, glossary.Count);
             }
             finally
             {
-                // xunit waits for the page's pending load.
+                // xunit waits for the pages' pending loads.
                 lists.GHS.SetResult(new List<GHSSubstance>());
+                lists.Glossary.SetResult(new List<GlossaryItem>());
             }
         }
 
