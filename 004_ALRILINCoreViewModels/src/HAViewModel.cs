@@ -53,6 +53,7 @@ namespace ALRILIN.Core.ViewModels
         /// FileName change skips the MRU update.
         /// </summary>
         private bool RecentFilesUpdating = false;
+        private bool loadFailed = false;
 
         [ObservableProperty] private ObservableCollection<string> recentFiles;
 
@@ -327,6 +328,8 @@ namespace ALRILIN.Core.ViewModels
         {
             if (!string.IsNullOrEmpty(FileName))
             {
+                var previousEquipment = Equipment;
+                loadFailed = false;
                 ShowWaitIndicator = true;
                 try
                 {
@@ -337,9 +340,8 @@ namespace ALRILIN.Core.ViewModels
                     if (ext != ".bsv2015" && ext != ".alrilin2014" && ext != ".xml")
                     {
                        string res = _dialogService.loadFile(FileName);
-                       // If the deserialization below throws, the error is swallowed and Equipment
-                       // stays this new empty object.
-                       Equipment = new Equipment();
+                       // If the deserialization below throws, Equipment keeps the work that was
+                       // already open.
                        Equipment = JsonConvert.DeserializeObject<Equipment>(res);
                     }
                     else if (ext == ".bsv2015")
@@ -368,22 +370,30 @@ namespace ALRILIN.Core.ViewModels
                         catch
                         {
                             // If reading the .xml as an old hazard analysis throws, the same file
-                            // is tried with loadOldOI. A second failure is ignored.
+                            // is tried with loadOldOI. A second failure is shown.
                             try
                             {
                                 Equipment = _dialogService.loadOldOI(FileName);
                             }
-                            catch
+                            catch (Exception ex)
                             {
-                                // Ignore
+                                loadFailed = true;
+                                _dialogService.Alert(ex.Message, Path.GetFileName(FileName), "Ok");
                             }
                         }
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // Ignore
+                    loadFailed = true;
+                    _dialogService.Alert(ex.Message, Path.GetFileName(FileName), "Ok");
+                }
+
+                if (Equipment == null)
+                {
+                    Equipment = previousEquipment ?? new Equipment();
+                    loadFailed = true;
                 }
 
                 // Runs after every load attempt, successful or not, so null lists from any format
@@ -401,13 +411,19 @@ namespace ALRILIN.Core.ViewModels
             {
                 // Removes ".xml" so the save dialog suggests the name without the old extension,
                 // for example "plant.xml" becomes "plant". Replace removes every occurrence.
-                if (FileName != null && FileName.Contains(".xml"))
+                var suggestedName = FileName;
+                if (suggestedName != null && suggestedName.Contains(".xml"))
                 {
-                    FileName = FileName.Replace(".xml", "");
+                    suggestedName = suggestedName.Replace(".xml", "");
                 }
                 // Only the .pedprof JSON format is written. Assigning the returned path raises
-                // OnFileNameChanged, which loads that file and adds it to the recent list.
-                FileName = _dialogService.saveFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(Equipment));
+                // OnFileNameChanged, which loads that file and adds it to the recent list; on
+                // cancel the dialog returns the suggested name, which is not taken.
+                var savedName = _dialogService.saveFile(suggestedName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(Equipment));
+                if (savedName != suggestedName)
+                {
+                    FileName = savedName;
+                }
             }
             catch
             {
@@ -499,7 +515,7 @@ namespace ALRILIN.Core.ViewModels
                 LoadTheFile();
             }
 
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            if (!RecentFilesUpdating && !loadFailed && !string.IsNullOrEmpty(value))
             {
                 MRUFiles.addMRUItem(value);
                 if (MRUFiles.MruList.Count > 0)

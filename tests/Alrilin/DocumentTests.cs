@@ -235,6 +235,8 @@ namespace BetrSichV.Tests.Alrilin
         [Theory]
         [InlineData("CategorizationViewModel", "{ kaputt")]
         [InlineData("ConformityViewModel", "{ kaputt")]
+        [InlineData("HAViewModel", "{ kaputt")]
+        [InlineData("HAViewModel", "")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
@@ -261,6 +263,22 @@ namespace BetrSichV.Tests.Alrilin
             System.IO.File.WriteAllText(Dialogs.NextPath, Newtonsoft.Json.JsonConvert.SerializeObject(new Equipment { EquipmentName = "Datei" }));
             vm.LoadCommand.Execute(null);
             Assert.Equal("Datei", (string)vm.Equipment.EquipmentName);
+        }
+
+        /// <summary>
+        /// An old .xml file saved as .pedprof: only the files that exist are listed.
+        /// </summary>
+        [Theory]
+        [InlineData("HAViewModel")]
+        public void Old_xml_file_saved_lists_only_the_real_files(string name)
+        {
+            var vm = page(name);
+            Dialogs.OldFile = new Equipment { EquipmentName = "Alt" };
+            Dialogs.NextPath = TempFile("alt.xml");
+            vm.LoadCommand.Execute(null);
+            Dialogs.NextPath = TempFile("alt.pedprof");
+            vm.SaveCommand.Execute(null);
+            Assert.Equal(new[] { "alt.pedprof", "alt.xml" }, ((System.Collections.Generic.IEnumerable<string>)vm.RecentFiles).Select(System.IO.Path.GetFileName));
         }
     }
 }
