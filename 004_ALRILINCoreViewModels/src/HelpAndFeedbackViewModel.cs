@@ -77,6 +77,7 @@ namespace ALRILIN.Core.ViewModels
         {
             if (parameter == null)
             {
+                PreLoadTopic();
                 return;
             }
 

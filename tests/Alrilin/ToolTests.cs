@@ -217,5 +217,14 @@ namespace BetrSichV.Tests.Alrilin
             ((dynamic)newReader(page)).gotoView("SPVD_2014.chm", "");
             Assert.Equal(("SPVDDEViewModel", (object)null), Nav.Calls.Single());
         }
+
+        [Fact]
+        public void Help_opened_without_a_parameter_shows_the_topic_last_read()
+        {
+            new HelpAndFeedbackViewModel(Nav, Settings) { TopicUrl = "help/2.htm" }.OnNavigatedFrom();
+            var help = new HelpAndFeedbackViewModel(Nav, Settings);
+            help.OnNavigatedTo(null);
+            Assert.Equal("help/2.htm", help.FirstTopicUrl);
+        }
     }
 }
