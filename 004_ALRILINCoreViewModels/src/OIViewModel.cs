@@ -275,6 +275,7 @@ namespace ALRILIN.Core.ViewModels
             if (!string.IsNullOrEmpty(FileName))
             {
                 ShowWaitIndicator = true;
+                Equipment previousEquipment = this.Equipment;
                 try
                 {
                     // Lower-casing lets "PLANT.XML" take the same path as "plant.xml".
@@ -304,6 +305,10 @@ namespace ALRILIN.Core.ViewModels
                 {
 
                 }
+                if (this.Equipment == null)
+                {
+                    this.Equipment = previousEquipment;
+                }
                 // Files from older formats or without pages get their document pages built in the
                 // current UI language.
                 if (Equipment.FirstPage == null)
@@ -328,11 +333,17 @@ namespace ALRILIN.Core.ViewModels
             {
                 // Drops ".xml" so an old-format name is offered without that extension under the
                 // pedprof filter; "plant.xml" becomes "plant".
-                if (!string.IsNullOrEmpty(FileName) && FileName.Contains(".xml"))
+                string szSaveName = FileName;
+                if (!string.IsNullOrEmpty(szSaveName) && szSaveName.Contains(".xml"))
                 {
-                    FileName = FileName.Replace(".xml", "");
+                    szSaveName = szSaveName.Replace(".xml", "");
                 }
-                FileName = _dialogService.saveFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(this.Equipment));
+                // On cancel the dialog returns the offered name, which is not taken.
+                string szSaved = _dialogService.saveFile(szSaveName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(this.Equipment));
+                if (szSaved != szSaveName)
+                {
+                    FileName = szSaved;
+                }
             }
             catch
             {

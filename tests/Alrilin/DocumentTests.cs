@@ -270,6 +270,7 @@ namespace BetrSichV.Tests.Alrilin
         /// </summary>
         [Theory]
         [InlineData("HAViewModel")]
+        [InlineData("OIViewModel")]
         public void Old_xml_file_saved_lists_only_the_real_files(string name)
         {
             var vm = page(name);
