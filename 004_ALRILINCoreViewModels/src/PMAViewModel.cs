@@ -256,6 +256,11 @@ namespace ALRILIN.Core.ViewModels
         private bool RecentFilesUpdating;
 
         /// <summary>
+        /// True when the last call to LoadTheFile could not read the file.
+        /// </summary>
+        private bool lastLoadFailed;
+
+        /// <summary>
         /// Called when [file name changed].
         /// </summary>
         /// <param name="value">The value.</param>
@@ -270,7 +275,7 @@ namespace ALRILIN.Core.ViewModels
 
             // A FileName change raised while RecentFiles is being replaced is not recorded, so
             // rebuilding the list cannot feed back into another rebuild.
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && !lastLoadFailed)
             {
                 MRUFiles.addMRUItem(value);
 
@@ -333,6 +338,7 @@ namespace ALRILIN.Core.ViewModels
             if (!string.IsNullOrEmpty(FileName))
             {
                 this.ShowWaitIndicator = true;
+                lastLoadFailed = false;
                 try
                 {
                     // Lower-casing makes the extension checks case-insensitive, so ".PMA" is
@@ -365,7 +371,7 @@ namespace ALRILIN.Core.ViewModels
                         {
                             // An .xml file is tried first with the HA reader and, only if that
                             // throws, with the OI reader; if both fail, Equipment is left
-                            // unchanged.
+                            // unchanged and the error is shown.
                             Equipment = _dialogService.loadOldHA(FileName, "en");                            
                         }
                         catch
@@ -374,13 +380,13 @@ namespace ALRILIN.Core.ViewModels
                             {
                                 Equipment = _dialogService.loadOldOI(FileName);
                             }
-                            catch { }
+                            catch (Exception ex) { lastLoadFailed = true; _dialogService.Alert(ex.Message, Path.GetFileName(FileName), "Ok"); }
 
                         }
                     }
                 }
-                catch
-                { }
+                catch (Exception ex)
+                { lastLoadFailed = true; _dialogService.Alert(ex.Message, Path.GetFileName(FileName), "Ok"); }
 
                 // Sits outside the try, so the wait indicator is cleared even when loading failed.
                 this.ShowWaitIndicator = false;

@@ -237,6 +237,7 @@ namespace BetrSichV.Tests.Alrilin
         [InlineData("ConformityViewModel", "{ kaputt")]
         [InlineData("HAViewModel", "{ kaputt")]
         [InlineData("HAViewModel", "")]
+        [InlineData("PMAViewModel", "{ kaputt")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
