@@ -373,7 +373,7 @@ namespace ALRILIN.Core.ViewModels
                     "<li>Ausbildung von Mitarbeitern zur befähigten Person (bzw. Aufzugswärter)</li>" +
                     "<li>Hinweise zur Gefährdungsbeurteilung von überwachungsbedürftigen Anlagen</li>" +
                     "<li>Unfall- und Schadensuntersuchungen</li>"+"" +
-                    "<li>Schulung von Personal</li</ul>";
+                    "<li>Schulung von Personal</li></ul>";
                 // The UK certification texts are set in both branches with parallel structure,
                 // bold paragraph headings followed by body paragraphs.
                 UKHeader = "UKCA-Zertifizierung";
@@ -475,8 +475,6 @@ namespace ALRILIN.Core.ViewModels
                 "<p> To implement your tasks, we network specialists from various disciplines to set up a powerful team.</p>" +
                 "<p> Thanks to our longstanding experience and intensive cooperation in the preparation of technical guidelines and standards, we have in-depth familiarity with the state of " +
                 "the art and statutory provisions.One of the reasons why our reports and certificates meet with the highest acceptance by authorities.</p>" +
-                "<p> Thanks to our longstanding experience and intensive cooperation in the preparation of technical guidelines and standards, we have in-depth familiarity with the state of the art" +
-                " and statutory provisions.One of the reasons why our reports and certificates meet with the highest acceptance by authorities.</p>" +
                 "<p> We offer expert and reliable solutions for your steam and pressure engineering tasks.</p> ";
 
             // English text for the training page, the counterpart of the German VelvoRioDescription
