@@ -193,6 +193,13 @@ namespace ALRILIN.Core.ViewModels
                     {
                     }
                 }
+
+                if (Equipment == null)
+                {
+                    Equipment = new Equipment();
+
+                    Equipment.resetPTData();
+                }
             }
             else
             {

@@ -43,6 +43,15 @@ namespace BetrSichV.Tests.Alrilin
         }
 
         [Fact]
+        public void Pressure_cycle_is_added_at_a_first_start_that_keeps_the_work_over_app_end()
+        {
+            welneNia.Const.GlobalAppData.CacheOverAppEnd = true;
+            var vm = cycles();
+            vm.AddCycleCommand.Execute(null);
+            Assert.Single(vm.Equipment.PressureCycles);
+        }
+
+        [Fact]
         public void Temperature_cycles_are_rated_with_the_design_stress()
         {
             var vm = cycles();
