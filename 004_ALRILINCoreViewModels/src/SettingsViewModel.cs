@@ -236,7 +236,10 @@ namespace ALRILIN.Core.ViewModels
         private void OpenDB()
         {
             string fr = _dialogService.openFile("pedmaterial.db3", "Datendateien *.db3|*.db3", "db3");
-            DatabasePath = fr;
+            if (!string.IsNullOrEmpty(fr))
+            {
+                DatabasePath = fr;
+            }
         }
 
         [RelayCommand]
@@ -354,6 +357,7 @@ namespace ALRILIN.Core.ViewModels
             {
                 IsDE = false;
             }
+            Language = IsDE ? "de" : "en";
             _oldLanguage = Language;
 
             reactOnLangChange = true;

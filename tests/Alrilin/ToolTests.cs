@@ -140,6 +140,19 @@ namespace BetrSichV.Tests.Alrilin
         }
 
         [Fact]
+        public void Settings_saved_in_English_keep_the_language_and_the_database_of_a_cancelled_choice()
+        {
+            if (!UriParser.IsKnownScheme("pack")) UriParser.Register(new GenericUriParser(GenericUriParserOptions.GenericAuthority), "pack", -1);
+            welneNia.Const.GlobalAppData.Lang = "en";
+            string db = ALRILIN.Core.Const.GlobalAppData.DBMaterialPath;
+            var vm = new SettingsViewModel(Nav, Settings, new BetrSichV.Services.SoftwareService(), Shell, new BetrSichV.Services.LoginService(Settings), Dialogs);
+            vm.OpenDBCommand.Execute(null);
+            vm.SaveSettingsCommand.Execute(null);
+            Assert.Equal("en", Settings.GetValue("Language", null));
+            Assert.Equal(db, ALRILIN.Core.Const.GlobalAppData.DBMaterialPath);
+        }
+
+        [Fact]
         public void Europe_page_shows_the_directive_of_the_chosen_country()
         {
             // WPF registers the pack scheme of the resource addresses.
