@@ -319,6 +319,7 @@ namespace BetrSichV.Services
             PZ.CreateDocument();
             PZ.PrintingSystem.ExportOptions.Email.Subject = equipment.EquipmentName;
             Application.Current.MainWindow.ShowRibbonPrintPreviewDialog(PZ);
+            PZ.xrPictureLogo.Image?.Dispose();
             PZ.Dispose();
         }
         public void printClassification2(Equipment equipment)
@@ -342,6 +343,7 @@ namespace BetrSichV.Services
             PZ.CreateDocument();
             PZ.PrintingSystem.ExportOptions.Email.Subject = equipment.EquipmentName;
             Application.Current.MainWindow.ShowRibbonPrintPreviewDialog(PZ);
+            PZ.xrPictureLogo.Image?.Dispose();
             PZ.Dispose();
         }
 
@@ -366,6 +368,7 @@ namespace BetrSichV.Services
             PZ.CreateDocument();
             PZ.PrintingSystem.ExportOptions.Email.Subject = equipment.EquipmentName;
             Application.Current.MainWindow.ShowRibbonPrintPreviewDialog(PZ);
+            PZ.xrPictureLogo.Image?.Dispose();
             PZ.Dispose();
         }
 
@@ -390,6 +393,7 @@ namespace BetrSichV.Services
             PZ.CreateDocument();
             PZ.PrintingSystem.ExportOptions.Email.Subject = equipment.EquipmentName;
             Application.Current.MainWindow.ShowRibbonPrintPreviewDialog(PZ);            
+            PZ.xrPictureLogo.Image?.Dispose();
             PZ.Dispose();
         }
         public void printClassification5(Equipment equipment)
@@ -414,6 +418,7 @@ namespace BetrSichV.Services
             PZ.PrintingSystem.ExportOptions.Email.Subject = equipment.EquipmentName;
             Application.Current.MainWindow.ShowRibbonPrintPreviewDialog(PZ);
             
+            PZ.xrPictureLogo.Image?.Dispose();
             PZ.Dispose();
         }
 
@@ -438,6 +443,7 @@ namespace BetrSichV.Services
             PZ.CreateDocument();
             PZ.PrintingSystem.ExportOptions.Email.Subject = equipment.EquipmentName;
             Application.Current.MainWindow.ShowRibbonPrintPreviewDialog(PZ);            
+            PZ.xrPictureLogo.Image?.Dispose();
             PZ.Dispose();
         }
 
@@ -462,6 +468,7 @@ namespace BetrSichV.Services
             PZ.CreateDocument();
             PZ.PrintingSystem.ExportOptions.Email.Subject = equipment.EquipmentName;
             Application.Current.MainWindow.ShowRibbonPrintPreviewDialog(PZ);            
+            PZ.xrPictureLogo.Image?.Dispose();
             PZ.Dispose();
         }
         /// <summary>
@@ -500,6 +507,7 @@ namespace BetrSichV.Services
                 PZ.CreateDocument();
                 PZ.PrintingSystem.ExportOptions.Email.Subject = equipment.EquipmentName;
                 Application.Current.MainWindow.ShowRibbonPrintPreviewDialog(PZ);
+                (PZ.FindControl("xrPictureLogo", true) as XRPictureBox)?.Image?.Dispose();
                 PZ.Dispose();
             }
         }
