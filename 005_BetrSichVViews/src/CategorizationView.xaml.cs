@@ -27,10 +27,13 @@ namespace BetrSichV.Views
         /// </summary>
         private string chmFile="mk:@MSITStore:BetrSichVManual.chm::/";
 
+        private Window hostWindow;
+
         public CategorizationView(CategorizationViewModel viewModel)
         {
             InitializeComponent();
             this.Loaded += UserControl1_Loaded;
+            this.Unloaded += UserControl1_Unloaded;
             ViewModel = viewModel;
             this.DataContext = ViewModel;
         }
@@ -38,8 +41,19 @@ namespace BetrSichV.Views
         private void UserControl1_Loaded(object sender, RoutedEventArgs e)
         {
             var wnd = Window.GetWindow(this);
+            wnd.Closing -= window_Closing;
             wnd.Closing += window_Closing;
+            hostWindow = wnd;
 
+        }
+
+        private void UserControl1_Unloaded(object sender, RoutedEventArgs e)
+        {
+            if (hostWindow != null)
+            {
+                hostWindow.Closing -= window_Closing;
+                hostWindow = null;
+            }
         }
 
         void window_Closing(object sender, CancelEventArgs e)
