@@ -20,12 +20,15 @@ namespace BetrSichV.Views
     {
         public ExChecklisteA31ViewModel ViewModel { get; set; }
 
+        private Window _window;
+
         public ExChecklisteA31View(ExChecklisteA31ViewModel exChecklisteA31ViewModel)
         {
             InitializeComponent();
             ViewModel = exChecklisteA31ViewModel;
             this.DataContext = ViewModel;
             this.Loaded += UserControl1_Loaded;
+            this.Unloaded += UserControl1_Unloaded;
         }
         /// <summary>
         /// set Event if closed the file has to be closed
@@ -37,8 +40,19 @@ namespace BetrSichV.Views
             // The window is looked up on Loaded rather than in the constructor, because the
             // control belongs to a window only after it joins the visual tree.
             var wnd = Window.GetWindow(this);
+            wnd.Closing -= window_Closing;
             wnd.Closing += window_Closing;
+            _window = wnd;
 
+        }
+
+        private void UserControl1_Unloaded(object sender, RoutedEventArgs e)
+        {
+            if (_window != null)
+            {
+                _window.Closing -= window_Closing;
+                _window = null;
+            }
         }
 
         /// <summary>
