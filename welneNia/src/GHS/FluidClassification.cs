@@ -482,7 +482,7 @@ namespace welneNia.GHS
             {
                 Discription_de = "Kategorie 3",
                 Discription_en = "Category 3",
-                Pictogram = "GHS03",
+                Pictogram = "GHS02",
                 SignalWord_de = "Achtung",
                 SignalWord_en = "Warning",
                 HPhrases = new List<HPhrase>()
@@ -709,7 +709,7 @@ namespace welneNia.GHS
                 Number = "ix",
                 Discription_de = "pyrophore Feststoffe der Kategorie 1",
                 Discription_en = "pyrophoric solids, category 1",
-                Classification_de = "Pyrophore Flüssigkeiten",
+                Classification_de = "Pyrophore Feststoffe",
                 Classification_en = "Pyrophoric solids",
                 GHS_Chapter_de = "ANHANG I: Teil 2 - 2.10. Pyrophore Feststoffe",
                 GHS_Chapter_en = "AANNEX 1 - 2. PART 2: 2.10. Pyrophoric solids",
@@ -824,7 +824,7 @@ namespace welneNia.GHS
             {
                 Number = "xi",
                 Discription_de = "oxidierende Flüssigkeiten der Kategorien 1, 2 und 3",
-                Discription_en = "ANNEX 1 - 2. PART 2: 2.13. Oxidising liquids",
+                Discription_en = "oxidising liquids, category 1, 2 and 3",
                 Classification_de = "Oxidierende Flüssigkeiten",
                 Classification_en = "Oxidising liquids",
                 GHS_Chapter_de = "ANHANG I: Teil 2 - 2.13. Oxidierende Flüssigkeiten",
@@ -903,8 +903,8 @@ namespace welneNia.GHS
                 Discription_en = "oxidising solids, category 1, 2 and 3",
                 Classification_de = "Oxidierende Feststoffe ",
                 Classification_en = "Oxidising solids",
-                GHS_Chapter_de = "ANHANG I: Teil 2 - 2.13. Oxidierende Feststoffe ",
-                GHS_Chapter_en = "ANNEX 1 - 2. PART 2: 2.13. Oxidising solids",
+                GHS_Chapter_de = "ANHANG I: Teil 2 - 2.14. Oxidierende Feststoffe ",
+                GHS_Chapter_en = "ANNEX 1 - 2. PART 2: 2.14. Oxidising solids",
                 GHS_chm_de = "GHS.chm::/AN_I_2_14.htm",
                 GHS_chm_en = "GHS_en.chm::/AN_I_2_14.htm"
             };
