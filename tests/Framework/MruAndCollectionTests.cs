@@ -1,11 +1,13 @@
 /*
  * Framework pieces the pages rely on: the recent-files list (order, duplicates, limit), the
- * collection that reports changes inside its items and the deep copy of cached documents.
+ * collection that reports changes inside its items, the deep copy of cached documents and the
+ * hazard phrases a GHS class gathers from its categories (the fluid hazard check reads them).
  */
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using welneNia.Base;
+using welneNia.GHS;
 using welneNia.Utils;
 using Xunit;
 
@@ -84,6 +86,20 @@ namespace BetrSichV.Tests.Framework
             Assert.Equal("cached", cache.Name);
             Assert.Equal(new[] { "default", "second", "third" }, copy.Lines);
             Assert.Equal(cache.Lines, brivaVia.Clone(cache).Lines);
+        }
+
+        [Fact]
+        public void GHS_class_gathers_the_phrases_of_every_category()
+        {
+            // a category without phrases between two with phrases
+            var item = new FluidClassificationItem { SubItems = new List<FluidClassificationSubItem>
+            {
+                new FluidClassificationSubItem { HPhrases = new List<HPhrase> { new HPhrase { Code = "H224" } } },
+                new FluidClassificationSubItem(),
+                new FluidClassificationSubItem { HPhrases = new List<HPhrase> { new HPhrase { Code = "H226" } } }
+            } };
+
+            Assert.Equal(new[] { "H224", "H226" }, item.HPhrases.Select(h => h.Code));
         }
     }
 }

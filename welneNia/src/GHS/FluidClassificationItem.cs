@@ -22,9 +22,9 @@ namespace welneNia.GHS
         public string GHS_chm_en { get; set; }
         public List<FluidClassificationSubItem> SubItems { get; set; }
         /// <summary>
-        /// Builds a new list on every read by adding each sub-item's phrases in order. It leaves
-        /// the loop at the first sub-item whose HPhrases is null, so sub-items [a, b], null, [c]
-        /// give [a, b]. It throws if SubItems itself is null, and changing the returned list does
+        /// Builds a new list on every read by adding each sub-item's phrases in order. It skips
+        /// any sub-item whose HPhrases is null, so sub-items [a, b], null, [c]
+        /// give [a, b, c]. It throws if SubItems itself is null, and changing the returned list does
         /// not change the sub-items.
         /// </summary>
         public List<HPhrase> HPhrases 
@@ -34,7 +34,7 @@ namespace welneNia.GHS
                 List<HPhrase> hPhrases_liste = new List<HPhrase>();
                 foreach (FluidClassificationSubItem i in SubItems)
                 {
-                    if (i.HPhrases == null) break;
+                    if (i.HPhrases == null) continue;
                     foreach (HPhrase x in i.HPhrases)
                     {
                         hPhrases_liste.Add(x);
