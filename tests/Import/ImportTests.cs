@@ -1,12 +1,17 @@
 /*
  * Importing old files through 001 (.alrilin2014 into the 2014 Equipment, .bsv2015 into
  * AnlagenteilNew), and the 2014 Equipment rating a vessel and a pipe through the joined
- * calculation.
+ * calculation and listing the duties of its module combination.
  */
 using System;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
 using System.Xml.Serialization;
 using ALRILIN2014.Core.Model;
+using ALRILIN2014.Core.Resources;
 using ALRILINBetrSichVImportExport;
 using BetrSichV2015.Model;
 using Xunit;
@@ -127,6 +132,36 @@ namespace BetrSichV.Tests.Import
             var eq = new Equipment { EquipmentType = art, FluidGroup = medium, FluidCondition = zustand, P = p, V = v, DN = dn };
 
             Assert.Equal((psv, diagram, cat), (eq.PSV, eq.Diagram, eq.Cat));
+        }
+
+        /// <summary>
+        /// The duty texts ship hidden; this one gives back each key it is asked for.
+        /// </summary>
+        class KeyNames : ResourceManager
+        {
+            public override string GetString(string name, CultureInfo culture) => name;
+        }
+
+        [Fact]
+        public void Duties_InEveryLanguageCarryTheTextsOfTheirOwnModule()
+        {
+            FieldInfo manager = typeof(ResourceStrings).GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static);
+            object shipped = manager.GetValue(null);
+            manager.SetValue(null, new KeyNames());
+            try
+            {
+                Assert.Equal("A109FText", Duties.getDuties(ModuleCombinationsEnum.BProductionType_F, false, 1, false).Last().DutyContent);
+                // the list shown on screen and the German and English lists of the reports alike
+                foreach (ModuleCombinationsEnum combi in Enum.GetValues(typeof(ModuleCombinationsEnum)))
+                    foreach (bool manufacturer in new[] { true, false })
+                        foreach (int diagramm in new[] { 1, 4 })
+                            Assert.Equal(Duties.getDuties(combi, manufacturer, diagramm, true).Select(d => d.DutyContent),
+                                Duties.getDuties(combi, manufacturer, diagramm, new CultureInfo("en"), true).Select(d => d.DutyContent));
+            }
+            finally
+            {
+                manager.SetValue(null, shipped);
+            }
         }
     }
 }

@@ -161,7 +161,7 @@ namespace ALRILIN2014.Core.Model
 
             if (isManufacturer)
             {
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A3", tempCulture), "Help@3.htm", ResourceStrings.ResourceManager.GetString("A3Header", tempCulture), ResourceStrings.ResourceManager.GetString("A3Text", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A3", tempCulture), "Help@3.htm", ResourceStrings.ResourceManager.GetString("A3Header", tempCulture), ResourceStrings.ResourceManager.GetString("A3A2Text", tempCulture)));
                 duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A4", tempCulture), "Help@4.htm", ResourceStrings.ResourceManager.GetString("A4Header", tempCulture), ResourceStrings.ResourceManager.GetString("A4Text", tempCulture)));
                 // The CE text joins the A1A2Text and A2Text lookups for tempCulture.
                 duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A1", tempCulture), "HelpCE.htm", ResourceStrings.ResourceManager.GetString("A1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A1A2Text", tempCulture) + ResourceStrings.ResourceManager.GetString("A2Text", tempCulture)));
@@ -391,7 +391,7 @@ namespace ALRILIN2014.Core.Model
                 duties.Add(new Duty(ResourceStrings.A106, "Help@106B1.htm", ResourceStrings.A106B1Header, ResourceStrings.A106B1Text));
                 duties.Add(new Duty(ResourceStrings.A105a, "Help@105B1.htm", ResourceStrings.A105B1Header, ResourceStrings.A105B1Text));
                 duties.Add(new Duty(ResourceStrings.A108, "Help@108F.htm", ResourceStrings.A108FHeader, ResourceStrings.A108FText));
-                duties.Add(new Duty(ResourceStrings.A109, "Help@109F.htm", ResourceStrings.A109FHeader, ResourceStrings.A108FText));
+                duties.Add(new Duty(ResourceStrings.A109, "Help@109F.htm", ResourceStrings.A109FHeader, ResourceStrings.A109FText));
             }
             return duties;
         }
@@ -495,7 +495,7 @@ namespace ALRILIN2014.Core.Model
                 // the two-entry arm.
                 if (diagramm == 1 || diagramm == 2 || diagramm == 3 || diagramm == 5)
                 {
-                    duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A110", tempCulture), "Help@110E.htm", ResourceStrings.ResourceManager.GetString("A100EHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A100EText", tempCulture)));
+                    duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A110", tempCulture), "Help@110E.htm", ResourceStrings.ResourceManager.GetString("A110EHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A110EText", tempCulture)));
                     duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A103", tempCulture), "Help@103E.htm", ResourceStrings.ResourceManager.GetString("A103EHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A103EText", tempCulture)));
                     duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A111", tempCulture), "Help@111B.htm", ResourceStrings.ResourceManager.GetString("A111BHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A111BText", tempCulture)));
                 }
@@ -556,9 +556,9 @@ namespace ALRILIN2014.Core.Model
             {
                 // Four inspection-body entries, fetched for tempCulture.
                 duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A104", tempCulture), "Help@104B.htm", ResourceStrings.ResourceManager.GetString("A104BHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A104BText", tempCulture)));
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A111", tempCulture), "Help@111B.htm", ResourceStrings.ResourceManager.GetString("A111BHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A111BText", tempCulture)));
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A112", tempCulture), "Help@112C1.htm", ResourceStrings.ResourceManager.GetString("A112C1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A112C1Text", tempCulture)));
                 duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A115", tempCulture), "Help@115B.htm", ResourceStrings.ResourceManager.GetString("A115BHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A115BText", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A111", tempCulture), "Help@111B.htm", ResourceStrings.ResourceManager.GetString("A111BHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A111BText", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A112", tempCulture), "Help@112C1.htm", ResourceStrings.ResourceManager.GetString("A112C2Header", tempCulture), ResourceStrings.ResourceManager.GetString("A112C2Text", tempCulture)));
             }
             return duties;
         }
@@ -740,7 +740,7 @@ namespace ALRILIN2014.Core.Model
                 duties.Add(new Duty(ResourceStrings.A106, "Help@106BF.htm", ResourceStrings.A106BFHeader, ResourceStrings.A106BFText));
                 duties.Add(new Duty(ResourceStrings.A111, "Help@111B.htm", ResourceStrings.A111BHeader, ResourceStrings.A111BText));
                 duties.Add(new Duty(ResourceStrings.A108, "Help@108F.htm", ResourceStrings.A108FHeader, ResourceStrings.A108FText));
-                duties.Add(new Duty(ResourceStrings.A109, "Help@109F.htm", ResourceStrings.A109FHeader, ResourceStrings.A108FText));
+                duties.Add(new Duty(ResourceStrings.A109, "Help@109F.htm", ResourceStrings.A109FHeader, ResourceStrings.A109FText));
             }
             return duties;
         }
@@ -788,7 +788,7 @@ namespace ALRILIN2014.Core.Model
             {
                 // Five inspection-body entries: A104, A115, A106, A108, A109.
                 duties.Add(new Duty(ResourceStrings.A104, "Help@104G.htm", ResourceStrings.A104GHeader, ResourceStrings.A104GText));
-                duties.Add(new Duty(ResourceStrings.A115, "Help@115G.htm", ResourceStrings.A115GHeader, ResourceStrings.A104GText));
+                duties.Add(new Duty(ResourceStrings.A115, "Help@115G.htm", ResourceStrings.A115GHeader, ResourceStrings.A115GText));
                 duties.Add(new Duty(ResourceStrings.A106, "Help@106G.htm", ResourceStrings.A106GHeader, ResourceStrings.A106GText));
                 duties.Add(new Duty(ResourceStrings.A108, "Help@108G.htm", ResourceStrings.A108GHeader, ResourceStrings.A108GText));
                 duties.Add(new Duty(ResourceStrings.A109, "Help@108G.htm", ResourceStrings.A109FHeader, ResourceStrings.A108GText));
@@ -864,20 +864,20 @@ namespace ALRILIN2014.Core.Model
 
             if (isManufacturer)
             {
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A9", tempCulture), "Help@9H.htm", ResourceStrings.ResourceManager.GetString("A9HHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A9HText", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A9", tempCulture), "Help@9H.htm", ResourceStrings.ResourceManager.GetString("A9H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A9H1Text", tempCulture)));
                 duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A7", tempCulture), "Help@7H1.htm", ResourceStrings.ResourceManager.GetString("A7H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A7H1Text", tempCulture)));
                 duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A4", tempCulture), "Help@4.htm", ResourceStrings.ResourceManager.GetString("A4Header", tempCulture), ResourceStrings.ResourceManager.GetString("A4Text", tempCulture)));
                 // The CE text comes from A1H1Text followed by A2Text.
                 duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A1", tempCulture), "HelpCE.htm", ResourceStrings.ResourceManager.GetString("A1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A1H1Text", tempCulture) + ResourceStrings.ResourceManager.GetString("A2Text", tempCulture)));
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A5", tempCulture), "Help@5H.htm", ResourceStrings.ResourceManager.GetString("A5HHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A5HText", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A5", tempCulture), "Help@5H.htm", ResourceStrings.ResourceManager.GetString("A5HHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A5H1Text", tempCulture)));
             }
             else
             {
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A100", tempCulture), "Help@100H.htm", ResourceStrings.ResourceManager.GetString("A100HHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A100HText", tempCulture)));
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A101", tempCulture), "Help@101H.htm", ResourceStrings.ResourceManager.GetString("A101HHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A101HText", tempCulture)));
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A113", tempCulture), "Help@113H1.htm", ResourceStrings.ResourceManager.GetString("A103H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A103H1Text", tempCulture)));
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A110", tempCulture), "Help@110H.htm", ResourceStrings.ResourceManager.GetString("A110HHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A110HText", tempCulture)));
-                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A103", tempCulture), "Help@103H.htm", ResourceStrings.ResourceManager.GetString("A103HHeader", tempCulture), ResourceStrings.ResourceManager.GetString("A103HText", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A100", tempCulture), "Help@100H.htm", ResourceStrings.ResourceManager.GetString("A100H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A100H1Text", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A101", tempCulture), "Help@101H.htm", ResourceStrings.ResourceManager.GetString("A101H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A101H1Text", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A113", tempCulture), "Help@113H1.htm", ResourceStrings.ResourceManager.GetString("A113H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A113H1Text", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A110", tempCulture), "Help@110H.htm", ResourceStrings.ResourceManager.GetString("A110H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A110H1Text", tempCulture)));
+                duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A103", tempCulture), "Help@103H.htm", ResourceStrings.ResourceManager.GetString("A103H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A103H1Text", tempCulture)));
                 // A114 closes the inspection-body list.
                 duties.Add(new Duty(ResourceStrings.ResourceManager.GetString("A114", tempCulture), "Help@114H1.htm", ResourceStrings.ResourceManager.GetString("A114H1Header", tempCulture), ResourceStrings.ResourceManager.GetString("A114H1Text", tempCulture)));
             }

@@ -1152,6 +1152,14 @@ namespace ALRILIN2014.Core.Resources
             }
         }
         
+        public static string A109FText
+        {
+            get
+            {
+                return ResourceManager.GetString("A109FText", resourceCulture);
+            }
+        }
+        
         public static string A110
         {
             get
@@ -1365,6 +1373,14 @@ namespace ALRILIN2014.Core.Resources
             get
             {
                 return ResourceManager.GetString("A115GHeader", resourceCulture);
+            }
+        }
+        
+        public static string A115GText
+        {
+            get
+            {
+                return ResourceManager.GetString("A115GText", resourceCulture);
             }
         }
         
