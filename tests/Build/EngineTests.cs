@@ -1,9 +1,11 @@
 /*
  * The 007 engine: categorising a plant through AnlagenteilNew.calcAll (table, category, test
  * responsibilities, intervals), and the rules it rests on: vessel against pipe, the fluid groups
- * and states, the valve rule, and the special plants.
+ * and states, the valve rule, and the special plants; and the hazard classes that decide which
+ * hazard statements count as dangerous for pressure equipment and for ventilation plants.
  */
 using BetrSichV2015.Code;
+using BetrSichV2015.Core.Model;
 using BetrSichV2015.Model;
 using Xunit;
 
@@ -165,6 +167,19 @@ namespace BetrSichV.Tests.Build
             Assert.Contains("2014/29/EU", edb.ResultHinweis);
             Assert.Contains("§14", vessel.ResultHinweis);
             Assert.Null(cat3.ResultHinweis);
+        }
+
+        [Fact]
+        public void HazardClasses_KeepCategory3FlammableLiquidsOutOfVentilationMode1()
+        {
+            var fc = new FluidClassification();
+
+            Assert.True(fc.checkIfDangerous("H226", false, 0));
+            Assert.True(fc.checkIfDangerous("H226", true, 0));
+            Assert.False(fc.checkIfDangerous("H226", true, 1));
+            Assert.True(fc.checkIfDangerous("H224", true, 1));
+            Assert.True(fc.checkIfDangerous("H225", true, 1));
+            Assert.True(fc.checkIfDangerous("H226", true, 2));
         }
     }
 }

@@ -478,7 +478,7 @@ namespace BetrSichV2015.Core.Model
 
             FluidClassificationItem flammFluidsFp60It;
             // This is the flammable liquid class that the lookups actually use for pressure
-            // equipment and for modes 0 and 1. It carries all three categories, so H226 matches in
+            // equipment and for mode 0. It carries all three categories, so H226 matches in
             // those views even though the Remark limits category 3 to cases where the allowed
             // temperature exceeds the flash point. The code does not evaluate that remark; it is
             // text for display.
@@ -505,7 +505,7 @@ namespace BetrSichV2015.Core.Model
                     "nach der Verordnung (EG) Nr. 1272/2008 Anhang I",
                 forDG = true,
                 forRLT = true,
-                RLTIndex = 1
+                RLTIndex = 0
             };
             // Categories 1 and 2 share pictogram GHS02 and signal word Gefahr. Category 3 switches
             // to GHS03 and Achtung further down.
@@ -577,9 +577,8 @@ namespace BetrSichV2015.Core.Model
 
             FluidClassificationItem flammFluidsFpDgIt;
             // Both flags are false, so this class never appears in the forDG view or in mode 0.
-            // Because RLTIndex is 1 it still appears in mode 1. There its H224 and H225 repeat
-            // codes that the class above already supplies, so the mode 1 code set is the same with
-            // or without it.
+            // Because RLTIndex is 1 it still appears in mode 1, where it is the only source of
+            // H224 and H225.
             flammFluidsFpDgIt = new FluidClassificationItem()
             {
 
