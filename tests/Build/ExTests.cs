@@ -34,6 +34,8 @@ namespace BetrSichV.Tests.Build
             var gas = bereiche.First(b => b.Category == "1G");
             Assert.Equal(new[] { "IIA", "IIB", "IIC" }, new Ex_Gruppe().get_Ex_Gruppe(gas.ExType).Select(g => g.Name));
             Assert.DoesNotContain(new Ex_Schutzart().get_Ex_Schutzarten(gas.ExType), s => s.SymbolStandard == "t");
+            // type of protection n is found by its type letter
+            Assert.Equal("nc", Assert.Single(new Ex_Schutzart().get_Ex_Schutzarten(gas.ExType), s => s.SymbolStandard == "n").Symbol);
 
             var bergbau = bereiche.First(b => b.Category == "M1");
             Assert.Equal("I", Assert.Single(new Ex_Gruppe().get_Ex_Gruppe(bergbau.ExType)).Gruppe);

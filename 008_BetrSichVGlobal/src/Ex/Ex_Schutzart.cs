@@ -184,9 +184,9 @@ namespace BetrSichVGlobal.Ex
             zonen = new List<Ex_Zone_Data>();
             zonen.Add(zones.get_Zone_over_Zone("Zone 2"));
             zonen.Add(zones.get_Zone_over_Zone("Zone 22"));
-            // SymbolStandard here is "c", not "n". A lookup of SymbolStandard "n" finds nothing,
-            // and the gas filter keeps this entry because "c" is not "t".
-            Ex_Schutzarten.Add(new Ex_Schutzart_Data(zonen) { ExType = ExType.Gas, Symbol = "nc", SymbolStandard = "c", Name_de = "Zündschutzart „n_“", Name_en = "type of protection “n”", Schutzprinzip_de = "Übertragung einer Explosion nach aussen wird ausgeschlossen", Schutzprinzip_en = "Transfer of an explosion to the outside is excluded", Standard = "EN 60079-15", Application_de = "Elektrische Geräte für die Zone 2", Application_en = "all electrical equipment for Zone 2" });
+            // SymbolStandard here is "n", so a lookup of SymbolStandard "n" finds this entry,
+            // and the gas filter keeps this entry because "n" is not "t".
+            Ex_Schutzarten.Add(new Ex_Schutzart_Data(zonen) { ExType = ExType.Gas, Symbol = "nc", SymbolStandard = "n", Name_de = "Zündschutzart „n_“", Name_en = "type of protection “n”", Schutzprinzip_de = "Übertragung einer Explosion nach aussen wird ausgeschlossen", Schutzprinzip_en = "Transfer of an explosion to the outside is excluded", Standard = "EN 60079-15", Application_de = "Elektrische Geräte für die Zone 2", Application_en = "all electrical equipment for Zone 2" });
 
             //Schutz durch Gehäuse
             zonen = new List<Ex_Zone_Data>();
