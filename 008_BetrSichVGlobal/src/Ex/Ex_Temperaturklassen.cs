@@ -99,7 +99,7 @@ namespace BetrSichVGlobal.Ex
             Ex_Temperaturklassen_List.Add(new Ex_Temperaturklassen_Data() { ExType = ExType.Gas, Description_de = "max. zulässige Oberflächentemperatur", Description_en = "Maximum surface temperature", Klasse = "T6", Temp = "<80°C" });
             // This is the only Bergbau row, so it is the whole result of the mining lookup; its
             // Display joins to "T xx°C (T5 80 °C)".
-            Ex_Temperaturklassen_List.Add(new Ex_Temperaturklassen_Data() { ExType = ExType.Bergbau, Description_de = "Staubexplosionsgefährdete Bereiche: Oberflächentemperatur T xx °C (T5 80 °C) bei 5 mm Staubbedeckung", Klasse = "T xx", Temp = "°C (T5 80 °C)" });
+            Ex_Temperaturklassen_List.Add(new Ex_Temperaturklassen_Data() { ExType = ExType.Bergbau, Description_de = "Staubexplosionsgefährdete Bereiche: Oberflächentemperatur T xx °C (T5 80 °C) bei 5 mm Staubbedeckung", Description_en = "Areas at risk of dust explosion: surface temperature T xx °C (T5 80 °C) with 5 mm dust layer", Klasse = "T xx", Temp = "°C (T5 80 °C)" });
         }
         public List<Ex_Temperaturklassen_Data> get_Ex_Temperaturklassen(ExType _ExType)
         {
