@@ -80,6 +80,7 @@ namespace welneNia.Symbols
                 group = value;
 
                 OnPropertyChanged("Group");
+                OnPropertyChanged("Name");
             }
         }
 
