@@ -38,7 +38,7 @@ public partial class MyDiagram : UserControl
         LayoutRoot.DataContext = this;
 
         // The registered default is true, so this assignment is a real change and fires
-        // updateData3. There drawCatArea returns at once, because the flag is now false.
+        // updateData3. There drawCatArea only clears the area series, because the flag is now false.
         ShowCatAreas = false;
 
         drawDiagramm();
@@ -158,8 +158,8 @@ DependencyProperty.Register(nameof(V), typeof(double), typeof(MyDiagram), new Pr
         set => SetValue(ShowCatAreasProperty, value);
     }
     /// <summary>
-    /// A change calls only drawCatArea, which reads the four area lists again for the current
-    /// DiagrammID.
+    /// A change calls drawCatArea, which reads the four area lists again for the current
+    /// DiagrammID, and then exports the image.
     /// </summary>
     public static readonly DependencyProperty ShowCatAreasProperty =
 DependencyProperty.Register(nameof(ShowCatAreas), typeof(bool), typeof(MyDiagram), new PropertyMetadata(true, updateData3));
@@ -169,6 +169,7 @@ DependencyProperty.Register(nameof(ShowCatAreas), typeof(bool), typeof(MyDiagram
     {
         var md = (MyDiagram)d;
         md.drawCatArea();
+        md.getImage();
     }
 
 
@@ -229,7 +230,7 @@ DependencyProperty.Register(nameof(ShowCatAreas), typeof(bool), typeof(MyDiagram
 
     /// <summary>
     /// The full redraw already calls drawBetrSichArea while the flag is true. When the flag was
-    /// switched off, the explicit call that follows returns at once.
+    /// switched off, the explicit call that follows clears the bands before the final export.
     /// </summary>
     private static void updateDataBetrSichV(DependencyObject d,
                                             DependencyPropertyChangedEventArgs e)
@@ -237,6 +238,7 @@ DependencyProperty.Register(nameof(ShowCatAreas), typeof(bool), typeof(MyDiagram
         var md = (MyDiagram)d;
         md.drawDiagramm();
         md.drawBetrSichArea();
+        md.getImage();
     }
     #endregion
 
@@ -339,8 +341,9 @@ DependencyProperty.Register(nameof(ShowCatAreas), typeof(bool), typeof(MyDiagram
     {
         System.Drawing.Image image = null;
 
-        using System.IO.MemoryStream stream = new();
+        System.IO.MemoryStream stream = new();
         chartControl1.ExportToImage(stream);
+        stream.Position = 0;
         image = System.Drawing.Image.FromStream(stream);
 
         return image;
@@ -351,7 +354,8 @@ DependencyProperty.Register(nameof(ShowCatAreas), typeof(bool), typeof(MyDiagram
     /// </summary>
     private void getImage()
     {
-        ChartBild = welneNia.Base.ImageTools.imageToByteArray(GetChartImage(chartControl1));
+        using System.Drawing.Image image = GetChartImage(chartControl1);
+        ChartBild = welneNia.Base.ImageTools.imageToByteArray(image);
     }
 
     /// <summary>
@@ -502,7 +506,11 @@ DependencyProperty.Register(nameof(ShowCatAreas), typeof(bool), typeof(MyDiagram
     private void drawCatArea()
     {
         if (!ShowCatAreas)
+        {
+            foreach (var name in new[] { "Area1", "Area2", "Area3", "Area4" })
+                chartControl1.Diagram.Series.Where(x => x.Name == name).FirstOrDefault()?.Points.Clear();
             return;
+        }
 
         var series = chartControl1.Diagram.Series.Where(x => x.Name == "Area1").FirstOrDefault();
         // Each series is cleared before refilling, and a null list leaves that band empty.
@@ -569,7 +577,11 @@ DependencyProperty.Register(nameof(ShowCatAreas), typeof(bool), typeof(MyDiagram
     private void drawBetrSichArea()
     {
         if (!ShowBetrSichAreas)
+        {
+            foreach (var name in new[] { "AreaBP", "AreaZUES" })
+                chartControl1.Diagram.Series.Where(x => x.Name == name).FirstOrDefault()?.Points.Clear();
             return;
+        }
 
         if (!Wiederkehrend)
         {
