@@ -113,12 +113,12 @@ namespace ALRILIN.Wpf.Composite
         private void checkIfIsDangerous()
         {
             IsInDangerousList = false;
-            // A null or empty selection returns here, before DangerousHPhrases is touched.
+            DangerousHPhrases = null;
+            // A null or empty selection returns here, after DangerousHPhrases has been cleared.
             if (string.IsNullOrEmpty(SelectedHPhrases))
                 return;
 
             string[] parts = SelectedHPhrases.Split(';');
-            DangerousHPhrases = null;
             foreach (string hPhrase in parts)
             {
                 if (fluidClassification.checkIfDangerous(hPhrase.Trim()))
