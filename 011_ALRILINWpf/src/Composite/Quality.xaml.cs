@@ -333,11 +333,15 @@ namespace ALRILIN.Wpf.Composite
         }
 
         /// <summary>
-        /// Runs on every change of Cat, whatever SelectionAllowed holds, and decides using the new
-        /// value from the event arguments.
+        /// Runs on every change of Cat but does nothing while SelectionAllowed is false, and
+        /// decides using the new value from the event arguments.
         /// </summary>
         private static void onCatChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
+            if (!(bool)d.GetValue(SelectionAllowedProperty))
+            {
+                return;
+            }
             // All routes are enabled first, so switching from a stricter category to a looser one
             // re-enables the routes that were turned off before.
             d.SetValue(QSNoneEnabledProperty, true);
