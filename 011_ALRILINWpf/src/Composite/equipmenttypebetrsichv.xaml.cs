@@ -344,8 +344,8 @@ namespace ALRILIN.Wpf.Composite
         /// </summary>
         private static void checkDBNumber(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var listitem = BesondereDAList.getDA(e.NewValue.ToString());
-            d.SetValue(ShowUse714aProperty, listitem.ShowUse714a);
+            var listitem = e.NewValue == null ? null : BesondereDAList.getDA(e.NewValue.ToString());
+            d.SetValue(ShowUse714aProperty, listitem != null && listitem.ShowUse714a);
         }
         /// <summary>
         /// 714 Verwendung auswählen anzeigen
