@@ -43,10 +43,12 @@ namespace ALRILIN.Wpf.Material
             });
             // Property-changed callbacks do not run for default values, and the defaults here are
             // group 1 with ferritic_perlitic, so buildDisplay does not run until one of them
-            // changes; this line gives the first image the value buildDisplay would pick for that
+            // changes; these lines give both images the values buildDisplay would pick for that
             // pair.
             TextImageSource1 = new BitmapImage(
                 new System.Uri("pack://application:,,,/ALRILIN.Wpf;component/Images/PT/fd1.png"));
+            TextImageSource2 = new BitmapImage(
+                new System.Uri("pack://application:,,,/ALRILIN.Wpf;component/Images/PT/Pt1_3.png"));
 
         }
         private void OnLanguageMessage(LanguageMessage obj)
