@@ -118,9 +118,9 @@ namespace ALRILIN.Wpf.Material
                 case 3: //Gusseisen aus Kugelgraphit
                     this.Equipment.MaterialType = SteelDesignation.cast_iron_with_lamellar_or_spheroidal_graphite;
                     this.Equipment.RT = SelectedMaterial.RpTS;
-                    this.Equipment.Rm20 = SelectedMaterial.Re20Value;
+                    this.Equipment.Rm20 = SelectedMaterial.Rm20Value;
                     this.Equipment.R20 = SelectedMaterial.Re20Value;
-                    this.Equipment.Rm20 = 0.0;
+                    this.Equipment.RmT = 0.0;
                     this.Equipment.DesignR = Equipment.RT;
                     this.Equipment.DesignRm = Equipment.Rm20;
                     break;
