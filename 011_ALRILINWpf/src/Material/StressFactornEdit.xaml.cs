@@ -175,13 +175,15 @@ namespace ALRILIN.Wpf.Material
         /// in which values arrive does not matter. The arguments go to getStressFactor_n as detail
         /// number, Z, delta, e, e2, phi, D, r, with phi placed before D and r; the local names q to
         /// v do not match the property names. A detail must be selected first: with
-        /// SelectedStressFactor_n null, reading DetailNumber throws, including when the selection
-        /// itself is set to null. With all defaults the call is getStressFactor_n(detail, 1, 1, 10,
+        /// SelectedStressFactor_n null, nothing is computed and SelectedValue keeps its last result,
+        /// including when the selection itself is set to null. With all defaults the call is getStressFactor_n(detail, 1, 1, 10,
         /// 5, 10, 100, 1).
         /// </summary>
         private static void getValue(DependencyObject? d, DependencyPropertyChangedEventArgs e)
         {
             StressFactor_n os = (StressFactor_n)d.GetValue(StressFactornEdit.SelectedStressFactor_nProperty);
+            if (os == null)
+                return;
             double Z = (double)d.GetValue(ZProperty);
             double q = (double)d.GetValue(StressFactornEdit.deltaProperty);
             double r = (double)d.GetValue(StressFactornEdit.eProperty);
