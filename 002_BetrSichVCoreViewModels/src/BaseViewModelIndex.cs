@@ -2,8 +2,8 @@
  * Opens regulation documents, and a few other views, from a document file name and an optional
  * topic. gotoView lowercases the file name and compares it with a fixed set of names. A match
  * navigates to the view model that shows that document. When a topic is given, a CHMParameter with
- * the document's path under Regulations/ and the topic is passed along. After those checks, the
- * name itself is always handed to the navigation service as a view key. The constructor fills the
+ * the document's path under Regulations/ and the topic is passed along. A name that matches none
+ * of them is itself handed to the navigation service as a view key. The constructor fills the
  * shared page header fields, and the GoBack command steps back through the same navigation service
  * that derived view models use.
  */
@@ -60,8 +60,8 @@ namespace BetrSichV.Core.ViewModels
         /// <summary>
         /// The file name is matched without regard to case because it is lowercased before each
         /// comparison, so "TRBS.CHM" and "trbs.chm" both open the TRBS view. Each known name
-        /// selects a view model key and a document path. Most comparisons are separate if
-        /// statements, so a name is tested against most entries in turn.
+        /// selects a view model key and a document path. The comparisons form an else chain, so
+        /// only the first match navigates.
         /// </summary>
         public void gotoView(string viewName, string topicName)
         {
@@ -85,7 +85,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // TRBS
-            if (viewName.ToLower() == "trbs.chm")
+            else if (viewName.ToLower() == "trbs.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -98,7 +98,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // MRL
-            if (viewName.ToLower() == "2006_42_de.chm")
+            else if (viewName.ToLower() == "2006_42_de.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -111,7 +111,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // ALRILIN
-            if (viewName.ToLower() == "2010_35_eu.chm")
+            else if (viewName.ToLower() == "2010_35_eu.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -124,7 +124,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // ATEX
-            if (viewName.ToLower() == "atext_2014.chm")
+            else if (viewName.ToLower() == "atext_2014.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -137,7 +137,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // GefStoffV
-            if (viewName.ToLower() == "gefstoffv2015.chm")
+            else if (viewName.ToLower() == "gefstoffv2015.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -150,7 +150,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // ARL
-            if (viewName.ToLower() == "lift_2014.chm")
+            else if (viewName.ToLower() == "lift_2014.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -167,7 +167,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // ALRILIN 2014 DE
-            if (viewName.ToLower() == "alrilin_2014_de.chm")
+            else if (viewName.ToLower() == "alrilin_2014_de.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -180,7 +180,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // ProdSG
-            if (viewName.ToLower() == "prodsg.chm")
+            else if (viewName.ToLower() == "prodsg.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -193,7 +193,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // ProdSG 2011
-            if (viewName.ToLower() == "prodsg_2011.chm")
+            else if (viewName.ToLower() == "prodsg_2011.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -206,7 +206,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // SPVD
-            if (viewName.ToLower() == "spvd_2014.chm")
+            else if (viewName.ToLower() == "spvd_2014.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -219,7 +219,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // RL 1999/92
-            if (viewName.ToLower() == "1999_92_de.chm")
+            else if (viewName.ToLower() == "1999_92_de.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -232,7 +232,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // arbschg.chm
-            if (viewName.ToLower() == "arbschg.chm")
+            else if (viewName.ToLower() == "arbschg.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -245,7 +245,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // Druckgeräteverordnung
-            if (viewName.ToLower() == "druckgeraeteverordnung.chm")
+            else if (viewName.ToLower() == "druckgeraeteverordnung.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -312,7 +312,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // Aufzugsverordnung
-            if (viewName.ToLower() == "aufzugsverordnung.chm")
+            else if (viewName.ToLower() == "aufzugsverordnung.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -325,7 +325,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // Wegweiser
-            if (viewName.ToLower() == "wegweiser.chm")
+            else if (viewName.ToLower() == "wegweiser.chm")
             {
                 if (!string.IsNullOrEmpty(topicName))
                 {
@@ -338,7 +338,7 @@ namespace BetrSichV.Core.ViewModels
                 }
             }
             // Dateien die nicht weiter ausgewertet werden.
-            if (viewName.ToLower() == "gehezu.chm")
+            else if (viewName.ToLower() == "gehezu.chm")
             {
                 // For the gehezu.chm name the topic selects a fixed view and no CHMParameter is
                 // passed. topicName is lowercased here without an empty check, so this branch
@@ -359,7 +359,7 @@ namespace BetrSichV.Core.ViewModels
             }
             // The name itself is used as the navigation key here. With a topic, the CHMParameter
             // carries only _TopicUrl and no _FileName. With no topic, no parameter is passed.
-            if (!string.IsNullOrEmpty(topicName))
+            else if (!string.IsNullOrEmpty(topicName))
             {
                 var parameter = new CHMParameter() { _TopicUrl = topicName };
                 var page = _navigationService.NavigateTo(viewName, parameter);
