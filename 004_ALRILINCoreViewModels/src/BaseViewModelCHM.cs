@@ -75,6 +75,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("ALRILIN2014DEViewModel");
+                return;
 
             }
             // Every branch follows the same pattern: an empty or null topic navigates without a
@@ -87,6 +88,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("ALRILIN2014ENViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "spvd_2014.chm")
@@ -98,6 +100,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("SPVDDEViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "spvd_2014_en.chm")
@@ -108,6 +111,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("SPVDENViewModel");
+                return;
 
             }
 
@@ -120,6 +124,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("TPEDDEViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "2010_35_eu_en.chm")
@@ -130,6 +135,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("TPEDENViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "pesr2016.chm")
@@ -143,6 +149,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("PERViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "spvr2016.chm")
@@ -153,6 +160,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("SPVRViewModel");
+                return;
 
             }
             // Navigates by viewName itself: a non-empty topic goes in a CHMParameter without

@@ -234,6 +234,7 @@ namespace BetrSichV.Tests.Alrilin
 
         [Theory]
         [InlineData("HelpAndFeedbackViewModel")]
+        [InlineData("GuideViewModel")]
         public void Link_to_a_known_document_opens_its_reader_once(string page)
         {
             ((dynamic)newReader(page)).gotoView("SPVD_2014.chm", "");
