@@ -72,6 +72,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("ALRILIN2014DEViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "spvd_2014.chm")
@@ -82,6 +83,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("SPVDDEViewModel");
+                return;
 
             }
 
@@ -93,6 +95,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("TPEDDEViewModel");
+                return;
 
             }
             if (viewName.ToLower() == "2010_35_eu_en.chm")
@@ -103,6 +106,7 @@ namespace ALRILIN.Core.ViewModels
                 }
                 else
                     _navigationService.NavigateTo("TPEDENViewModel");
+                return;
 
             }
 
@@ -125,6 +129,7 @@ namespace ALRILIN.Core.ViewModels
                 {
                     _navigationService.NavigateTo("PRIBEBEXViewModel");
                 }
+                return;
             }
 
 
