@@ -299,6 +299,7 @@ namespace BetrSichV.Core.ViewModels
                 }
                 catch
                 {
+                    this.FileName = String.Empty;
                 }
             }
         }
@@ -400,12 +401,12 @@ namespace BetrSichV.Core.ViewModels
         {
             if (!String.IsNullOrEmpty(value))
             {
-                // The file is read first, so a failed or unparsable load still records the name in
-                // the recent list below.
+                // The file is read first; an unparsable one clears FileName, so its name is not
+                // recorded in the recent list below.
                 LoadTheFile();
             }
             
-            if ((RecentFilesUpdating == false) && (!String.IsNullOrEmpty(value)))
+            if ((RecentFilesUpdating == false) && (!String.IsNullOrEmpty(value)) && (value == FileName))
             {
                 // After the MRU object updates its own list, RecentFiles is rebuilt as a new
                 // collection instead of being edited, which runs the Changing/Changed pair and the
