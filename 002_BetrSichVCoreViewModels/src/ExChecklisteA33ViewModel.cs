@@ -216,9 +216,9 @@ namespace BetrSichV.Core.ViewModels
             if (!string.IsNullOrEmpty(FileName))
             {
                 string stuff = _dialogService.loadFile(FileName);
-                // Content that is not valid checklist JSON is ignored and the previous Data stays.
+                // Content that is not valid checklist JSON keeps the old Data and clears FileName.
                 try { Data = JsonConvert.DeserializeObject<ClassA33>(stuff); }
-                catch { }
+                catch { FileName = string.Empty; }
             }
         }
 
@@ -291,7 +291,7 @@ namespace BetrSichV.Core.ViewModels
             {
                 LoadTheFile();
             }
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && value == FileName)
             {
                 // The MRU object handles ordering and duplicates; the list is then copied into a
                 // new collection so bindings see a new instance.
