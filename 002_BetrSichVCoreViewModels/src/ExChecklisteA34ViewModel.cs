@@ -84,7 +84,7 @@ namespace BetrSichV.Core.ViewModels
             // The name is recorded only while no RecentFiles assignment is in progress. When the
             // list is non-empty, RecentFiles is rebuilt from it as a new collection so that the
             // bound view sees a property change.
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && value == FileName)
             {
                 MRUFiles.addMRUItem(value);
                 if (MRUFiles.MruList.Count > 0)
@@ -284,12 +284,12 @@ namespace BetrSichV.Core.ViewModels
                 string SRes = _dialogService.loadFile(FileName);
                 try
                 {
-                    // Contents that cannot be parsed leave the current Data unchanged.
+                    // Contents that cannot be parsed leave Data unchanged and clear FileName.
                     Data = JsonConvert.DeserializeObject<ClassA34>(SRes);
                 }
                 catch
                 {
-
+                    FileName = string.Empty;
                 };
             }
         }
