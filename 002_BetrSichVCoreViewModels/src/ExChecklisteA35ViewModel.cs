@@ -56,7 +56,7 @@ namespace BetrSichV.Core.ViewModels
 
             // A non-empty name is added to the MRU list unless RecentFilesUpdating is set, and
             // RecentFiles is then rebuilt as a new collection from the list.
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && value == FileName)
             {
                 MRUFiles.addMRUItem(value);
                 if (MRUFiles.MruList.Count > 0)
@@ -272,7 +272,7 @@ namespace BetrSichV.Core.ViewModels
 
         /// <summary>
         /// An empty FileName does nothing. Data is replaced only when the file text parses as
-        /// ClassA35; on a parse error it keeps its previous content.
+        /// ClassA35; on a parse error it keeps its previous content and FileName is cleared.
         /// </summary>
         private void LoadTheFile()
         {
@@ -285,7 +285,7 @@ namespace BetrSichV.Core.ViewModels
                     Data = JsonConvert.DeserializeObject<ClassA35>(datatext);
                     return;
                 }
-                catch { }
+                catch { FileName = string.Empty; }
             }
         }
 
