@@ -357,7 +357,7 @@ namespace BetrSichV.Core.ViewModels
         /// <summary>
         /// Does nothing for a null or empty name. loadFile sits outside the try, so its exceptions
         /// reach the caller: Load swallows them, while the FileName change hook passes them on.
-        /// Text that is not valid ClassA36 JSON is ignored and Data stays as it was.
+        /// Text that is not valid ClassA36 JSON clears FileName and Data stays as it was.
         /// </summary>
         private void LoadTheFile()
         {
@@ -370,6 +370,7 @@ namespace BetrSichV.Core.ViewModels
                 }
                 catch
                 {
+                    FileName = string.Empty;
                 }
             }
         }
@@ -467,7 +468,7 @@ namespace BetrSichV.Core.ViewModels
             }
             if (!RecentFilesUpdating)
             {
-                if (!string.IsNullOrEmpty(value))
+                if (!string.IsNullOrEmpty(value) && value == FileName)
                 {
                     MRUFiles.addMRUItem(value);
                     if (MRUFiles.MruList.Count > 0)
