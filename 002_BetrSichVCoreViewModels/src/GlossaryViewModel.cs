@@ -116,7 +116,7 @@ namespace BetrSichV.Core.ViewModels
 
         private void doAtoZFilter()
         {
-            if (SelectedChar == "All" || SelectedChar == null)
+            if (SelectedChar == "All" || SelectedChar == null || CompleteList == null)
             {
                 FilteredList = CompleteList;
             }

@@ -104,6 +104,7 @@ namespace BetrSichV.Tests.Core
 
                 var glossary = new GlossaryViewModel(Nav, Settings, Dialog, lists);
                 glossary.SearchTerm = "Druck";
+                glossary.SelectedChar = "D";
                 Assert.Equal(0, glossary.Count);
             }
             finally
