@@ -565,9 +565,9 @@ namespace ALRILIN.Core.ViewModels
                     {
                         string srlString = _dialogService.loadFile(FileName);
 
-                        // Any exception from reading or parsing occurs before assignment, so
-                        // the current Equipment stays as it was.
-                        Equipment = JsonConvert.DeserializeObject<ALRILINGlobal.Equipment.Equipment>(srlString);
+                        // A reading or parsing error, and an empty file, throw before the
+                        // assignment, so the current Equipment stays as it was.
+                        Equipment = JsonConvert.DeserializeObject<ALRILINGlobal.Equipment.Equipment>(srlString) ?? throw new InvalidDataException();
                     }
                     else
                     {

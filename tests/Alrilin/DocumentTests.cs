@@ -238,6 +238,7 @@ namespace BetrSichV.Tests.Alrilin
         [InlineData("HAViewModel", "{ kaputt")]
         [InlineData("HAViewModel", "")]
         [InlineData("PMAViewModel", "{ kaputt")]
+        [InlineData("CategorizationViewModel", "")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
