@@ -408,7 +408,7 @@ namespace ALRILIN.Core.ViewModels
                     if (ext != ".bsv2015" && ext != ".alrilin2014")
                     {
                         string txt = _dialogService.loadFile(FileName);
-                        Equipment = JsonConvert.DeserializeObject<Equipment>(txt);
+                        Equipment = JsonConvert.DeserializeObject<Equipment>(txt) ?? throw new InvalidDataException();
 
                     }
                     else

@@ -239,6 +239,7 @@ namespace BetrSichV.Tests.Alrilin
         [InlineData("HAViewModel", "")]
         [InlineData("PMAViewModel", "{ kaputt")]
         [InlineData("CategorizationViewModel", "")]
+        [InlineData("ConformityViewModel", "")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
