@@ -268,7 +268,8 @@ namespace ALRILIN.Core.ViewModels
         /// <summary>
         /// The extension picks the reader. ".bsv2015", ".alrilin2014" and ".xml" go to the dialog
         /// service's older-format readers. Every other extension, including ".pedprof", is read as
-        /// Equipment JSON. Exceptions are swallowed, and Equipment then keeps its previous value.
+        /// Equipment JSON. Exceptions, and an empty file, are shown and clear FileName, and
+        /// Equipment then keeps its previous value.
         /// </summary>
         private void LoadTheFile()
         {
@@ -283,7 +284,7 @@ namespace ALRILIN.Core.ViewModels
                     if (szExtension != ".bsv2015" && szExtension != ".alrilin2014" && szExtension != ".xml")
                     {
                         string json = _dialogService.loadFile(FileName);
-                        this.Equipment = JsonConvert.DeserializeObject<ALRILINGlobal.Equipment.Equipment>(json);
+                        this.Equipment = JsonConvert.DeserializeObject<ALRILINGlobal.Equipment.Equipment>(json) ?? throw new System.IO.InvalidDataException();
                     }
                     else
                     {
@@ -301,9 +302,10 @@ namespace ALRILIN.Core.ViewModels
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    _dialogService.Alert(ex.Message, System.IO.Path.GetFileName(FileName), "Ok");
+                    FileName = "";
                 }
                 if (this.Equipment == null)
                 {
@@ -427,7 +429,7 @@ namespace ALRILIN.Core.ViewModels
         }
         /// <summary>
         /// Non-empty names are loaded first, then recorded in the MRU list unless RecentFiles is
-        /// being replaced at that moment.
+        /// being replaced at that moment or the load failed and cleared the name.
         /// </summary>
         partial void OnFileNameChanged(string? value)
         {
@@ -435,7 +437,7 @@ namespace ALRILIN.Core.ViewModels
             {
                 LoadTheFile();
             }
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && value == FileName)
             {
                 MRUFiles.addMRUItem(value);
                 if (MRUFiles.MruList.Count > 0)

@@ -240,6 +240,8 @@ namespace BetrSichV.Tests.Alrilin
         [InlineData("PMAViewModel", "{ kaputt")]
         [InlineData("CategorizationViewModel", "")]
         [InlineData("ConformityViewModel", "")]
+        [InlineData("OIViewModel", "{ kaputt")]
+        [InlineData("OIViewModel", "")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
