@@ -350,7 +350,7 @@ namespace ALRILIN.Core.ViewModels
                         // Every extension that is not one of the four older formats, including
                         // .pedprof and unknown ones, is read as Equipment JSON.
                         string value = _dialogService.loadFile(FileName);
-                        Equipment = JsonConvert.DeserializeObject<Equipment>(value);
+                        Equipment = JsonConvert.DeserializeObject<Equipment>(value) ?? throw new InvalidDataException();
                     }
                     else if (ext == ".bsv2015") //betrSichV 
                     {
@@ -403,13 +403,19 @@ namespace ALRILIN.Core.ViewModels
             {
                 // Removes every ".xml" occurrence, so "a.xml" is offered as "a" with the current
                 // format's extension. The check is case-sensitive, so ".XML" stays.
-                if (!string.IsNullOrEmpty(this.FileName) && FileName.Contains(".xml"))
+                string offeredName = FileName;
+                if (!string.IsNullOrEmpty(offeredName) && offeredName.Contains(".xml"))
                 {
-                    FileName = FileName.Replace(".xml", "");
+                    offeredName = offeredName.Replace(".xml", "");
                 }
                 // The path the dialog returns becomes FileName, which triggers OnFileNameChanged,
-                // so the saved file is read back and added to the MRU list.
-                FileName = _dialogService.saveFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(this.Equipment));
+                // so the saved file is read back and added to the MRU list; on cancel the dialog
+                // returns the offered name, which is not taken.
+                string savedName = _dialogService.saveFile(offeredName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(this.Equipment));
+                if (savedName != offeredName)
+                {
+                    FileName = savedName;
+                }
             }
             catch { }
         }

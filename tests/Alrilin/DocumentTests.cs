@@ -242,6 +242,7 @@ namespace BetrSichV.Tests.Alrilin
         [InlineData("ConformityViewModel", "")]
         [InlineData("OIViewModel", "{ kaputt")]
         [InlineData("OIViewModel", "")]
+        [InlineData("PMAViewModel", "")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
@@ -276,6 +277,7 @@ namespace BetrSichV.Tests.Alrilin
         [Theory]
         [InlineData("HAViewModel")]
         [InlineData("OIViewModel")]
+        [InlineData("PMAViewModel")]
         public void Old_xml_file_saved_lists_only_the_real_files(string name)
         {
             var vm = page(name);
@@ -285,6 +287,7 @@ namespace BetrSichV.Tests.Alrilin
             Dialogs.NextPath = TempFile("alt.pedprof");
             vm.SaveCommand.Execute(null);
             Assert.Equal(new[] { "alt.pedprof", "alt.xml" }, ((System.Collections.Generic.IEnumerable<string>)vm.RecentFiles).Select(System.IO.Path.GetFileName));
+            Assert.DoesNotContain(Dialogs.Calls, c => c.StartsWith("Alert"));
         }
     }
 }
