@@ -277,7 +277,7 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
                 if (ext != ".bsv2015" && ext != ".alrilin2014" && ext != ".pedpt")
                 {
                     string loadString = _dialogService.loadFile(FileName);
-                    Equipment = JsonConvert.DeserializeObject<Equipment>(loadString);
+                    Equipment = JsonConvert.DeserializeObject<Equipment>(loadString) ?? throw new InvalidDataException();
                 }
                 else
                 {
@@ -299,7 +299,11 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
 
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _dialogService.Alert(ex.Message, Path.GetFileName(FileName), "Ok");
+                FileName = "";
+            }
         }
     }
 
@@ -339,7 +343,7 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
         {
             LoadTheFile();
         }
-        if (!RecentFilesUpdating && !String.IsNullOrEmpty(value))
+        if (!RecentFilesUpdating && !String.IsNullOrEmpty(value) && value == FileName)
         {
             MRUFiles.addMRUItem(value);
             if (MRUFiles.MruList.Count > 0)

@@ -243,6 +243,8 @@ namespace BetrSichV.Tests.Alrilin
         [InlineData("OIViewModel", "{ kaputt")]
         [InlineData("OIViewModel", "")]
         [InlineData("PMAViewModel", "")]
+        [InlineData("PTViewModel", "{ kaputt")]
+        [InlineData("PTViewModel", "")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
