@@ -298,7 +298,8 @@ namespace ALRILIN.Core.ViewModels
         /// <summary>
         /// Chooses a reader by lower-cased extension, so "X.PEDPT" is read as a .pedpt file; every
         /// extension other than the three legacy ones, .pedprof included, is read as JSON. Any
-        /// exception is swallowed, so Equipment keeps whatever was assigned before the failure.
+        /// exception, and an empty file, is shown and clears FileName, so Equipment keeps whatever
+        /// was assigned before the failure.
         /// </summary>
         private void LoadTheFile()
         {
@@ -312,7 +313,7 @@ namespace ALRILIN.Core.ViewModels
                     {
                         string data = _dialogService.loadFile(FileName);
 
-                        Equipment = JsonConvert.DeserializeObject<Equipment>(data);
+                        Equipment = JsonConvert.DeserializeObject<Equipment>(data) ?? throw new InvalidDataException();
                     }
                     else if (extem == ".bsv2015")
                     {
@@ -367,8 +368,10 @@ namespace ALRILIN.Core.ViewModels
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    _dialogService.Alert(ex.Message, Path.GetFileName(FileName), "Ok");
+                    FileName = "";
                 }
             }
         }
@@ -609,7 +612,7 @@ namespace ALRILIN.Core.ViewModels
 
             if (!RecentFilesUpdating)
             {
-                if (!string.IsNullOrEmpty(value))
+                if (!string.IsNullOrEmpty(value) && value == FileName)
                 {
                     MRUFiles.addMRUItem(value);
 

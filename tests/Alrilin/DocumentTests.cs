@@ -245,6 +245,8 @@ namespace BetrSichV.Tests.Alrilin
         [InlineData("PMAViewModel", "")]
         [InlineData("PTViewModel", "{ kaputt")]
         [InlineData("PTViewModel", "")]
+        [InlineData("PressureCyclesViewModel", "{ kaputt")]
+        [InlineData("PressureCyclesViewModel", "")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
