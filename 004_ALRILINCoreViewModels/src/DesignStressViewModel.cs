@@ -263,8 +263,8 @@ namespace ALRILIN.Core.ViewModels
             try
             {
                 // Assigning a new non-empty name loads the file through OnFileNameChanged; the same
-                // name again is loaded by the call below. Exceptions from the dialog or loading are
-                // swallowed and the current equipment stays.
+                // name again is loaded by the call below. Exceptions from the dialog are swallowed; a
+                // file that cannot be loaded is shown and the current equipment stays.
                 string before = FileName;
                 FileName = _dialogService.openFile(FileName,  filter, "pedprof");
                 if (FileName == before) LoadTheFile();
@@ -286,7 +286,7 @@ namespace ALRILIN.Core.ViewModels
                     if (LoweredExtension != ".bsv2015" && LoweredExtension != ".alrilin2014" && LoweredExtension != ".pedpt")
                     {
                         var content = _dialogService.loadFile(FileName);
-                        Equipment = JsonConvert.DeserializeObject<Equipment>(content);
+                        Equipment = JsonConvert.DeserializeObject<Equipment>(content) ?? throw new InvalidDataException();
                         return;
                     }
                     if (LoweredExtension == ".bsv2015")
@@ -302,7 +302,11 @@ namespace ALRILIN.Core.ViewModels
                         Equipment = _dialogService.loadOldPTData(FileName);
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    _dialogService.Alert(ex.Message, Path.GetFileName(FileName), "Ok");
+                    FileName = "";
+                }
             }
 
         }
@@ -560,7 +564,7 @@ namespace ALRILIN.Core.ViewModels
 
             // The name is added to the recent-files list, and RecentFiles is rebuilt as a new
             // collection so the change notification fires.
-            if ((!RecentFilesUpdating) && !string.IsNullOrEmpty(value))
+            if ((!RecentFilesUpdating) && !string.IsNullOrEmpty(value) && value == FileName)
             {
                 MRUFiles.addMRUItem(value);
                 if (MRUFiles.MruList.Count > 0)

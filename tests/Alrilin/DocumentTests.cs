@@ -247,6 +247,8 @@ namespace BetrSichV.Tests.Alrilin
         [InlineData("PTViewModel", "")]
         [InlineData("PressureCyclesViewModel", "{ kaputt")]
         [InlineData("PressureCyclesViewModel", "")]
+        [InlineData("DesignStressViewModel", "{ kaputt")]
+        [InlineData("DesignStressViewModel", "")]
         public void Unreadable_file_keeps_the_work_and_stays_out_of_the_recent_files(string name, string content)
         {
             var vm = page(name);
