@@ -4,6 +4,8 @@
  * and states, the valve rule, and the special plants; and the hazard classes that decide which
  * hazard statements count as dangerous for pressure equipment and for ventilation plants.
  */
+using System.Collections.Generic;
+using System.Linq;
 using BetrSichV2015.Code;
 using BetrSichV2015.Core.Model;
 using BetrSichV2015.Model;
@@ -180,6 +182,20 @@ namespace BetrSichV.Tests.Build
             Assert.True(fc.checkIfDangerous("H224", true, 1));
             Assert.True(fc.checkIfDangerous("H225", true, 1));
             Assert.True(fc.checkIfDangerous("H226", true, 2));
+        }
+
+        [Fact]
+        public void HazardClass_GathersThePhrasesOfEveryCategory()
+        {
+            // a category without phrases between two with phrases
+            var item = new FluidClassificationItem { SubItems = new List<FluidClassificationSubItem>
+            {
+                new FluidClassificationSubItem { HPhrases = new List<HPhrase> { new HPhrase { Code = "H224" } } },
+                new FluidClassificationSubItem(),
+                new FluidClassificationSubItem { HPhrases = new List<HPhrase> { new HPhrase { Code = "H226" } } }
+            } };
+
+            Assert.Equal(new[] { "H224", "H226" }, item.HPhrases.Select(h => h.Code));
         }
     }
 }

@@ -48,8 +48,8 @@ namespace BetrSichV2015.Core.Model
 
         /// <summary>
         /// Builds a fresh list on each read, so changing the result leaves the sub-entries
-        /// untouched. Collection ends at the first sub-entry whose HPhrases is null: with three
-        /// sub-entries and the second one null, only the first one's phrases come back.
+        /// untouched. A sub-entry whose HPhrases is null is skipped: with three sub-entries and
+        /// the second one null, the first and third ones' phrases come back.
         /// </summary>
         public List<BetrSichV2015.Core.Model.HPhrase> HPhrases
         {
@@ -61,7 +61,7 @@ namespace BetrSichV2015.Core.Model
                 {
                     if (item.HPhrases == null)
                     {
-                        break;
+                        continue;
                     }
                     foreach (HPhrase phrase in item.HPhrases)
                     {
