@@ -507,8 +507,8 @@ namespace BetrSichV2015.Core.Model
                 forRLT = true,
                 RLTIndex = 0
             };
-            // Categories 1 and 2 share pictogram GHS02 and signal word Gefahr. Category 3 switches
-            // to GHS03 and Achtung further down.
+            // Categories 1 and 2 share pictogram GHS02 and signal word Gefahr. Category 3 keeps
+            // GHS02 and switches to Achtung further down.
             var flammFluidsFp60Subs = new List<FluidClassificationSubItem>();
             var flammFluidsFp60Sub = new FluidClassificationSubItem()
             {
@@ -552,7 +552,7 @@ namespace BetrSichV2015.Core.Model
             {
                 Discription_de = "Kategorie 3",
                 Discription_en = "Category 3",
-                Pictogram = "GHS03",
+                Pictogram = "GHS02",
                 SignalWord_de = "Achtung",
                 SignalWord_en = "Warning"
             };
@@ -689,7 +689,7 @@ namespace BetrSichV2015.Core.Model
             {
                 Discription_de = "Kategorie 3",
                 Discription_en = "Category 3",
-                Pictogram = "GHS03",
+                Pictogram = "GHS02",
                 SignalWord_de = "Achtung",
                 SignalWord_en = "Warning"
             };
