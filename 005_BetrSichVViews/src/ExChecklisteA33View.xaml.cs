@@ -15,19 +15,28 @@ namespace BetrSichV.Views;
 public partial class ExChecklisteA33View : UserControl
 {
     public ExChecklisteA33ViewModel ViewModel { get; set; }
+    private Window _window;
     public ExChecklisteA33View(ExChecklisteA33ViewModel exChecklisteA33ViewModel)
     {
         InitializeComponent();
         this.ViewModel = exChecklisteA33ViewModel;
         this.DataContext = ViewModel;
         this.Loaded += UserControl1_Loaded;
+        this.Unloaded += UserControl1_Unloaded;
     }
 
     private void UserControl1_Loaded(object sender, RoutedEventArgs e)
     {
         // The window can only be looked up after Loaded, since before that the control is not yet
         // part of any window's visual tree.
-        Window.GetWindow(this).Closing += window_Closing;
+        _window = Window.GetWindow(this);
+        _window.Closing -= window_Closing;
+        _window.Closing += window_Closing;
+    }
+
+    private void UserControl1_Unloaded(object sender, RoutedEventArgs e)
+    {
+        _window.Closing -= window_Closing;
     }
 
     private void window_Closing(object sender, CancelEventArgs e)
