@@ -503,7 +503,7 @@ namespace BetrSichV.Reports
             // 
             this.xrLine3.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine3.Dpi = 254F;
-            this.xrLine3.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine3.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine3.LineWidth = 3;
             this.xrLine3.LocationFloat = new DevExpress.Utils.PointFloat(1122F, 0F);
             this.xrLine3.Name = "xrLine3";
@@ -903,7 +903,7 @@ namespace BetrSichV.Reports
             // 
             this.xrLine8.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine8.Dpi = 254F;
-            this.xrLine8.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine8.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine8.LineWidth = 3;
             this.xrLine8.LocationFloat = new DevExpress.Utils.PointFloat(1545F, 698F);
             this.xrLine8.Name = "xrLine8";
@@ -914,7 +914,7 @@ namespace BetrSichV.Reports
             // 
             this.xrLine6.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine6.Dpi = 254F;
-            this.xrLine6.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine6.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine6.LineWidth = 3;
             this.xrLine6.LocationFloat = new DevExpress.Utils.PointFloat(1376F, 698F);
             this.xrLine6.Name = "xrLine6";

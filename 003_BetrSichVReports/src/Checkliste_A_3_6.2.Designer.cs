@@ -405,7 +405,7 @@ namespace @BetrSichV.Reports {
             this.xrLine29.Size = new System.Drawing.Size(1101, 42);
             this.xrLine28.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine28.Dpi = 254F;
-            this.xrLine28.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine28.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine28.LineWidth = 3;
             this.xrLine28.Location = new System.Drawing.Point(1482, 254);
             this.xrLine28.Name = "xrLine28";
@@ -433,7 +433,7 @@ namespace @BetrSichV.Reports {
             this.xrLabel28.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             this.xrLine25.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine25.Dpi = 254F;
-            this.xrLine25.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine25.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine25.LineWidth = 3;
             this.xrLine25.Location = new System.Drawing.Point(1016, 254);
             this.xrLine25.Name = "xrLine25";
@@ -451,7 +451,7 @@ namespace @BetrSichV.Reports {
             this.xrLabel27.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             this.xrLine24.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine24.Dpi = 254F;
-            this.xrLine24.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine24.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine24.LineWidth = 3;
             this.xrLine24.Location = new System.Drawing.Point(593, 212);
             this.xrLine24.Name = "xrLine24";

@@ -216,7 +216,7 @@ namespace BetrSichV.Reports
             // xrLine8
             this.xrLine8.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine8.Dpi = 254F;
-            this.xrLine8.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine8.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine8.LineWidth = 3;
             this.xrLine8.Location = new System.Drawing.Point(1037, 677);
             this.xrLine8.Name = "xrLine8";
@@ -226,7 +226,7 @@ namespace BetrSichV.Reports
             // xrLine7
             this.xrLine7.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine7.Dpi = 254F;
-            this.xrLine7.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine7.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine7.LineWidth = 3;
             this.xrLine7.Location = new System.Drawing.Point(1503, 677);
             this.xrLine7.Name = "xrLine7";
@@ -236,7 +236,7 @@ namespace BetrSichV.Reports
             // xrLine6
             this.xrLine6.BorderColor = System.Drawing.Color.Transparent;
             this.xrLine6.Dpi = 254F;
-            this.xrLine6.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.xrLine6.LineDirection = DevExpress.XtraReports.UI.LineDirection.Vertical;
             this.xrLine6.LineWidth = 3;
             this.xrLine6.Location = new System.Drawing.Point(593, 635);
             this.xrLine6.Name = "xrLine6";
