@@ -313,7 +313,7 @@ namespace ALRILIN.Core.ViewModels
             }
             else
             {
-                Const.GlobalAppData.EquipmentCache = brivaVia.Clone(Equipment);
+                Const.GlobalAppData.EquipmentCache = dsUtils.Clone(Equipment);
             }
             _settings.AddOrUpdateValue(MRUsettingValue, JsonConvert.SerializeObject(MRUFiles));
         }

@@ -171,7 +171,7 @@ namespace ALRILIN.Core.ViewModels
             {
                 // Used when the work is kept only for the running session, in
                 // GlobalAppData.EquipmentCache.
-                Equipment = brivaVia.Clone<Equipment>(ALRILIN.Core.Const.GlobalAppData.EquipmentCache);
+                Equipment = dsUtils.Clone<Equipment>(ALRILIN.Core.Const.GlobalAppData.EquipmentCache);
             }
 
             fillLists();

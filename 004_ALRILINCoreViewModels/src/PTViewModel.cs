@@ -153,7 +153,7 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
         {
             // A clone is taken, so edits on this screen do not reach the shared cache until
             // saveOnClosing stores them.
-            Equipment = brivaVia.Clone(ALRILIN.Core.Const.GlobalAppData.EquipmentCache);
+            Equipment = dsUtils.Clone(ALRILIN.Core.Const.GlobalAppData.EquipmentCache);
         }
 
         #endregion

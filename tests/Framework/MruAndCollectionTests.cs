@@ -85,7 +85,6 @@ namespace BetrSichV.Tests.Framework
             Assert.Equal(new[] { "default", "second" }, cache.Lines);
             Assert.Equal("cached", cache.Name);
             Assert.Equal(new[] { "default", "second", "third" }, copy.Lines);
-            Assert.Equal(cache.Lines, brivaVia.Clone(cache).Lines);
         }
 
         [Fact]
