@@ -46,7 +46,7 @@ namespace BetrSichV.Reports
             this.xrLine26.Size = new System.Drawing.Size(1714, 43);
             this.xrLabel74.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel74.Dpi = 254F;
-            this.xrLabel74.Font = new DevExpress.Drawing.DXFont("Segoe UI", 12F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel74.Font = new DevExpress.Drawing.DXFont("Segoe UI", 12F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel74.Location = new System.Drawing.Point(21, 127);
             this.xrLabel74.Name = "xrLabel74";
@@ -225,7 +225,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung60.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung60.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung60.Dpi = 254F;
-            this.xrLabelBemerkung60.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung60.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung60.Location = new System.Drawing.Point(1080, 2032);
             this.xrLabelBemerkung60.Name = "xrLabelBemerkung60";
@@ -236,7 +236,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung58.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung58.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung58.Dpi = 254F;
-            this.xrLabelBemerkung58.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung58.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung58.Location = new System.Drawing.Point(1080, 1926);
             this.xrLabelBemerkung58.Name = "xrLabelBemerkung58";
@@ -247,7 +247,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung56.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung56.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung56.Dpi = 254F;
-            this.xrLabelBemerkung56.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung56.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung56.Location = new System.Drawing.Point(1080, 1820);
             this.xrLabelBemerkung56.Name = "xrLabelBemerkung56";
@@ -258,7 +258,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung54.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung54.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung54.Dpi = 254F;
-            this.xrLabelBemerkung54.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung54.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung54.Location = new System.Drawing.Point(1080, 1714);
             this.xrLabelBemerkung54.Name = "xrLabelBemerkung54";
@@ -269,7 +269,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung59.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung59.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung59.Dpi = 254F;
-            this.xrLabelBemerkung59.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung59.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung59.Location = new System.Drawing.Point(635, 2032);
             this.xrLabelBemerkung59.Name = "xrLabelBemerkung59";
@@ -280,7 +280,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung57.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung57.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung57.Dpi = 254F;
-            this.xrLabelBemerkung57.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung57.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung57.Location = new System.Drawing.Point(635, 1926);
             this.xrLabelBemerkung57.Name = "xrLabelBemerkung57";
@@ -291,7 +291,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung55.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung55.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung55.Dpi = 254F;
-            this.xrLabelBemerkung55.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung55.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung55.Location = new System.Drawing.Point(635, 1820);
             this.xrLabelBemerkung55.Name = "xrLabelBemerkung55";
@@ -302,7 +302,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung53.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung53.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung53.Dpi = 254F;
-            this.xrLabelBemerkung53.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung53.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung53.Location = new System.Drawing.Point(635, 1714);
             this.xrLabelBemerkung53.Name = "xrLabelBemerkung53";
@@ -312,7 +312,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung53.Size = new System.Drawing.Size(402, 85);
             this.xrLabel83.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel83.Dpi = 254F;
-            this.xrLabel83.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel83.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel83.Location = new System.Drawing.Point(85, 2032);
             this.xrLabel83.Name = "xrLabel83";
@@ -322,7 +322,7 @@ namespace BetrSichV.Reports
             this.xrLabel83.Text = "Anforderungen an und Auswahl von Arbeitsmitteln";
             this.xrLabel82.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel82.Dpi = 254F;
-            this.xrLabel82.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel82.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel82.Location = new System.Drawing.Point(85, 1926);
             this.xrLabel82.Name = "xrLabel82";
@@ -332,7 +332,7 @@ namespace BetrSichV.Reports
             this.xrLabel82.Text = "Maßnahmen der Prozessleittechnik";
             this.xrLabel81.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel81.Dpi = 254F;
-            this.xrLabel81.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel81.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel81.Location = new System.Drawing.Point(85, 1820);
             this.xrLabel81.Name = "xrLabel81";
@@ -342,7 +342,7 @@ namespace BetrSichV.Reports
             this.xrLabel81.Text = "Konstruktive Maßnahmen";
             this.xrLabel80.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel80.Dpi = 254F;
-            this.xrLabel80.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel80.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel80.Location = new System.Drawing.Point(85, 1714);
             this.xrLabel80.Name = "xrLabel80";
@@ -392,7 +392,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung52.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung52.BorderColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung52.Dpi = 254F;
-            this.xrLabelBemerkung52.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung52.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung52.Location = new System.Drawing.Point(1080, 1609);
             this.xrLabelBemerkung52.Name = "xrLabelBemerkung52";
@@ -403,7 +403,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung51.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung51.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung51.Dpi = 254F;
-            this.xrLabelBemerkung51.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung51.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung51.Location = new System.Drawing.Point(635, 1609);
             this.xrLabelBemerkung51.Multiline = true;
@@ -414,7 +414,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung51.Size = new System.Drawing.Size(402, 85);
             this.xrLabel73.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel73.Dpi = 254F;
-            this.xrLabel73.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel73.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel73.Location = new System.Drawing.Point(21, 1609);
             this.xrLabel73.Name = "xrLabel73";
@@ -432,7 +432,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung50.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung50.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung50.Dpi = 254F;
-            this.xrLabelBemerkung50.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung50.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung50.Location = new System.Drawing.Point(1080, 1482);
             this.xrLabelBemerkung50.Name = "xrLabelBemerkung50";
@@ -443,7 +443,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung49.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung49.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung49.Dpi = 254F;
-            this.xrLabelBemerkung49.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung49.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung49.Location = new System.Drawing.Point(635, 1482);
             this.xrLabelBemerkung49.Name = "xrLabelBemerkung49";
@@ -453,7 +453,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung49.Size = new System.Drawing.Size(402, 85);
             this.xrLabel70.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel70.Dpi = 254F;
-            this.xrLabel70.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel70.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel70.Location = new System.Drawing.Point(85, 1482);
             this.xrLabel70.Name = "xrLabel70";
@@ -479,7 +479,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung48.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung48.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung48.Dpi = 254F;
-            this.xrLabelBemerkung48.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung48.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung48.Location = new System.Drawing.Point(1080, 1355);
             this.xrLabelBemerkung48.Name = "xrLabelBemerkung48";
@@ -490,7 +490,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung47.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung47.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung47.Dpi = 254F;
-            this.xrLabelBemerkung47.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung47.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung47.Location = new System.Drawing.Point(635, 1355);
             this.xrLabelBemerkung47.Name = "xrLabelBemerkung47";
@@ -500,7 +500,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung47.Size = new System.Drawing.Size(402, 85);
             this.xrLabel67.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel67.Dpi = 254F;
-            this.xrLabel67.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel67.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel67.Location = new System.Drawing.Point(85, 1355);
             this.xrLabel67.Name = "xrLabel67";
@@ -526,7 +526,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung46.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung46.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung46.Dpi = 254F;
-            this.xrLabelBemerkung46.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung46.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung46.Location = new System.Drawing.Point(1080, 1228);
             this.xrLabelBemerkung46.Name = "xrLabelBemerkung46";
@@ -537,7 +537,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung45.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung45.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung45.Dpi = 254F;
-            this.xrLabelBemerkung45.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung45.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung45.Location = new System.Drawing.Point(635, 1228);
             this.xrLabelBemerkung45.Name = "xrLabelBemerkung45";
@@ -547,7 +547,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung45.Size = new System.Drawing.Size(402, 85);
             this.xrLabel64.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel64.Dpi = 254F;
-            this.xrLabel64.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel64.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel64.Location = new System.Drawing.Point(85, 1228);
             this.xrLabel64.Name = "xrLabel64";
@@ -573,7 +573,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung44.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung44.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung44.Dpi = 254F;
-            this.xrLabelBemerkung44.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung44.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung44.Location = new System.Drawing.Point(1080, 1101);
             this.xrLabelBemerkung44.Name = "xrLabelBemerkung44";
@@ -584,7 +584,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung43.BackColor = System.Drawing.Color.Ivory;
             this.xrLabelBemerkung43.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabelBemerkung43.Dpi = 254F;
-            this.xrLabelBemerkung43.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabelBemerkung43.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabelBemerkung43.Location = new System.Drawing.Point(635, 1101);
             this.xrLabelBemerkung43.Name = "xrLabelBemerkung43";
@@ -594,7 +594,7 @@ namespace BetrSichV.Reports
             this.xrLabelBemerkung43.Size = new System.Drawing.Size(402, 85);
             this.xrLabel61.BorderColor = System.Drawing.Color.Transparent;
             this.xrLabel61.Dpi = 254F;
-            this.xrLabel61.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, (DevExpress.Drawing.DXFontStyle)(0), DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
+            this.xrLabel61.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                     new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.xrLabel61.Location = new System.Drawing.Point(85, 1101);
             this.xrLabel61.Name = "xrLabel61";

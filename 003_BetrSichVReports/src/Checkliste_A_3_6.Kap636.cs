@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace @BetrSichV.Reports {
+namespace BetrSichV.Reports {
     partial class Checkliste_A_3_6 {
         
         private void InitializeComponentPart2() {
