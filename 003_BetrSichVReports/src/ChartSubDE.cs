@@ -82,7 +82,7 @@ namespace BetrSichV.Reports
             // never appear in output.
             drawLines();
             drawLabels();
-            drwaValue();
+            drawValue();
         }
         private void drawLines()
         {
@@ -112,7 +112,7 @@ namespace BetrSichV.Reports
 
         }
 
-        private void drwaValue()
+        private void drawValue()
         {
             string SeriesStr = "SeriesPont";
             // Restores label display so the red point shows its coordinate text.

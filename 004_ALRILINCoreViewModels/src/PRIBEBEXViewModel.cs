@@ -232,12 +232,12 @@ namespace ALRILIN.Core.ViewModels
 
             // Looks up the menu entry under the fixed key shown. If it returns null, PageHeader,
             // PageSubHeader and Icon are left as the base class set them.
-            var mentItem = MenuItemsHelper.getMenuItem("TORRERIX");
-            if (mentItem != null)
+            var menuItem = MenuItemsHelper.getMenuItem("TORRERIX");
+            if (menuItem != null)
             {
-                this.PageHeader = mentItem.Title;
-                this.PageSubHeader = mentItem.SubTitle;
-                this.Icon = mentItem.IconUri;
+                this.PageHeader = menuItem.Title;
+                this.PageSubHeader = menuItem.SubTitle;
+                this.Icon = menuItem.IconUri;
             }
 
             // Chooses German or English texts from the GlobalAppData.Lang value at construction
@@ -276,12 +276,12 @@ namespace ALRILIN.Core.ViewModels
                     // Repeats the constructor's header lookup, so the menu title and subtitle
                     // follow the new language. If the lookup returns null, the previous header
                     // values stay.
-                    var mentItem = MenuItemsHelper.getMenuItem("TORRERIX");
-                    if (mentItem != null)
+                    var menuItem = MenuItemsHelper.getMenuItem("TORRERIX");
+                    if (menuItem != null)
                     {
-                        this.PageHeader = mentItem.Title;
-                        this.PageSubHeader = mentItem.SubTitle;
-                        this.Icon = mentItem.IconUri;
+                        this.PageHeader = menuItem.Title;
+                        this.PageSubHeader = menuItem.SubTitle;
+                        this.Icon = menuItem.IconUri;
                     }
                     return;
                 });

@@ -97,11 +97,11 @@ public partial class VideoTutorialsViewModel : BaseViewModel, INavigationAware
         // not updated here.
         if (parameter != null)
         {
-            int seleced = ((IndexParameter)parameter).SelctedIndex;
+            int selected = ((IndexParameter)parameter).SelctedIndex;
 
-            if (VideoList.Count > seleced)
+            if (VideoList.Count > selected)
             {
-                SelectedVideo = VideoList[seleced];
+                SelectedVideo = VideoList[selected];
             }
         }
     }
