@@ -593,7 +593,10 @@ namespace BetrSichV.Core.ViewModels
             {
                 FileName = _dialogService.saveFile(FileName, "BetrSichV Expert (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(Equipment));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _dialogService.Alert(ex.Message, FileName, "Ok");
+            }
         }
 
         /// <summary>

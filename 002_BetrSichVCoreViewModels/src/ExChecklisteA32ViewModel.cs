@@ -333,8 +333,9 @@ namespace BetrSichV.Core.ViewModels
                 this.FileName = _dialogService.saveFile(FileName, FilterString, FilterExt, JsonConvert.SerializeObject(Data));
             }
 
-            catch
-            {   
+            catch (Exception ex)
+            {
+                _dialogService.Alert("Die Datei konnte nicht gespeichert werden:\n" + ex.Message, "Fehler", "Ok");
             }
 
            

@@ -7,6 +7,7 @@
  * passes through OnFileNameChanged, which reads that file into Data and records it in the
  * recent-files list. Print hands Data to the report service.
  */
+using System;
 using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
@@ -232,7 +233,10 @@ namespace BetrSichV.Core.ViewModels
                 // Data and adds it to the recent files.
                 FileName = _dialogService.saveFile(FileName, FilterString, FilterExt, JsonConvert.SerializeObject(Data));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _dialogService.Alert("Die Datei konnte nicht gespeichert werden:\n" + ex.Message, "Fehler", "Ok");
+            }
         }
 
         [RelayCommand]

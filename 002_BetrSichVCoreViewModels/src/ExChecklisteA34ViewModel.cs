@@ -7,6 +7,7 @@
  * records it in the recent-files list. Reset and a reset-item selection replace Data with an empty
  * object, and Print passes Data to the report service.
  */
+using System;
 using BetrSichV.Core.Const;
 using BetrSichV.Core.Interfaces;
 using System.Collections.ObjectModel;
@@ -305,7 +306,10 @@ namespace BetrSichV.Core.ViewModels
                 FileName = _dialogService.saveFile(FileName, FilterString, FilterExt,
                     JsonConvert.SerializeObject(Data));
             }
-            catch { };
+            catch (Exception ex)
+            {
+                _dialogService.Alert("Die Datei konnte nicht gespeichert werden:\n" + ex.Message, "Fehler", "Ok");
+            };
         }
 
         [RelayCommand]

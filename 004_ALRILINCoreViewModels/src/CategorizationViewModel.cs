@@ -612,9 +612,10 @@ namespace ALRILIN.Core.ViewModels
 
                 reloadFile = true;
             }
-            catch
+            catch (Exception ex)
             {
                 reloadFile = true;
+                _dialogService.Alert(ex.Message, FileName, "Ok");
             }
         }
 

@@ -320,7 +320,10 @@ namespace ALRILIN.Core.ViewModels
                 // reloads that file and adds it to the recent-files list.
                 FileName = _dialogService.saveFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(Equipment));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _dialogService.Alert(ex.Message, FileName, "Ok");
+            }
         }
 
         [RelayCommand]

@@ -425,9 +425,9 @@ namespace ALRILIN.Core.ViewModels
                     FileName = savedName;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // Ignore
+                _dialogService.Alert(ex.Message, FileName, "Ok");
             }
         }
 

@@ -347,8 +347,9 @@ namespace ALRILIN.Core.ViewModels
                     FileName = szSaved;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                _dialogService.Alert(ex.Message, FileName, "Ok");
             }
         }
         /// <summary>

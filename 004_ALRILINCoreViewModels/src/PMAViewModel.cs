@@ -417,7 +417,10 @@ namespace ALRILIN.Core.ViewModels
                     FileName = savedName;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _dialogService.Alert(ex.Message, FileName, "Ok");
+            }
         }
 
         /// <summary>

@@ -316,7 +316,10 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
             // list and is read back in.
             FileName = _dialogService.saveFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", JsonConvert.SerializeObject(Equipment));
         }
-        catch { }
+        catch (Exception ex)
+        {
+            _dialogService.Alert(ex.Message, FileName, "Ok");
+        }
 
     }
 

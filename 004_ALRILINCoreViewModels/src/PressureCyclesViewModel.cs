@@ -387,8 +387,9 @@ namespace ALRILIN.Core.ViewModels
                 // records it in the recent-file list.
                 FileName = _dialogService.saveFile(FileName, "ALRILIN Professional (*.pedprof)|*.pedprof", "pedprof", jsonText);
             }
-            catch
+            catch (Exception ex)
             {
+                _dialogService.Alert(ex.Message, FileName, "Ok");
             }
         }
 

@@ -261,16 +261,23 @@ namespace BetrSichV.Tests.Alrilin
         }
 
         /// <summary>
-        /// A save that fails does not keep the next file from being read.
+        /// A save that fails is reported and does not keep the next file from being read.
         /// </summary>
         [Theory]
         [InlineData("CategorizationViewModel")]
         [InlineData("ConformityViewModel")]
+        [InlineData("DesignStressViewModel")]
+        [InlineData("HAViewModel")]
+        [InlineData("OIViewModel")]
+        [InlineData("PMAViewModel")]
+        [InlineData("PTViewModel")]
+        [InlineData("PressureCyclesViewModel")]
         public void File_is_read_after_a_failed_save(string name)
         {
             var vm = page(name);
             Dialogs.NextPath = null;
             vm.SaveCommand.Execute(null);
+            Assert.Single(Dialogs.Calls, c => c.StartsWith("Alert"));
             Dialogs.NextPath = TempFile("datei.pedprof");
             System.IO.File.WriteAllText(Dialogs.NextPath, Newtonsoft.Json.JsonConvert.SerializeObject(new Equipment { EquipmentName = "Datei" }));
             vm.LoadCommand.Execute(null);

@@ -162,6 +162,11 @@ namespace BetrSichV.Tests.Core
             // Neither kept as the name a later Save would write to, nor offered again.
             Assert.Empty(vm.FileName);
             Assert.Null(vm.RecentFiles);
+
+            // A file that cannot be written is reported.
+            Dialog.NextPath = TempFile(System.IO.Path.Combine("missing", "b1.pedprof"));
+            vm.SaveCommand.Execute(null);
+            Assert.Single(Dialog.Alerts);
         }
 
         [Theory]

@@ -104,6 +104,17 @@ namespace BetrSichV.Tests.Core
 
         [Theory]
         [MemberData(nameof(Pages))]
+        public void Checklist_that_cannot_be_written_is_reported(Type page)
+        {
+            var vm = newVm(page);
+            Dialog.NextPath = TempFile(Path.Combine("missing", "check"));
+            run(vm, "SaveCommand");
+            Assert.Single(Dialog.Alerts);
+            Assert.Null(recent(vm));
+        }
+
+        [Theory]
+        [MemberData(nameof(Pages))]
         public void Answers_and_recent_files_stay_for_the_next_visit(Type page)
         {
             var vm = newVm(page);
