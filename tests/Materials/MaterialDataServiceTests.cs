@@ -158,6 +158,8 @@ namespace BetrSichV.Tests.Materials
             var service = new MaterialDataService();
             var l = await load(service);
             string file = Path.Combine(dir, "export.ALRILINMatXml");
+            // A remark left empty is written as an empty element.
+            l.Materials[0].VRemark = null;
             service.Export(file, l.Materials.ToList(), l.Standards.ToList(), l.MaterialForms.ToList(), l.MaterialTypes.ToList(), l.ManufacturingForms.ToList());
 
             var i = new Lists { Materials = new(), Standards = new(), MaterialForms = new(), MaterialTypes = new(), ManufacturingForms = new() };
@@ -169,6 +171,7 @@ namespace BetrSichV.Tests.Materials
             Assert.Equal(l.ManufacturingForms[0].ID, i.ManufacturingForms[0].ID);
             var m = Assert.Single(i.Materials);
             Assert.Equal(l.Materials[0].MaterialNumber, m.MaterialNumber);
+            Assert.Equal("", m.VRemark);
             Assert.Equal(l.Materials[0].MaterialRp02s.Select(r => r.Rp02Value).OrderBy(v => v), m.MaterialRp02s.Select(r => r.Rp02Value).OrderBy(v => v));
             Assert.All(m.MaterialRp02s, r => Assert.Equal(m.ID, r.MaterialID));
             Assert.All(m.MaterialKennGroessen20, r => Assert.Equal(m.ID, r.MaterialID));

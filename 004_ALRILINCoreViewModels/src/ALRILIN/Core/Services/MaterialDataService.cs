@@ -476,7 +476,7 @@ namespace ALRILIN.Core.Services
             writer.WriteElementString("useMaterialForm", aktMat.useMaterialForm.ToString());
             writer.WriteElementString("Vmax", aktMat.Vmax.ToString());
             writer.WriteElementString("Vmin", aktMat.Vmin.ToString());
-            writer.WriteElementString("VRemark", aktMat.VRemark.ToString());
+            writer.WriteElementString("VRemark", aktMat.VRemark);
             writer.WriteElementString("Wmax", aktMat.Wmax.ToString());
             writer.WriteElementString("Wmin", aktMat.Wmin.ToString());
         }
