@@ -176,7 +176,7 @@ namespace ALRILIN.Core.ViewModels
 				{
 					_navigationService.NavigateTo("SPVRViewModel", new CHMParameter
 					{
-						_FileName = "Regulations/SPVD_2014.chm",
+						_FileName = "Regulations/SPVR2016.chm",
 						_TopicUrl = "Guidance/Statutory_guidance.htm"
 					});
 				}

@@ -230,6 +230,11 @@ namespace BetrSichV.Tests.Alrilin
         {
             new GuideViewModel(Settings, Nav).gotoViewModel(typeof(CEVViewModel));
             Assert.Equal(("CEVViewModel", (object)null), Nav.Calls.Single());
+
+            // From the menu at the statutory guidance: the reader's own document.
+            new RootViewModel(Nav, Settings).gotoViewModel(typeof(SPVRViewModel), 1);
+            var p = Assert.IsType<CHMParameter>(Nav.Calls[^1].Item2);
+            Assert.Equal((string)((dynamic)newReader("SPVRViewModel")).FileName, p._FileName);
         }
 
         [Theory]
