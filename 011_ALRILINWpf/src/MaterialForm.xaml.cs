@@ -85,7 +85,8 @@ namespace ALRILIN.Wpf
             set { SetValue(TextImageSourceProperty, value); }
         }
         public static readonly DependencyProperty TextImageSourceProperty =
-            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(MaterialForm), new PropertyMetadata(null));
+            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(MaterialForm), new PropertyMetadata(null,
+                (d, e) => ((MaterialForm)d).LabelImage.Visibility = e.NewValue == null ? Visibility.Collapsed : Visibility.Visible));
 
 
 

@@ -29,7 +29,7 @@ namespace ALRILIN.Wpf
             LayoutRoot.DataContext = this;
 
             // This runs during construction, before a caller can assign an image, so the label
-            // image is always collapsed here.
+            // image is always collapsed here; setting TextImageSource later shows it.
             if (TextImageSource == null)
             {
                 LabelImage.Visibility = Visibility.Collapsed;
@@ -82,7 +82,8 @@ namespace ALRILIN.Wpf
             set { SetValue(TextImageSourceProperty, value); }
         }
         public static readonly DependencyProperty TextImageSourceProperty =
-            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(MaterialType), new PropertyMetadata(null));
+            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(MaterialType), new PropertyMetadata(null,
+                (d, e) => ((MaterialType)d).LabelImage.Visibility = e.NewValue == null ? Visibility.Collapsed : Visibility.Visible));
 
 
 

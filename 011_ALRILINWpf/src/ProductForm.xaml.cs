@@ -88,7 +88,8 @@ namespace ALRILIN.Wpf
             set { SetValue(TextImageSourceProperty, value); }
         }
         public static readonly DependencyProperty TextImageSourceProperty =
-            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(ProductForm), new PropertyMetadata(null));
+            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(ProductForm), new PropertyMetadata(null,
+                (d, e) => ((ProductForm)d).LabelImage.Visibility = e.NewValue == null ? Visibility.Collapsed : Visibility.Visible));
 
 
 

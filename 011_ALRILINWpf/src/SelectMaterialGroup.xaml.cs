@@ -99,7 +99,8 @@ namespace ALRILIN.Wpf
             set { SetValue(TextImageSourceProperty, value); }
         }
         public static readonly DependencyProperty TextImageSourceProperty =
-            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(SelectMaterialGroup), new PropertyMetadata(null));
+            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(SelectMaterialGroup), new PropertyMetadata(null,
+                (d, e) => ((SelectMaterialGroup)d).LabelImage.Visibility = e.NewValue == null ? Visibility.Collapsed : Visibility.Visible));
 
 
         public IEnumerable<ALRILINGlobal.PMA.ISO15608> ItemList

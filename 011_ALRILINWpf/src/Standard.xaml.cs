@@ -82,7 +82,8 @@ namespace ALRILIN.Wpf
             set { SetValue(TextImageSourceProperty, value); }
         }
         public static readonly DependencyProperty TextImageSourceProperty =
-            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(Standard), new PropertyMetadata(null));
+            DependencyProperty.Register("TextImageSource", typeof(ImageSource), typeof(Standard), new PropertyMetadata(null,
+                (d, e) => ((Standard)d).LabelImage.Visibility = e.NewValue == null ? Visibility.Collapsed : Visibility.Visible));
 
 
 

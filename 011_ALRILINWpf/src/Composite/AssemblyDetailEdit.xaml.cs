@@ -1,10 +1,11 @@
 /*
- * Edits a list of assembly details held by the host. The buttons add a blank detail, add the
- * selected detail to the list again, or remove the selected detail after a yes/no prompt. The list
+ * Edits a list of assembly details held by the host. The buttons add a blank detail, add a copy
+ * of the selected detail, or remove the selected detail after a yes/no prompt. The list
  * and the selection come in through ADetailList and SelectedADetail. The dialog service is taken
  * from the toolkit's service locator.
  */
 using welneNia.Base;
+using welneNia.Utils;
 using ALRILIN.Core.Interfaces;
 using ALRILIN.Lang;
 using ALRILINGlobal.Equipment;
@@ -54,7 +55,7 @@ public partial class AssemblyDetailEdit : UserControl
     private void CopyButton_Click(object sender, RoutedEventArgs e)
     {
         if (SelectedADetail == null) return;
-        ADetailList.Add(SelectedADetail);
+        ADetailList.Add(dsUtils.Clone(SelectedADetail));
     }
 
     private void DeleteButton_Click(object sender, RoutedEventArgs e)

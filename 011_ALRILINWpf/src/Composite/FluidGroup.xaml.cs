@@ -2,8 +2,8 @@
  * Shows two help buttons, one for each fluid group, and exposes captions, help texts and flags as
  * dependency properties bound through the layout root's DataContext. setupStrings loads the
  * captions, the header and the help texts from resource strings at construction and again on every
- * LanguageMessage. Either button raises HelpClicked with the page name held in a mutable field,
- * and the first button's handler rewrites that field. Setting EType to an assembly or a segment
+ * LanguageMessage. The first button raises HelpClicked with Fluidzuordnung.htm, the second with
+ * the page name held in a field. Setting EType to an assembly or a segment
  * disables the whole control.
  */
 namespace ALRILIN.Wpf.Composite
@@ -26,8 +26,8 @@ namespace ALRILIN.Wpf.Composite
     {
 
         /// <summary>
-        /// Both buttons raise this with the current helpFileName; if no handler is attached, a
-        /// click does nothing else.
+        /// Each button raises this with its help page name; if no handler is attached, a click
+        /// does nothing else.
         /// </summary>
         public event HelpClickedHandler? HelpClicked;
         public delegate void HelpClickedHandler(string HelpFileName);
@@ -256,19 +256,17 @@ namespace ALRILIN.Wpf.Composite
 
         private void Group1_Click(object sender, RoutedEventArgs e)
         {
-            // The field is rewritten, not a local, so the new name persists and is reused on later
-            // clicks of the other button.
-            this.helpFileName = "Fluidzuordnung.htm";
+            // A local, so the field that the other button reports stays as it is.
+            var helpFileName = "Fluidzuordnung.htm";
             if (this.HelpClicked != null)
             {
-                this.HelpClicked(this.helpFileName);
+                this.HelpClicked(helpFileName);
             }
         }
 
         private void Group2_Click(object sender, RoutedEventArgs e)
         {
-            // Reports whatever helpFileName holds: ClassificationGroup.htm until Group1 has been
-            // clicked once, and Fluidzuordnung.htm from then on.
+            // Reports the field helpFileName, ClassificationGroup.htm.
             if (this.HelpClicked != null)
             {
                 this.HelpClicked(this.helpFileName);
