@@ -109,7 +109,7 @@ public class MaterialRepository
 
     }
 
-    public async void ClearTableAsync<T>() where T : IBusinessEntity, new()
+    public async Task ClearTableAsync<T>() where T : IBusinessEntity, new()
     {
             // Removes all rows but keeps the table. The table name is taken from the class name,
             // e.g. T = ALRILINStandard gives delete from "ALRILINStandard".
