@@ -125,7 +125,7 @@ namespace ALRILIN.Wpf.Composite
         #endregion
 
         /// <summary>
-        /// Starts as the group page name; Group1_Click overwrites it and no code sets it back.
+        /// The help page of the second button; no code changes it.
         /// </summary>
         private string helpFileName = "ClassificationGroup.htm";
         public FluidGroup()
