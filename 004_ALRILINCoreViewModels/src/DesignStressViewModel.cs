@@ -475,9 +475,10 @@ namespace ALRILIN.Core.ViewModels
         [RelayCommand]
         private void GetMaterial()
         {
-            // Expects SelectedMaterial to be set. Name and ID are copied first, so a type code
-            // outside 0 to 3 updates them but leaves the steel type and all strength values as
-            // they were.
+            // Without a selected material the command does nothing. Name and ID are copied first,
+            // so a type code outside 0 to 3 updates them but leaves the steel type and all
+            // strength values as they were.
+            if (SelectedMaterial == null) return;
             Equipment.MaterialName = SelectedMaterial.MaterialNameDisplay;
             Equipment.MaterialID = SelectedMaterial.ID;
             var matType = SelectedMaterial.getMatType();

@@ -154,8 +154,8 @@ namespace ALRILIN.Core.ViewModels
         string netinformKontakt;
 
         /// <summary>
-        /// Passed to gotoWWW by GotoNetinform. fillProperties sets only the caption
-        /// LinknetinformText, not this link.
+        /// Passed to gotoWWW by GotoNetinform. fillProperties sets it together with its caption
+        /// LinknetinformText, to the netinform page.
         /// </summary>
         [ObservableProperty]
         string linknetinform;
@@ -403,7 +403,7 @@ namespace ALRILIN.Core.ViewModels
                     "<li>Unfall- und Schadensuntersuchungen</li>"+"" +
                     "<li>Schulung von Personal</li></ul>";
                 // Only the caption of this link changes with the language. Linknetinform itself is
-                // not assigned here.
+                // assigned below with the netinform page.
                 LinknetinformText = "Zum Online Webauftritt";
                 NetdocXHeader = "netinform – Der zentrale Ort für die digitale Organisation Ihrer Anlagenprüfung";
                 // Several paragraphs, each a bold heading followed by a practical example in
@@ -444,6 +444,7 @@ namespace ALRILIN.Core.ViewModels
                 // The same address as in the English branch, so GotoNetdocX opens the same page in
                 // both languages.
                 LinknetDocX = "https://www.service.example/de-de/dienstleistungen/netinform";
+                Linknetinform = LinknetDocX;
                 // Contact block as HTML, using br line breaks inside a single paragraph.
                 NetdocxKontakt = "<p><b>PELMERO Industrie Service GmbH</b>" +
                     "<br>Innovative Systeme" +
@@ -525,7 +526,7 @@ namespace ALRILIN.Core.ViewModels
                 "<li>Information on the risk assessment of systems requiring monitoring</li>" +
                 "<li>Accident and damage investigations</li>" +
                 "<li>Training of personnel</li></ul>";
-            // English caption for the same Linknetinform link, which this method does not assign.
+            // English caption for the same Linknetinform link, assigned below with the netinform page.
             LinknetinformText = "To the online web presence";
             NetdocXHeader = "netinform – Centralise digital organisation for your equipment inspections.";
             // A shorter English text than the German NetDocX, with paragraphs and strong emphasis.
@@ -541,6 +542,7 @@ namespace ALRILIN.Core.ViewModels
             // The same link as in the German branch. It is assigned again here so that every
             // branch sets the full group of properties.
             LinknetDocX = "https://www.service.example/de-de/dienstleistungen/netinform";
+            Linknetinform = LinknetDocX;
             NetdocxKontakt = "<p><b>PELMERO Industrie Service GmbH</b><br>Innovative Systems" +
                 "<br />Phone +49 (0)89 0000-0000<br>Email:  netinform-support@service.example</p>";
 
@@ -612,15 +614,15 @@ namespace ALRILIN.Core.ViewModels
         [RelayCommand]
         private void GotoNetinform()
         {
-            // Opens Linknetinform. Only its caption, LinknetinformText, changes with the language.
+            // Opens Linknetinform, the netinform page. Only its caption, LinknetinformText, changes
+            // with the language.
             interactionService.gotoWWW(Linknetinform);
         }
 
         [RelayCommand]
         private void GotoNetdocX()
         {
-            // Opens LinknetDocX, the only link property that fillProperties assigns in both
-            // languages.
+            // Opens LinknetDocX, which fillProperties assigns in both languages, as Linknetinform.
             interactionService.gotoWWW(LinknetDocX);
         }
         #endregion

@@ -420,8 +420,9 @@ public partial class PTViewModel : BaseViewModel, INavigationAware
     [RelayCommand]
     private void GetMaterial()
     {
-        // A material must be selected; the name and ID are copied before the type decides which
-        // strength values follow.
+        // Without a selected material the command does nothing; the name and ID are copied before
+        // the type decides which strength values follow.
+        if (SelectedMaterial == null) return;
         Equipment.MaterialName = SelectedMaterial.MaterialNameDisplay;
         Equipment.MaterialID = SelectedMaterial.ID;
 

@@ -131,6 +131,8 @@ namespace BetrSichV.Tests.Alrilin
         public void Design_stress_takes_the_material_values()
         {
             var vm = new DesignStressViewModel(Nav, Settings, Dialogs, Reports);
+            // Nothing selected yet: the command does nothing.
+            vm.GetMaterialCommand.Execute(null);
             vm.SelectedMaterial = seedMaterial(200);
             vm.GetMaterialCommand.Execute(null);
 
@@ -167,6 +169,7 @@ namespace BetrSichV.Tests.Alrilin
         {
             var vm = new PTViewModel(Nav, Settings, Dialogs, Reports);
             vm.OnNavigatedTo(null);
+            vm.GetMaterialCommand.Execute(null);
             vm.SelectedMaterial = seedMaterial(200);
             vm.GetMaterialCommand.Execute(null);
             var e = vm.Equipment;

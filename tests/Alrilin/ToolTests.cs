@@ -172,6 +172,9 @@ namespace BetrSichV.Tests.Alrilin
             Assert.False(string.IsNullOrEmpty(vm.VelvoRioDescription));
             vm.GotoVELVORIOFachbetriebCommand.Execute(null);
             Assert.Equal(vm.LinkDG, Assert.Single(Shell.Calls));
+            // The netinform button opens the netinform page.
+            vm.GotoNetinformCommand.Execute(null);
+            Assert.EndsWith("/netinform", Shell.Calls.Last());
         }
 
         private object newReader(System.Type type)

@@ -156,6 +156,10 @@ namespace BetrSichV.Tests.Build
             var wrg = special("6.7-1");
             Assert.Equal(4, wrg.Tabelle);
             Assert.Equal((5.0, 10.0), (wrg.PrueffristIP, wrg.PrueffristFP));
+
+            // 6.32-2 filling plants for vehicle fuel gases: every recurring test at least each 5 years
+            var fuel = special("6.32-2");
+            Assert.Equal((5.0, 5.0, 5.0), (fuel.PrueffristAP, fuel.PrueffristIP, fuel.PrueffristFP));
         }
 
         [Fact]

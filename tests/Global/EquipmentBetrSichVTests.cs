@@ -84,6 +84,18 @@ namespace BetrSichV.Tests.Global
             // The third group of the pipe tables (other fluids) falls under no table.
             eq.FluidGroup = Medium.Klasse2;
             Assert.Equal(0, eq.Tabelle);
+
+            // Gas of group 2 in table 9: the test group follows the category, up to group III.
+            eq.Toxisch = false;
+            eq.FluidGroup = Medium.Liquid;
+            eq.P = 20;
+            eq.DN = 300;
+            Assert.Equal((9, Kategorie.III, BetrSichV2015.Model.Pruefgruppe.PruefGruppeIII), (eq.Tabelle, eq.Cat, eq.Pruefgruppe));
+            eq.DN = 200;
+            Assert.Equal((Kategorie.II, BetrSichV2015.Model.Pruefgruppe.PruefGruppeII), (eq.Cat, eq.Pruefgruppe));
+            eq.P = 40;
+            eq.DN = 300;
+            Assert.Equal((Kategorie.III, BetrSichV2015.Model.Pruefgruppe.PruefGruppeIII), (eq.Cat, eq.Pruefgruppe));
         }
 
         [Fact]

@@ -6,6 +6,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -160,10 +161,16 @@ namespace BetrSichV.Tests.Materials
             string file = Path.Combine(dir, "export.ALRILINMatXml");
             // A remark left empty is written as an empty element.
             l.Materials[0].VRemark = null;
+            // Written where the decimal separator is a comma, read where it is a point.
+            l.Materials[0].Cmax = 0.2f;
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             service.Export(file, l.Materials.ToList(), l.Standards.ToList(), l.MaterialForms.ToList(), l.MaterialTypes.ToList(), l.ManufacturingForms.ToList());
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
 
             var i = new Lists { Materials = new(), Standards = new(), MaterialForms = new(), MaterialTypes = new(), ManufacturingForms = new() };
             service.Import(file, i.Materials, i.Standards, i.MaterialForms, i.MaterialTypes, i.ManufacturingForms);
+            CultureInfo.CurrentCulture = culture;
 
             Assert.Equal(l.Standards.Select(x => x.ID), i.Standards.Select(x => x.ID));
             Assert.Equal(l.MaterialTypes.Select(x => x.MaterialTypeName), i.MaterialTypes.Select(x => x.MaterialTypeName));
@@ -172,6 +179,7 @@ namespace BetrSichV.Tests.Materials
             var m = Assert.Single(i.Materials);
             Assert.Equal(l.Materials[0].MaterialNumber, m.MaterialNumber);
             Assert.Equal("", m.VRemark);
+            Assert.Equal(0.2f, m.Cmax);
             Assert.Equal(l.Materials[0].MaterialRp02s.Select(r => r.Rp02Value).OrderBy(v => v), m.MaterialRp02s.Select(r => r.Rp02Value).OrderBy(v => v));
             Assert.All(m.MaterialRp02s, r => Assert.Equal(m.ID, r.MaterialID));
             Assert.All(m.MaterialKennGroessen20, r => Assert.Equal(m.ID, r.MaterialID));

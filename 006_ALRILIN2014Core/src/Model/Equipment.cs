@@ -1058,6 +1058,9 @@ namespace ALRILIN2014.Core.Model
                 case Art.Armatur:
                     tmp = Resource1.ResourceManager.GetString("DGArt4", myci);
                     break;
+                case Art.EinfacherDB:
+                    tmp = Resource1.ResourceManager.GetString("DGArt5", myci);
+                    break;
             }
             return (tmp);
         }

@@ -2101,7 +2101,7 @@ namespace BetrSichV2015.Code
             // directly.
             if (Tabelle == 9 && DN > 32.0 && PSV > 1000.0)
             {
-                if (P > 0.5 && P <= 31.25 && PSV > 1000.0)
+                if (P > 0.5 && P <= 31.25 && PSV > 1000.0 && PSV <= 3500.0)
                 {
                     pruefGruppeI2015 = Pruefgruppe.PruefGruppeI;
                     selectedRow = 1;
@@ -2111,7 +2111,7 @@ namespace BetrSichV2015.Code
                     pruefGruppeI2015 = Pruefgruppe.PruefGruppeI;
                     selectedRow = 2;
                 }
-                else if (P > 31.25 && DN > 32.0)
+                else if (P > 31.25 && DN > 32.0 && DN <= 100.0)
                 {
                     pruefGruppeI2015 = Pruefgruppe.PruefGruppeI;
                     selectedRow = 3;
@@ -2121,7 +2121,7 @@ namespace BetrSichV2015.Code
                     pruefGruppeI2015 = Pruefgruppe.PruefGruppeI;
                     selectedRow = 4;
                 }
-                else if (P > 0.5 && P <= 35.0 && PSV > 3500.0)
+                else if (P > 0.5 && P <= 35.0 && PSV > 3500.0 && PSV <= 5000.0)
                 {
                     pruefGruppeI2015 = Pruefgruppe.PruefGruppeII;
                     pruezustaendigkeitVorI = Pruefzustaendigkeit.ZUES;
@@ -2139,7 +2139,7 @@ namespace BetrSichV2015.Code
                     pruezustaendigkeitFP = Pruefzustaendigkeit.ZUES;
                     selectedRow = 6;
                 }
-                else if (P > 35.0 && DN > 100.0)
+                else if (P > 35.0 && DN > 100.0 && DN <= 250.0)
                 {
                     pruefGruppeI2015 = Pruefgruppe.PruefGruppeII;
                     pruezustaendigkeitVorI = Pruefzustaendigkeit.ZUES;
@@ -3756,7 +3756,7 @@ namespace BetrSichV2015.Code
                     PrueffristIP = 2.0;
                 }
             }
-            else if (BesonderDANummer == "6.32.2")
+            else if (BesonderDANummer == "6.32-2")
             {
                 PrueffristAP = 5.0;
                 PrueffristIP = 5.0;

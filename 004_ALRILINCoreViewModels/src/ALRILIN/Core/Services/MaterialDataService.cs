@@ -15,6 +15,7 @@ using ALRILIN.Core.Interfaces;
 using ALRILINGlobal;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -813,18 +814,18 @@ namespace ALRILIN.Core.Services
                         // Values are parsed as double and then cast to float, so extra precision
                         // in the file is lost. For example, 0.1234567891 is stored as about
                         // 0.12345679.
-                        aktMat.Almax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Almax").InnerText);
-                        aktMat.Almin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Almin").InnerText);
+                        aktMat.Almax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Almax").InnerText);
+                        aktMat.Almin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Almin").InnerText);
                         aktMat.AlRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("AlRemark").InnerText;
                         aktMat.ChemicalNote = xmlNodeListMaterial.Item(iterator).SelectSingleNode("ChemicalNote").InnerText;
-                        aktMat.Cmax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Cmax").InnerText);
-                        aktMat.Cmin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Cmin").InnerText);
+                        aktMat.Cmax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Cmax").InnerText);
+                        aktMat.Cmin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Cmin").InnerText);
                         aktMat.CRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("CRemark").InnerText;
-                        aktMat.Crmax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Crmax").InnerText);
-                        aktMat.Crmin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Crmin").InnerText);
+                        aktMat.Crmax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Crmax").InnerText);
+                        aktMat.Crmin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Crmin").InnerText);
                         aktMat.CrRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("CrRemark").InnerText;
-                        aktMat.Cumax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Cumax").InnerText);
-                        aktMat.Cumin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Cumin").InnerText);
+                        aktMat.Cumax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Cumax").InnerText);
+                        aktMat.Cumin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Cumin").InnerText);
                         aktMat.CuRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("CuRemark").InnerText;
                         aktMat.MaterialDescription = xmlNodeListMaterial.Item(iterator).SelectSingleNode("MaterialDescription").InnerText;
                         aktMat.MaterialName = xmlNodeListMaterial.Item(iterator).SelectSingleNode("MaterialName").InnerText;
@@ -838,37 +839,37 @@ namespace ALRILIN.Core.Services
                         // either one drops the material.
                         aktMat.Maxt = Convert.ToInt32(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Maxt").InnerText);
                         aktMat.MaxTemp = Convert.ToInt32(xmlNodeListMaterial.Item(iterator).SelectSingleNode("MaxTemp").InnerText);
-                        aktMat.Mnmax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Mnmax").InnerText);
-                        aktMat.Mnmin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Mnmin").InnerText);
+                        aktMat.Mnmax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Mnmax").InnerText);
+                        aktMat.Mnmin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Mnmin").InnerText);
                         aktMat.MnRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("MnRemark").InnerText;
-                        aktMat.Momax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Momax").InnerText);
-                        aktMat.Momin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Momin").InnerText);
+                        aktMat.Momax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Momax").InnerText);
+                        aktMat.Momin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Momin").InnerText);
                         aktMat.MoRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("MoRemark").InnerText;
-                        aktMat.Nbmax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nbmax").InnerText);
-                        aktMat.Nbmin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nbmin").InnerText);
+                        aktMat.Nbmax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nbmax").InnerText);
+                        aktMat.Nbmin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nbmin").InnerText);
                         aktMat.NbRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("NbRemark").InnerText;
-                        aktMat.Nimax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nimax").InnerText);
-                        aktMat.Nimin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nimin").InnerText);
+                        aktMat.Nimax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nimax").InnerText);
+                        aktMat.Nimin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nimin").InnerText);
                         aktMat.NiRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("NiRemark").InnerText;
-                        aktMat.Nmax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nmax").InnerText);
-                        aktMat.Nmin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nmin").InnerText);
+                        aktMat.Nmax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nmax").InnerText);
+                        aktMat.Nmin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Nmin").InnerText);
                         aktMat.NRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("NRemark").InnerText;
-                        aktMat.PMax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("PMax").InnerText);
-                        aktMat.PMin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("PMin").InnerText);
-                        aktMat.Simax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Simax").InnerText);
-                        aktMat.Simin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Simin").InnerText);
+                        aktMat.PMax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("PMax").InnerText);
+                        aktMat.PMin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("PMin").InnerText);
+                        aktMat.Simax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Simax").InnerText);
+                        aktMat.Simin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Simin").InnerText);
                         aktMat.SiRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("SiRemark").InnerText;
-                        aktMat.SMax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("SMax").InnerText);
-                        aktMat.SMin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("SMin").InnerText);
+                        aktMat.SMax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("SMax").InnerText);
+                        aktMat.SMin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("SMin").InnerText);
                         aktMat.Standard = xmlNodeListMaterial.Item(iterator).SelectSingleNode("StandardID").InnerText;
-                        aktMat.Timax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Timax").InnerText);
-                        aktMat.Timin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Timin").InnerText);
+                        aktMat.Timax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Timax").InnerText);
+                        aktMat.Timin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Timin").InnerText);
                         aktMat.useMaterialForm = Convert.ToBoolean(xmlNodeListMaterial.Item(iterator).SelectSingleNode("useMaterialForm").InnerText);
-                        aktMat.Vmax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Vmax").InnerText);
-                        aktMat.Vmin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Vmin").InnerText);
+                        aktMat.Vmax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Vmax").InnerText);
+                        aktMat.Vmin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Vmin").InnerText);
                         aktMat.VRemark = xmlNodeListMaterial.Item(iterator).SelectSingleNode("VRemark").InnerText;
-                        aktMat.Wmax = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Wmax").InnerText);
-                        aktMat.Wmin = (float)Convert.ToDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Wmin").InnerText);
+                        aktMat.Wmax = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Wmax").InnerText);
+                        aktMat.Wmin = (float)toDouble(xmlNodeListMaterial.Item(iterator).SelectSingleNode("Wmin").InnerText);
                         // SelectNodes with a relative name finds only direct children, so the
                         // value lists must sit immediately inside the Material element, as Export
                         // writes them.
@@ -890,7 +891,7 @@ namespace ALRILIN.Core.Services
                                 aktKenn20.MaterialID = aktMat.ID;
                                 try
                                 {
-                                    aktKenn20.AValue = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("AValue").InnerText);
+                                    aktKenn20.AValue = (float)toDouble(xmlKenn.Item(iterator2).SelectSingleNode("AValue").InnerText);
                                 }
                                 catch { }
                                 try
@@ -900,37 +901,37 @@ namespace ALRILIN.Core.Services
                                 catch { }
                                 try
                                 {
-                                    aktKenn20.ReH10Value = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("ReH10Value").InnerText);
+                                    aktKenn20.ReH10Value = (float)toDouble(xmlKenn.Item(iterator2).SelectSingleNode("ReH10Value").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKenn20.ReHValue = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("ReHValue").InnerText);
+                                    aktKenn20.ReHValue = (float)toDouble(xmlKenn.Item(iterator2).SelectSingleNode("ReHValue").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKenn20.Rmmax = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("Rmmax").InnerText);
+                                    aktKenn20.Rmmax = (float)toDouble(xmlKenn.Item(iterator2).SelectSingleNode("Rmmax").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKenn20.Rmmin = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("Rmmin").InnerText);
+                                    aktKenn20.Rmmin = (float)toDouble(xmlKenn.Item(iterator2).SelectSingleNode("Rmmin").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKenn20.Temp = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("Temp").InnerText);
+                                    aktKenn20.Temp = (float)toDouble(xmlKenn.Item(iterator2).SelectSingleNode("Temp").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKenn20.tmax = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("tmax").InnerText);
+                                    aktKenn20.tmax = (float)toDouble(xmlKenn.Item(iterator2).SelectSingleNode("tmax").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKenn20.tmin = (float)Convert.ToDouble(xmlKenn.Item(iterator2).SelectSingleNode("tmin").InnerText);
+                                    aktKenn20.tmin = (float)toDouble(xmlKenn.Item(iterator2).SelectSingleNode("tmin").InnerText);
                                 }
                                 catch { }
 
@@ -954,7 +955,7 @@ namespace ALRILIN.Core.Services
                                 aktKv.MaterialID = aktMat.ID;
                                 try
                                 {
-                                    aktKv.Kvlaengs = (float)Convert.ToDouble(xmlKv.Item(iterator2).SelectSingleNode("Kvlaengs").InnerText);
+                                    aktKv.Kvlaengs = (float)toDouble(xmlKv.Item(iterator2).SelectSingleNode("Kvlaengs").InnerText);
                                 }
                                 catch { }
                                 try
@@ -964,22 +965,22 @@ namespace ALRILIN.Core.Services
                                 catch { }
                                 try
                                 {
-                                    aktKv.KvValue = (float)Convert.ToDouble(xmlKv.Item(iterator2).SelectSingleNode("KvValue").InnerText);
+                                    aktKv.KvValue = (float)toDouble(xmlKv.Item(iterator2).SelectSingleNode("KvValue").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKv.Temp = (float)Convert.ToDouble(xmlKv.Item(iterator2).SelectSingleNode("Temp").InnerText);
+                                    aktKv.Temp = (float)toDouble(xmlKv.Item(iterator2).SelectSingleNode("Temp").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKv.tmax = (float)Convert.ToDouble(xmlKv.Item(iterator2).SelectSingleNode("tmax").InnerText);
+                                    aktKv.tmax = (float)toDouble(xmlKv.Item(iterator2).SelectSingleNode("tmax").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktKv.tmin = (float)Convert.ToDouble(xmlKv.Item(iterator2).SelectSingleNode("tmin").InnerText);
+                                    aktKv.tmin = (float)toDouble(xmlKv.Item(iterator2).SelectSingleNode("tmin").InnerText);
                                 }
                                 catch { }
                                 // As with the other lists, a Kv entry is added with default values
@@ -1001,7 +1002,7 @@ namespace ALRILIN.Core.Services
                                 aktRp02.MaterialID = aktMat.ID;
                                 try
                                 {
-                                    aktRp02.Rp10Value = (float)Convert.ToDouble(xmlRp02.Item(iterator2).SelectSingleNode("Rp10Value").InnerText);
+                                    aktRp02.Rp10Value = (float)toDouble(xmlRp02.Item(iterator2).SelectSingleNode("Rp10Value").InnerText);
                                 }
                                 catch { }
                                 try
@@ -1011,27 +1012,27 @@ namespace ALRILIN.Core.Services
                                 catch { }
                                 try
                                 {
-                                    aktRp02.Rp02Value = (float)Convert.ToDouble(xmlRp02.Item(iterator2).SelectSingleNode("Rp02Value").InnerText);
+                                    aktRp02.Rp02Value = (float)toDouble(xmlRp02.Item(iterator2).SelectSingleNode("Rp02Value").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktRp02.RmValue = (float)Convert.ToDouble(xmlRp02.Item(iterator2).SelectSingleNode("RmValue").InnerText);
+                                    aktRp02.RmValue = (float)toDouble(xmlRp02.Item(iterator2).SelectSingleNode("RmValue").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktRp02.Temp = (float)Convert.ToDouble(xmlRp02.Item(iterator2).SelectSingleNode("Temp").InnerText);
+                                    aktRp02.Temp = (float)toDouble(xmlRp02.Item(iterator2).SelectSingleNode("Temp").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktRp02.tmax = (float)Convert.ToDouble(xmlRp02.Item(iterator2).SelectSingleNode("tmax").InnerText);
+                                    aktRp02.tmax = (float)toDouble(xmlRp02.Item(iterator2).SelectSingleNode("tmax").InnerText);
                                 }
                                 catch { }
                                 try
                                 {
-                                    aktRp02.tmin = (float)Convert.ToDouble(xmlRp02.Item(iterator2).SelectSingleNode("tmin").InnerText);
+                                    aktRp02.tmin = (float)toDouble(xmlRp02.Item(iterator2).SelectSingleNode("tmin").InnerText);
                                 }
                                 catch { }
                                 aktMat.MaterialRp02s.Add(aktRp02);
@@ -1072,6 +1073,15 @@ namespace ALRILIN.Core.Services
             // Delegates to the shared worker, so a file import and the base import follow the same
             // add-if-new and skip-on-error rules.
             Import(Materialcol, Standardcol, MaterialFormcol, MaterialTypecol, ManuFormcol, doc);
+        }
+
+        /// <summary>
+        /// Export writes numbers in the culture of the machine that wrote the file, with a comma or
+        /// a point as decimal separator and no group separators, so both are read the same here.
+        /// </summary>
+        private static double toDouble(string text)
+        {
+            return Convert.ToDouble(text.Replace(',', '.'), CultureInfo.InvariantCulture);
         }
     }
 }
